@@ -1,0 +1,6 @@
+namespace Unity.Services.Multiplay.Apis.Payload
+{
+    public partial interface IPayloadApiClient
+    {
+    }
+}

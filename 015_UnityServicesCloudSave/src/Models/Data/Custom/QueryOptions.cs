@@ -1,0 +1,12 @@
+using Unity.Services.CloudSave.Sdk.Utility;
+
+namespace Unity.Services.CloudSave.Models.Data.Custom
+{
+    /// <summary>
+    /// QueryOptions
+    /// </summary>
+    [Preserve]
+    public class QueryOptions
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Mirror
+{
+    /// <summary>
+    /// Snapshot Interpolation math.
+    /// </summary>
+    public abstract class SnapshotInterpolation
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Telepathy;
+
+/// <summary>
+/// Holds method pointers only; no wrappers for ReadSafely or ReadExactly are defined here.
+/// </summary>
+public static class NetworkStreamExtensions
+{
+	private static readonly IntPtr NativeMethodInfoPtr_ReadSafely_Public_Static_Int32_NetworkStream_Il2CppStructArray_1_Byte_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadExactly_Public_Static_Boolean_NetworkStream_Il2CppStructArray_1_Byte_Int32_0;
+}
