@@ -1,0 +1,53 @@
+// Stand-in for the engine runtime's base library (Il2CppSystem): the base object of every runtime class.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        public Object(IntPtr pointer) : base(pointer) { }
+
+        public Object() { }
+
+        public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
+
+        public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
+    }
+
+    public class ValueType : Object
+    {
+        public ValueType(IntPtr pointer) : base(pointer) { }
+        public ValueType() { }
+    }
+
+    public class Enum : ValueType
+    {
+        public Enum(IntPtr pointer) : base(pointer) { }
+        public Enum() { }
+    }
+
+    public class Attribute : Object
+    {
+        public Attribute(IntPtr pointer) : base(pointer) { }
+        public Attribute() { }
+    }
+
+    public class Exception : Object
+    {
+        private readonly string message;
+
+        public Exception(IntPtr pointer) : base(pointer) { }
+        public Exception() { }
+        public Exception(string message) { this.message = message; }
+
+        public virtual string Message => message;
+    }
+
+    public class EventArgs : Object
+    {
+        public EventArgs(IntPtr pointer) : base(pointer) { }
+        public EventArgs() { }
+    }
+}
