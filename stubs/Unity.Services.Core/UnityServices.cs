@@ -1,0 +1,41 @@
+// Stand-in for Unity Services Core (com.unity.services.core): UnityServices.InitializeAsync runs every
+// package initializer registered at start against the one component registry, once.
+using System.Threading.Tasks;
+using Unity.Services.Authentication;
+using Unity.Services.Core.Internal;
+
+namespace Unity.Services.Core
+{
+    public static class UnityServices
+    {
+        private static Task initialization;
+
+        public static Task InitializeAsync() => InitializeAsync(new InitializationOptions());
+
+        public static Task InitializeAsync(InitializationOptions options)
+        {
+            return initialization ??= Initialize(CoreRegistry.Instance);
+        }
+
+        private static async Task Initialize(CoreRegistry registry)
+        {
+            // The sign-in stand-in's components come first: the packages read them while initializing.
+            AuthenticationService.Register(registry);
+            foreach (IInitializablePackage package in CorePackageInitializerRegistry.Instance.Initializers)
+            {
+                await package.Initialize(registry);
+            }
+        }
+    }
+
+    public class InitializationOptions
+    {
+        public string EnvironmentName { get; private set; }
+
+        public InitializationOptions SetEnvironmentName(string environmentName)
+        {
+            EnvironmentName = environmentName;
+            return this;
+        }
+    }
+}
