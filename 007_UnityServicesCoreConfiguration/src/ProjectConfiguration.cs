@@ -66,7 +66,7 @@ namespace Unity.Services.Core.Configuration
 				IntPtr intPtr = default(IntPtr);
 				// Calls the native getter instead of reading the backing field directly, so any
 				// logic in the native getter still runs.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_get_Serializer_Internal_get_IJsonSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_get_Serializer_Internal_get_IJsonSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				// A native exception is reported through intPtr, not thrown, so it must be checked
 				// before the result pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -84,7 +84,7 @@ namespace Unity.Services.Core.Configuration
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(configValues);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
-			IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr__ctor_Public_Void_IReadOnlyDictionary_2_String_ConfigurationEntry_IJsonSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr__ctor_Public_Void_IReadOnlyDictionary_2_String_ConfigurationEntry_IJsonSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -110,7 +110,7 @@ namespace Unity.Services.Core.Configuration
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(defaultValue);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_GetString_Public_Virtual_Final_New_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_GetString_Public_Virtual_Final_New_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Must come before converting the result, since the result pointer is not meaningful
 			// when an exception was raised.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -126,7 +126,7 @@ namespace Unity.Services.Core.Configuration
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_ToJson_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_ToJson_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -240,7 +240,7 @@ namespace Unity.Services.Core.Configuration
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProjectConfiguration.__c>.NativeClassPtr))
 			{
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -259,7 +259,7 @@ namespace Unity.Services.Core.Configuration
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ToJson_b__10_0_Internal_String_KeyValuePair_2_String_ConfigurationEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ToJson_b__10_0_Internal_String_KeyValuePair_2_String_ConfigurationEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -275,7 +275,7 @@ namespace Unity.Services.Core.Configuration
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ToJson_b__10_1_Internal_String_KeyValuePair_2_String_ConfigurationEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ToJson_b__10_1_Internal_String_KeyValuePair_2_String_ConfigurationEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}

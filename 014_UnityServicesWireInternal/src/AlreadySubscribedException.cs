@@ -29,7 +29,7 @@ public class AlreadySubscribedException : Unity.Services.Core.RequestFailedExcep
     /// Allocates the native object, then runs its one-argument constructor. alias is converted to a
     /// native string and passed in a single argument slot.
     /// </summary>
-    [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=valrabex7894, XrefRangeEnd=valrabex7900, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
+    [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=0, XrefRangeEnd=0, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
     [CallerCount(0)]
     public unsafe AlreadySubscribedException(string alias) : 
             this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlreadySubscribedException>.NativeClassPtr))

@@ -15,7 +15,7 @@ namespace Unity.Services.Wire.Internal {
         ErrorNotAvailable = 108,
         ErrorTokenExpired = 109,
         ErrorExpired = 110,
-        ErrorTooManyRequests = valrabex,
+        ErrorTooManyRequests = 0,
         ErrorUnrecoverablePosition = 112
     }
 }

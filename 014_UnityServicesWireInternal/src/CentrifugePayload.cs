@@ -7,7 +7,7 @@ namespace Unity.Services.Wire.Internal
     /// A container for a packet from the server
     /// </summary>
     [Serializable]
-    public class CentrifugePayload
+    public class CentrifugePayload : Il2CppSystem.Object
     {
         /// <summary>
         /// The data from the server WireMessage.Data 

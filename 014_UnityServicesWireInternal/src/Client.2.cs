@@ -178,7 +178,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7156, XrefRangeEnd = valrabex7164, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.Threading.Tasks.Task UnsubscribeAsync(Subscription subscription)
 		{
 			IntPtr ptrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -200,7 +200,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7169, XrefRangeEnd = valrabex7179, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _InitWebsocket_b__28_0()
 		{
 			IntPtr ptrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -213,7 +213,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7179, XrefRangeEnd = valrabex7193, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _InitWebsocket_b__28_1(Il2CppStructArray<byte> data)
 		{
 			IntPtr ptrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -227,7 +227,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7193, XrefRangeEnd = valrabex7207, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _InitWebsocket_b__28_2(string errMsg)
 		{
 			IntPtr ptrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

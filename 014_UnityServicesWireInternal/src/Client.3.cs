@@ -245,7 +245,7 @@ namespace Unity.Services.Wire.Internal
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex6091, XrefRangeEnd = valrabex6093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void _InitWebsocket_b__4()
             {
                 nint exception;
@@ -365,7 +365,7 @@ namespace Unity.Services.Wire.Internal
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex6093, XrefRangeEnd = valrabex6103, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void _InitWebsocket_b__5()
             {
                 nint exception;
@@ -456,7 +456,7 @@ namespace Unity.Services.Wire.Internal
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex6103, XrefRangeEnd = valrabex6107, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void _InitWebsocket_b__6()
             {
                 nint exception;

@@ -85,7 +85,7 @@ namespace Unity.Services.Wire.Internal
 				private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
 				[CallerCount(0)]
-				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex6141, XrefRangeEnd = valrabex6164, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe void MoveNext()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -252,7 +252,7 @@ namespace Unity.Services.Wire.Internal
 			private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
 			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex6180, XrefRangeEnd = valrabex6236, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -265,7 +265,7 @@ namespace Unity.Services.Wire.Internal
 			}
 
 			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex6236, XrefRangeEnd = valrabex6240, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -379,7 +379,7 @@ namespace Unity.Services.Wire.Internal
 			private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
 			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex6240, XrefRangeEnd = valrabex6281, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -7,7 +7,7 @@ using Unity.Services.Core.Scheduler.Internal;
 
 namespace Unity.Services.Wire.Internal
 {
-    public class CommandManager
+    public class CommandManager : Il2CppSystem.Object
     {
         // Meant to control the message (wire) flow.
         public ConcurrentDictionary<uint, TaskCompletionSource<Reply>> m_Commands = new ConcurrentDictionary<uint, TaskCompletionSource<Reply>>();
@@ -73,22 +73,22 @@ namespace Unity.Services.Wire.Internal
         {
             if (Config.Debug)
             {
-                Debug.Log($"[{nameof(CommandManager)}] Handling reply with CommandId {reply.Id}");
+                Debug.Log($"[{nameof(CommandManager)}] Handling reply with CommandId {reply.id}");
             }
 
             // Replies for unknown or already answered ids are ignored.
-            if (!m_Commands.TryRemove(reply.Id, out var commandTCS))
+            if (!m_Commands.TryRemove(reply.id, out var commandTCS))
             {
                 return;
             }
 
-            if (reply.Error == null)
+            if (reply.error == null)
             {
                 commandTCS.TrySetResult(reply);
                 return;
             }
     
-            var exceptionToThrow = CentrifugeErrorToException(reply.Error);
+            var exceptionToThrow = CentrifugeErrorToException(reply.error);
             commandTCS.TrySetException(exceptionToThrow);
         }
 
@@ -101,15 +101,15 @@ namespace Unity.Services.Wire.Internal
             {
                 // Special codes taken from centrifugo hard coded values, they will not change
 
-                case {Code: 404}:
+                case {code: (CentrifugeErrorCode)404}:
                     return new NotFoundException(error);
-                case {Code: 401}:
+                case {code: (CentrifugeErrorCode)401}:
                     return new UnauthorisedException(error);
-                case {Code: 403}:
+                case {code: (CentrifugeErrorCode)403}:
                     return new ForbiddenException(error);
-                case {Code: 429}:
+                case {code: (CentrifugeErrorCode)429}:
                     return new TooManyEventsApiException(error);
-                case {Code: 104}:
+                case {code: (CentrifugeErrorCode)104}:
                     return new ClientLimitExceededException(error);
                 default:
                     return new ServiceException(error);

@@ -54,7 +54,7 @@ public class ConnectRequest : Message
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7557, XrefRangeEnd = valrabex7562, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe string GetMethod()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -3,9 +3,10 @@ namespace Unity.Services.Wire.Internal
     /// <summary>
     /// GetNext yields successive retry delays; Reset restarts the sequence after a success.
     /// </summary>
-    public interface IBackoffStrategy
+    public abstract class IBackoffStrategy : Il2CppSystem.Object
     {
-        float GetNext();
-        void Reset();
+        protected IBackoffStrategy(System.IntPtr pointer) : base(pointer) { }
+        public abstract float GetNext();
+        public abstract void Reset();
     }
 }

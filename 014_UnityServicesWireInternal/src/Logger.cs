@@ -69,7 +69,7 @@ public class Logger : global::Il2CppSystem.Object
 	}
 
 	[CallerCount(4)]
-	[CachedScanResults(RefRangeStart = valrabex7994, RefRangeEnd = valrabex7998, XrefRangeStart = valrabex7982, XrefRangeEnd = valrabex7994, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void Log(global::Il2CppSystem.Object message)
 	{
 		// Native invocation takes an array of argument pointers, with one slot per parameter.
@@ -83,7 +83,7 @@ public class Logger : global::Il2CppSystem.Object
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = valrabex8010, RefRangeEnd = valrabex8012, XrefRangeStart = valrabex7998, XrefRangeEnd = valrabex8010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void LogWarning(global::Il2CppSystem.Object message)
 	{
 		IntPtr* intPtr = stackalloc nint[1];
@@ -93,7 +93,7 @@ public class Logger : global::Il2CppSystem.Object
 	}
 
 	[CallerCount(10)]
-	[CachedScanResults(RefRangeStart = valrabex8024, RefRangeEnd = valrabex8034, XrefRangeStart = valrabex8012, XrefRangeEnd = valrabex8024, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void LogError(global::Il2CppSystem.Object message)
 	{
 		IntPtr* intPtr = stackalloc nint[1];
@@ -103,7 +103,7 @@ public class Logger : global::Il2CppSystem.Object
 	}
 
 	[CallerCount(5)]
-	[CachedScanResults(RefRangeStart = valrabex8046, RefRangeEnd = valrabex8051, XrefRangeStart = valrabex8034, XrefRangeEnd = valrabex8046, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void LogException(global::Il2CppSystem.Exception exception)
 	{
 		IntPtr* intPtr = stackalloc nint[1];
@@ -113,7 +113,7 @@ public class Logger : global::Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8051, XrefRangeEnd = valrabex8063, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void LogAssertion(global::Il2CppSystem.Object message)
 	{
 		IntPtr* intPtr = stackalloc nint[1];
@@ -123,7 +123,7 @@ public class Logger : global::Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8063, XrefRangeEnd = valrabex8075, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void LogVerbose(global::Il2CppSystem.Object message)
 	{
 		IntPtr* intPtr = stackalloc nint[1];

@@ -2,8 +2,11 @@ using Newtonsoft.Json;
 
 namespace Unity.Services.Wire.Internal
 {
-    public abstract class Message
+    public abstract class Message : Il2CppSystem.Object
     {
+        protected Message(System.IntPtr pointer) : base(pointer) { }
+        protected Message() { }
+
         public string Serialize()
         {
             return JsonConvert.SerializeObject(this);

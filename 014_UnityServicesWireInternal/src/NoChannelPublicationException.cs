@@ -29,7 +29,7 @@ public class NoChannelPublicationException : Il2CppSystem.Exception
     /// Allocates the native object, then runs its one-argument constructor. originalData is
     /// converted to a native string before the call.
     /// </summary>
-    [CachedScanResults(RefRangeStart=valrabex7893, RefRangeEnd=valrabex7894, XrefRangeStart=valrabex7886, XrefRangeEnd=valrabex7893, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
+    [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=0, XrefRangeEnd=0, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
     [CallerCount(1)]
     public unsafe NoChannelPublicationException(string originalData) : 
             this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NoChannelPublicationException>.NativeClassPtr))

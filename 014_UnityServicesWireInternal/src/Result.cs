@@ -258,8 +258,20 @@ public class Result : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_FromJson_Public_Static_Result_String_0;
+
+	public static unsafe Result FromJson(string json)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(json);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Public_Static_Result_String_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Result>(intPtr);
+	}
+
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7675, XrefRangeEnd = valrabex7679, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ConnectResult ToConnectionResult()
 	{
 		// Throws right away if this wrapper holds no native object, so the native call below never
@@ -279,7 +291,7 @@ public class Result : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7679, XrefRangeEnd = valrabex7683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe SubscribeResult ToSubscribeResult()
 	{
 		// Same guard as in ToConnectionResult: fail on a missing native object before invoking.
@@ -335,6 +347,7 @@ public class Result : Il2CppSystem.Object
 		NativeMethodInfoPtr_ToConnectionResult_Public_ConnectResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Result>.NativeClassPtr, 100663436);
 		NativeMethodInfoPtr_ToSubscribeResult_Public_SubscribeResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Result>.NativeClassPtr, 100663437);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Result>.NativeClassPtr, 100663438);
+		NativeMethodInfoPtr_FromJson_Public_Static_Result_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Result>.NativeClassPtr, false, "FromJson", "Result", "System.String");
 	}
 
 	/// <summary>

@@ -14,7 +14,7 @@ namespace Unity.Services.Wire.Internal;
 public class SubscribeRequest : Message
 {
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7630, XrefRangeEnd = valrabex7642, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe Task<global::Il2CppSystem.Collections.Generic.Dictionary<string, SubscribeRequest>> getRequestFromRepo(ISubscriptionRepository repository)
 	{
 		// The single argument slot holds the native pointer of the repository; a null repository
@@ -43,7 +43,7 @@ public class SubscribeRequest : Message
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7642, XrefRangeEnd = valrabex7647, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe string GetMethod()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -188,7 +188,7 @@ public class SubscribeRequest : Message
 	public sealed class _getRequestFromRepo_d__5 : global::Il2CppSystem.ValueType
 	{
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7562, XrefRangeEnd = valrabex7624, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -200,7 +200,7 @@ public class SubscribeRequest : Message
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex7624, XrefRangeEnd = valrabex7630, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(global::Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -32,7 +32,7 @@ public unsafe class WebSocketInvalidStateException : global::Unity.Services.Wire
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = valrabex8123, RefRangeEnd = valrabex8124, XrefRangeStart = valrabex8123, XrefRangeEnd = valrabex8124, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public WebSocketInvalidStateException(string message, Il2CppSystem.Exception inner) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebSocketInvalidStateException>.NativeClassPtr))
     {
         var __arg0 = stackalloc void*[2];

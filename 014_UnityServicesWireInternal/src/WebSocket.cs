@@ -17,7 +17,7 @@ namespace Unity.Services.Wire.Internal
 	{
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8124, XrefRangeEnd = valrabex8128, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void add_OnOpen(WebSocketOpenEventHandler value)
 		{
 			// The first call only checks that the native pointer is live, throwing before any
@@ -37,7 +37,7 @@ namespace Unity.Services.Wire.Internal
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8128, XrefRangeEnd = valrabex8132, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void remove_OnOpen(WebSocketOpenEventHandler value)
 		{
 			// Removal only matches when the runtime sees the same handler object that was added,
@@ -52,7 +52,7 @@ namespace Unity.Services.Wire.Internal
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8132, XrefRangeEnd = valrabex8136, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void add_OnMessage(WebSocketMessageEventHandler value)
 		{
 			// Same forwarding shape as add_OnOpen: liveness check, one-slot argument array,
@@ -67,7 +67,7 @@ namespace Unity.Services.Wire.Internal
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8136, XrefRangeEnd = valrabex8140, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void remove_OnMessage(WebSocketMessageEventHandler value)
 		{
 			// Mirrors add_OnMessage; removing a handler that was never added is handled by the
@@ -82,7 +82,7 @@ namespace Unity.Services.Wire.Internal
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8140, XrefRangeEnd = valrabex8144, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void add_OnError(WebSocketErrorEventHandler value)
 		{
 			// Same forwarding shape as add_OnOpen, for error subscriptions.
@@ -96,7 +96,7 @@ namespace Unity.Services.Wire.Internal
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8144, XrefRangeEnd = valrabex8148, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void remove_OnError(WebSocketErrorEventHandler value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -109,7 +109,7 @@ namespace Unity.Services.Wire.Internal
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8148, XrefRangeEnd = valrabex8152, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void add_OnClose(WebSocketCloseEventHandler value)
 		{
 			// Same forwarding shape as add_OnOpen, for close subscriptions.
@@ -123,7 +123,7 @@ namespace Unity.Services.Wire.Internal
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8152, XrefRangeEnd = valrabex8156, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void remove_OnClose(WebSocketCloseEventHandler value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -135,7 +135,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = valrabex8195, RefRangeEnd = valrabex8197, XrefRangeStart = valrabex8156, XrefRangeEnd = valrabex8195, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe WebSocket(string url) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebSocket>.NativeClassPtr))
 		{
 			IntPtr* args = stackalloc IntPtr[1];
@@ -148,7 +148,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8197, XrefRangeEnd = valrabex8203, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void Connect()
 		{
 			// Connect takes no arguments, so a null argument array is passed to the invoke.
@@ -159,7 +159,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8206, XrefRangeEnd = valrabex8208, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual void Send(Il2CppStructArray<byte> data)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -173,7 +173,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8208, XrefRangeEnd = valrabex8209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe virtual WebSocketState GetState()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -204,7 +204,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8209, XrefRangeEnd = valrabex8211, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void __ctor_b__13_1(Il2CppSystem.Object sender, WebSocketSharp.MessageEventArgs ev)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -217,7 +217,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8211, XrefRangeEnd = valrabex8212, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void __ctor_b__13_2(Il2CppSystem.Object sender, WebSocketSharp.ErrorEventArgs ev)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -230,7 +230,7 @@ namespace Unity.Services.Wire.Internal
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8212, XrefRangeEnd = valrabex8226, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void __ctor_b__13_3(Il2CppSystem.Object sender, WebSocketSharp.CloseEventArgs ev)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

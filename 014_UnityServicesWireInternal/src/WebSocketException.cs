@@ -12,7 +12,7 @@ namespace Unity.Services.Wire.Internal;
 /// Managed view of the native websocket exception. Each constructor allocates a new native object
 /// and then runs the matching native constructor on it.
 /// </summary>
-public class WebSocketException : Il2CppSystem.Exception
+public partial class WebSocketException : Il2CppSystem.Exception
 {
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -25,7 +25,7 @@ public class WebSocketException : Il2CppSystem.Exception
     /// constructor throws, the error is raised and the allocated object is abandoned.
     /// </summary>
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8111, XrefRangeEnd = valrabex8115, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe WebSocketException()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebSocketException>.NativeClassPtr))
     {
@@ -38,7 +38,7 @@ public class WebSocketException : Il2CppSystem.Exception
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8115, XrefRangeEnd = valrabex8119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe WebSocketException(string message)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebSocketException>.NativeClassPtr))
     {
@@ -54,7 +54,7 @@ public class WebSocketException : Il2CppSystem.Exception
     /// and can be null.
     /// </summary>
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = valrabex8123, RefRangeEnd = valrabex8124, XrefRangeStart = valrabex8119, XrefRangeEnd = valrabex8123, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe WebSocketException(string message, Il2CppSystem.Exception inner)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebSocketException>.NativeClassPtr))
     {

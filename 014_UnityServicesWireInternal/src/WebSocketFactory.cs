@@ -26,7 +26,7 @@ namespace Unity.Services.Wire.Internal {
         public WebSocketFactory(IntPtr pointer) : base(pointer) { }
         
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8226, XrefRangeEnd = valrabex8230, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe WebSocket CreateInstance(string url) {
             // The url becomes a native string and is passed as the only argument. The target is
             // null because the method is static.

@@ -34,7 +34,7 @@ namespace Unity.Services.Wire.Internal {
         public WireDirectServiceProvider(IntPtr pointer) : base(pointer) { }
         
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8252, XrefRangeEnd = valrabex8276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void Register() {
             // The native method is private, but the pointer invoke still reaches it, with no
             // instance and no arguments.
@@ -44,7 +44,7 @@ namespace Unity.Services.Wire.Internal {
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8276, XrefRangeEnd = valrabex8302, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe Il2CppSystem.Threading.Tasks.Task Initialize(CoreRegistry registry) {
             // Throws before marshalling the argument if this wrapper holds no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

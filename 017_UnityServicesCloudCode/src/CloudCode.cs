@@ -35,7 +35,7 @@ public abstract class CloudCode : Il2CppSystem.Object
 		*(nint*)((byte*)intPtr2 + checked((nuint)1u * (nuint)sizeof(nint))) = IL2CPP.Il2CppObjectBaseToPtr(args);
 		// The instance pointer is zero because the method is static. Any exception thrown natively
 		// is written into intPtr, not returned.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallEndpointAsync_Public_Static_Task_1_String_String_Object_0, (nint)0, (void**)intPtr2, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallEndpointAsync_Public_Static_Task_1_String_String_Object_0, (nint)0, (void**)intPtr2, out intPtr);
 		// This must run before the result is used; when an exception occurred, the return value is
 		// not meaningful.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -58,7 +58,7 @@ public abstract class CloudCode : Il2CppSystem.Object
 		*(nint*)((byte*)intPtr2 + checked((nuint)1u * (nuint)sizeof(nint))) = IL2CPP.Il2CppObjectBaseToPtr(args);
 		// Invokes the closed method from the per-TResult store, not the open generic pointer; the
 		// open pointer cannot be invoked directly because its type parameter is unbound.
-		nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CallEndpointAsync_Public_Static_Task_1_TResult_String_Object_0<TResult>.Pointer, (nint)0, (void**)intPtr2, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CallEndpointAsync_Public_Static_Task_1_TResult_String_Object_0<TResult>.Pointer, (nint)0, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint intPtr3 = num;
 		if (num != 0)
@@ -77,7 +77,7 @@ public abstract class CloudCode : Il2CppSystem.Object
 		// zero pointer.
 		IntPtr* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertObjectToDictionary_Private_Static_Dictionary_2_String_Object_Object_0, (nint)0, (void**)ptr, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertObjectToDictionary_Private_Static_Dictionary_2_String_Object_Object_0, (nint)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint intPtr2 = num;
 		if (num != 0)
@@ -213,7 +213,7 @@ public abstract class CloudCode : Il2CppSystem.Object
 			// The state machine is a value type, so the call receives the unboxed data pointer
 			// rather than the boxed object; passing the box itself would offset every field read
 			// by the native code.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -227,7 +227,7 @@ public abstract class CloudCode : Il2CppSystem.Object
 			*(nint*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// Unboxed for the same reason as MoveNext: the native method expects a pointer to the
 			// struct's data.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -352,7 +352,7 @@ public abstract class CloudCode : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var intPtr = default(nint);
 			void** parameters = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -364,7 +364,7 @@ public abstract class CloudCode : Il2CppSystem.Object
 			var intPtr = default(nint);
 			void** intPtr2 = stackalloc void*[1];
 			*(nint*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

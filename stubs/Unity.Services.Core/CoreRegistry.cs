@@ -22,11 +22,8 @@ namespace Unity.Services.Core.Internal
 
         public TComponent GetServiceComponent<TComponent>()
         {
-            if (!components.TryGetValue(typeof(TComponent), out object component))
-            {
-                throw new KeyNotFoundException($"There is no component `{typeof(TComponent).Name}` registered.");
-            }
-            return (TComponent)component;
+            // A component no stand-in provides reads as none.
+            return components.TryGetValue(typeof(TComponent), out object component) ? (TComponent)component : default;
         }
     }
 

@@ -71,3 +71,6 @@ namespace Unity.Services.Vivox.Internal
         public IVivoxTokenProviderInternal() { }
     }
 }
+
+namespace Unity.Services.Core.Environments { }
+namespace Unity.Services.Core.Environments.Internal { }

@@ -6,9 +6,12 @@ using Unity.Services.Core.Internal;
 
 namespace Unity.Services.Core
 {
-    public static class UnityServices
+    public static partial class UnityServices
     {
         private static Task initialization;
+
+        /// <summary>Core's own components (the action scheduler) join the registry here.</summary>
+        static partial void RegisterCoreComponents(CoreRegistry registry);
 
         public static Task InitializeAsync() => InitializeAsync(new InitializationOptions());
 
@@ -21,6 +24,7 @@ namespace Unity.Services.Core
         {
             // The sign-in stand-in's components come first: the packages read them while initializing.
             AuthenticationService.Register(registry);
+            RegisterCoreComponents(registry);
             foreach (IInitializablePackage package in CorePackageInitializerRegistry.Instance.Initializers)
             {
                 await package.Initialize(registry);

@@ -48,7 +48,7 @@ namespace Unity.Services.Wire.Internal
         /// </summary>
         async Task InitializeComponent(CoreRegistry registry)
         {
-            var client = new Client(GetConfiguration(registry.GetServiceComponent<IAccessToken>(), registry.GetServiceComponent<IProjectConfiguration>()));
+            var client = new Client(GetConfiguration(registry.GetServiceComponent<IAccessToken>(), registry.GetServiceComponent<IProjectConfiguration>()), registry.GetServiceComponent<Unity.Services.Core.Scheduler.Internal.IActionScheduler>(), registry.GetServiceComponent<Unity.Services.Core.Telemetry.Internal.IMetrics>(), registry.GetServiceComponent<Unity.Services.Core.Threading.Internal.IUnityThreadUtils>());
 
             registry.RegisterServiceComponent<IWireInternal>(client);
 

@@ -6,7 +6,7 @@ namespace Unity.Services.Wire.Protocol.Internal
 /// Plain data holder with no validation; every member may be assigned independently, so consumers
 /// must handle a missing data or info themselves.
 /// </summary>
-public class Publication
+public class Publication : Il2CppSystem.Object
 {
   public Publication() {}
   
@@ -43,7 +43,7 @@ public class Publication
 /// <summary>
 /// Nothing here keeps pub and unsubscribe exclusive; both start null and either or both may be set.
 /// </summary>
-public class Push
+public class Push : Il2CppSystem.Object
 {
   public Push() {}
   

@@ -13,7 +13,7 @@ namespace Unity.Services.Wire.Protocol.Internal
     /// </summary>
     public class Reply : Il2CppSystem.Object
     {
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8387, XrefRangeEnd = valrabex8390, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
         public unsafe Reply() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Reply>.NativeClassPtr))
         {
@@ -27,7 +27,7 @@ namespace Unity.Services.Wire.Protocol.Internal
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8428, XrefRangeEnd = valrabex8434, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
         public static unsafe Reply PushReply(Push push)
         {
@@ -54,7 +54,7 @@ namespace Unity.Services.Wire.Protocol.Internal
             return reply;
         }
 
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8434, XrefRangeEnd = valrabex8441, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
         public static unsafe Reply FromJson(Il2CppStructArray<byte> jsonData)
         {
@@ -77,7 +77,7 @@ namespace Unity.Services.Wire.Protocol.Internal
             return reply;
         }
 
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8441, XrefRangeEnd = valrabex8447, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
         public static unsafe Reply FromJson(string jsonData)
         {
@@ -103,7 +103,7 @@ namespace Unity.Services.Wire.Protocol.Internal
 
         }
 
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8447, XrefRangeEnd = valrabex8453, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
         public unsafe Il2CppStructArray<byte> ToJson()
         {

@@ -45,7 +45,7 @@ namespace Unity.Services.Wire.Protocol.Internal
 		/// returns it as a task that completes once every awaited step inside has finished.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8521, XrefRangeEnd = valrabex8533, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Collections.Generic.Dictionary<string, SubscribeRequest>> getRequestFromRepo(Unity.Services.Wire.Internal.ISubscriptionRepository repository)
 		{
 			IntPtr exception;
@@ -197,7 +197,7 @@ namespace Unity.Services.Wire.Protocol.Internal
 			private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
 			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8453, XrefRangeEnd = valrabex8515, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void MoveNext()
 			{
 				// This call fails early with an exception when the wrapper holds no native object,
@@ -212,7 +212,7 @@ namespace Unity.Services.Wire.Protocol.Internal
 			}
 
 			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex8515, XrefRangeEnd = valrabex8521, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

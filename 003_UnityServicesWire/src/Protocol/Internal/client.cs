@@ -1,10 +1,12 @@
 using System.Collections.Generic;
+using Unity.Services.Wire.Internal;
 
 namespace Unity.Services.Wire.Protocol.Internal
 {
 	public class ConnectRequest
 	{
 		public string token;
+		public string channel;
 
 		/// <summary>
 		/// Starts empty, so a request built without subscriptions still has a non-null map.
@@ -29,7 +31,7 @@ namespace Unity.Services.Wire.Protocol.Internal
 		}
 	}
 
-	public class ConnectResult
+	public class ConnectResult : Il2CppSystem.Object
 	{
 		public string client;
 
@@ -48,7 +50,7 @@ namespace Unity.Services.Wire.Protocol.Internal
 		public Dictionary<string, SubscribeResult> subs = new Dictionary<string, SubscribeResult>();
 	}
 
-	public class Error
+	public class Error : Il2CppSystem.Object
 	{
 		public CentrifugeErrorCode code;
 
@@ -59,7 +61,7 @@ namespace Unity.Services.Wire.Protocol.Internal
 	{
 	}
 
-	public class PingResult
+	public class PingResult : Il2CppSystem.Object
 	{
 	}
 

@@ -236,7 +236,7 @@ public sealed class AsyncOperationAwaiter<T> : Il2CppSystem.ValueType
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = valrabex3848L, XrefRangeEnd = valrabex3863L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnCompleted(Il2CppSystem.Action continuation)
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -249,7 +249,7 @@ public sealed class AsyncOperationAwaiter<T> : Il2CppSystem.ValueType
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = valrabex3863L, XrefRangeEnd = valrabex3878L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UnsafeOnCompleted(Il2CppSystem.Action continuation)
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -267,7 +267,7 @@ public sealed class AsyncOperationAwaiter<T> : Il2CppSystem.ValueType
 	public unsafe bool IsCompleted
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = valrabex3878L, XrefRangeEnd = valrabex3882L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -281,7 +281,7 @@ public sealed class AsyncOperationAwaiter<T> : Il2CppSystem.ValueType
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = valrabex3882L, XrefRangeEnd = valrabex3894L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe T GetResult()
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -50,7 +50,7 @@ namespace Unity.Services.Core.Internal
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex3811, XrefRangeEnd = valrabex3825, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void OnCompleted(Il2CppSystem.Action continuation)
         {
             // The result is discarded; the call is kept only to throw early when this wrapper has
@@ -64,7 +64,7 @@ namespace Unity.Services.Core.Internal
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex3825, XrefRangeEnd = valrabex3839, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void UnsafeOnCompleted(Il2CppSystem.Action continuation)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -78,7 +78,7 @@ namespace Unity.Services.Core.Internal
         public unsafe bool IsCompleted
         {
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex3839, XrefRangeEnd = valrabex3843, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -93,7 +93,7 @@ namespace Unity.Services.Core.Internal
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex3843, XrefRangeEnd = valrabex3848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void GetResult()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

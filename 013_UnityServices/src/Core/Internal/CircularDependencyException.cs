@@ -16,7 +16,7 @@ namespace Unity.Services.Core.Internal {
     /// Allocates the native object, then runs its parameterless native constructor. Any exception
     /// thrown there is rethrown here.
     /// </summary>
-    [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex4226, XrefRangeEnd = valrabex4227, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe CircularDependencyException() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CircularDependencyException>.NativeClassPtr)) {
       IntPtr exception;
       void** args = null;
@@ -24,7 +24,7 @@ namespace Unity.Services.Core.Internal {
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex4227, XrefRangeEnd = valrabex4228, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe CircularDependencyException(String message) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CircularDependencyException>.NativeClassPtr)) {
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];

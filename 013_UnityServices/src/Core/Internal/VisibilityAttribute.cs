@@ -70,7 +70,7 @@ namespace Unity.Services.Core.Internal {
     /// Allocates a bare native object first, then runs the native constructor on it. The argument
     /// order, name then value, must match the native signature.
     /// </summary>
-    [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = valrabex4137, XrefRangeEnd = valrabex4138, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe VisibilityAttribute(String propertyName, Il2CppSystem.Object value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VisibilityAttribute>.NativeClassPtr)) {
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[2];

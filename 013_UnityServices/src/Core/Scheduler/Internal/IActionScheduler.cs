@@ -28,5 +28,16 @@ namespace Unity.Services.Core.Scheduler.Internal
         private static readonly IntPtr NativeMethodInfoPtr_ScheduleAction_Public_Abstract_Virtual_New_Int64_Action_Double_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_CancelAction_Public_Abstract_Virtual_New_Void_Int64_0;
+
+        public unsafe virtual long ScheduleAction(Action action, double delaySeconds = 0)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action)action);
+            args[1] = (IntPtr)(&delaySeconds);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ScheduleAction_Public_Abstract_Virtual_New_Int64_Action_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(long*)IL2CPP.il2cpp_object_unbox(result);
+        }
     }
 }
