@@ -152,7 +152,7 @@ public class RunModuleRequest : CloudCodeApiBaseRequest
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 1088718, RefRangeEnd = 1088719, XrefRangeStart = 1088627, XrefRangeEnd = 1088718, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, string> ConstructHeaders(Unity.Services.Authentication.Internal.IAccessToken accessToken, Unity.Services.CloudCode.Internal.CloudCode.Configuration operationConfiguration = null)
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, string> ConstructHeaders(Unity.Services.Authentication.Internal.IAccessToken accessToken, Unity.Services.CloudCode.Internal.Configuration operationConfiguration = null)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);

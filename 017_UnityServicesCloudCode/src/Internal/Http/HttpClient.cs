@@ -6,7 +6,7 @@ using UnityEngine.Networking;
 
 namespace Unity.Services.CloudCode.Internal.Http
 {
-    partial class HttpClient
+    public partial class HttpClient : Il2CppSystem.Object, IHttpClient
     {
         private IRetryPolicyProvider _retryPolicy;
 
