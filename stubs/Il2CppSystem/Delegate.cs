@@ -32,6 +32,11 @@ namespace Il2CppSystem
         }
 
         public object DynamicInvoke(params object[] args) => Managed?.DynamicInvoke(args);
+
+        /// <summary>Runs the managed delegate (nothing when there is none), letting its exception through.</summary>
+        protected object Run(params object[] args) => Managed == null ? null : Dispatch.Invoke(Managed, args);
+
+        protected TResult Run<TResult>(params object[] args) => Run(args) is TResult result ? result : default;
     }
 
     public class MulticastDelegate : Delegate

@@ -1,0 +1,77 @@
+// Stand-in for the engine runtime's base library (Il2CppSystem): the non-generic collection interfaces.
+// Collections.IEnumerator is also the engine's coroutine type: one made from a managed iterator
+// (`new IEnumerator(iterator)` or `iterator.WrapToIl2Cpp()`) steps it; one over a runtime pointer steps
+// the object registered for that pointer. Both are System.Collections.IEnumerator for the frame loop, and
+// their managed Current is the yielded object itself.
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Il2CppSystem.Object, System.Collections.IEnumerator
+    {
+        private readonly System.Collections.IEnumerator managed;
+
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+        public IEnumerator(System.Collections.IEnumerator managed) { this.managed = managed; }
+
+        private System.Collections.IEnumerator Inner => managed ?? Dispatch.Target<System.Collections.IEnumerator>(this);
+
+        public virtual Il2CppSystem.Object Current => Inner?.Current as Il2CppSystem.Object;
+        object System.Collections.IEnumerator.Current => Inner != null ? Inner.Current : Dispatch.Call(this, "get_Current");
+
+        public virtual bool MoveNext()
+        {
+            if (Inner != null) return Inner.MoveNext();
+            return Dispatch.Call(this, "MoveNext") is true;
+        }
+
+        public virtual void Reset()
+        {
+            if (Inner != null) Inner.Reset();
+            else Dispatch.Call(this, "Reset");
+        }
+    }
+
+    public class IEnumerable : Il2CppSystem.Object
+    {
+        public IEnumerable(IntPtr pointer) : base(pointer) { }
+
+        public virtual IEnumerator GetEnumerator()
+        {
+            System.Collections.IEnumerable target = Dispatch.Target<System.Collections.IEnumerable>(this);
+            return target == null ? null : new IEnumerator(target.GetEnumerator());
+        }
+    }
+
+    public class IList : Il2CppSystem.Object
+    {
+        public IList(IntPtr pointer) : base(pointer) { }
+
+        private System.Collections.IList Inner => Dispatch.Target<System.Collections.IList>(this) ?? new System.Collections.ArrayList();
+
+        public virtual int Count => Inner.Count;
+        public virtual Il2CppSystem.Object this[int index] => Inner[index] as Il2CppSystem.Object;
+        public virtual int Add(Il2CppSystem.Object value) => Inner.Add(value);
+    }
+
+    public class IDictionary : Il2CppSystem.Object
+    {
+        public IDictionary(IntPtr pointer) : base(pointer) { }
+
+        private System.Collections.IDictionary Inner => Dispatch.Target<System.Collections.IDictionary>(this) ?? new System.Collections.Hashtable();
+
+        public virtual int Count => Inner.Count;
+        public virtual Il2CppSystem.Object this[Il2CppSystem.Object key] => Inner[key] as Il2CppSystem.Object;
+        public virtual bool Contains(Il2CppSystem.Object key) => Inner.Contains(key);
+    }
+}
+
+namespace Il2CppInterop.Runtime
+{
+    public static class CollectionExtensions
+    {
+        /// <summary>A runtime enumerator (e.g. a coroutine) stepping the managed one.</summary>
+        public static Il2CppSystem.Collections.IEnumerator WrapToIl2Cpp(this System.Collections.IEnumerator self) => new Il2CppSystem.Collections.IEnumerator(self);
+    }
+}

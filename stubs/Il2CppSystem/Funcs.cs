@@ -1,0 +1,55 @@
+// Stand-in for the engine runtime's base library (Il2CppSystem): Func, Converter, Predicate and AsyncCallback
+// delegates. Invoking one runs the managed delegate it carries; with none it returns the default.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Func<TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        public virtual TResult Invoke() => Run<TResult>();
+        public static implicit operator Func<TResult>(System.Func<TResult> managed) => DelegateSupport.ConvertDelegate<Func<TResult>>(managed);
+    }
+
+    public class Func<T, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        public virtual TResult Invoke(T arg) => Run<TResult>(arg);
+        public static implicit operator Func<T, TResult>(System.Func<T, TResult> managed) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(managed);
+    }
+
+    public class Func<T1, T2, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        public virtual TResult Invoke(T1 arg1, T2 arg2) => Run<TResult>(arg1, arg2);
+        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> managed) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(managed);
+    }
+
+    public class Func<T1, T2, T3, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+        public virtual TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => Run<TResult>(arg1, arg2, arg3);
+        public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> managed) => DelegateSupport.ConvertDelegate<Func<T1, T2, T3, TResult>>(managed);
+    }
+
+    public class Converter<TInput, TOutput> : MulticastDelegate
+    {
+        public Converter(IntPtr pointer) : base(pointer) { }
+        public virtual TOutput Invoke(TInput input) => Run<TOutput>(input);
+        public static implicit operator Converter<TInput, TOutput>(System.Converter<TInput, TOutput> managed) => DelegateSupport.ConvertDelegate<Converter<TInput, TOutput>>(managed);
+    }
+
+    public class Predicate<T> : MulticastDelegate
+    {
+        public Predicate(IntPtr pointer) : base(pointer) { }
+        public virtual bool Invoke(T obj) => Run<bool>(obj);
+        public static implicit operator Predicate<T>(System.Predicate<T> managed) => DelegateSupport.ConvertDelegate<Predicate<T>>(managed);
+    }
+
+    public class AsyncCallback : MulticastDelegate
+    {
+        public AsyncCallback(IntPtr pointer) : base(pointer) { }
+        public virtual void Invoke(IAsyncResult ar) => Run(ar);
+    }
+}

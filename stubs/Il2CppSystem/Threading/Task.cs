@@ -1,0 +1,71 @@
+// Stand-in for the engine runtime's base library (Il2CppSystem): tasks. A runtime task carries a managed
+// task (Managed) and completes with it; `await` works on it through GetAwaiter. A task wrapped over a
+// runtime pointer that no managed task stands behind is complete (the native code behind it never runs).
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppSystem.Runtime.CompilerServices;
+
+namespace Il2CppSystem.Threading.Tasks
+{
+    public class Task : Il2CppSystem.Object
+    {
+        public System.Threading.Tasks.Task Managed { get; protected set; }
+
+        public Task(IntPtr pointer) : base(pointer)
+        {
+            Managed = (IL2CPP.Registered(pointer) as Task)?.Managed ?? System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        public Task(System.Threading.Tasks.Task managed) { Managed = managed; }
+
+        public static Task CompletedTask => new Task(System.Threading.Tasks.Task.CompletedTask);
+        public static Task<TResult> FromResult<TResult>(TResult result) => new Task<TResult>(System.Threading.Tasks.Task.FromResult(result));
+        public static Task Delay(int millisecondsDelay) => new Task(System.Threading.Tasks.Task.Delay(millisecondsDelay));
+
+        public bool IsCompleted => Managed.IsCompleted;
+        public bool IsFaulted => Managed.IsFaulted;
+        public bool IsCanceled => Managed.IsCanceled;
+        public System.AggregateException Exception => Managed.Exception;
+
+        public void Wait() => Managed.Wait();
+        public TaskAwaiter GetAwaiter() => new TaskAwaiter(this);
+
+        public static implicit operator Task(System.Threading.Tasks.Task managed) => managed == null ? null : new Task(managed);
+    }
+
+    public class Task<TResult> : Task
+    {
+        public Task(IntPtr pointer) : base(pointer)
+        {
+            if (!(base.Managed is System.Threading.Tasks.Task<TResult>)) base.Managed = System.Threading.Tasks.Task.FromResult(default(TResult));
+        }
+
+        public Task(System.Threading.Tasks.Task<TResult> managed) : base(managed) { }
+
+        public new System.Threading.Tasks.Task<TResult> Managed => (System.Threading.Tasks.Task<TResult>)base.Managed;
+
+        public TResult Result => Managed.Result;
+
+        public new TaskAwaiter<TResult> GetAwaiter() => new TaskAwaiter<TResult>(this);
+
+        public static implicit operator Task<TResult>(System.Threading.Tasks.Task<TResult> managed) => managed == null ? null : new Task<TResult>(managed);
+    }
+
+    public class TaskCompletionSource<TResult> : Il2CppSystem.Object
+    {
+        private readonly System.Threading.Tasks.TaskCompletionSource<TResult> managed = new System.Threading.Tasks.TaskCompletionSource<TResult>(System.Threading.Tasks.TaskCreationOptions.RunContinuationsAsynchronously);
+        private Task<TResult> task;
+
+        public TaskCompletionSource(IntPtr pointer) : base(pointer) { }
+        public TaskCompletionSource() { }
+
+        public Task<TResult> Task => task ??= new Task<TResult>(managed.Task);
+
+        public void SetResult(TResult result) => managed.SetResult(result);
+        public bool TrySetResult(TResult result) => managed.TrySetResult(result);
+        public void SetException(System.Exception exception) => managed.SetException(exception);
+        public bool TrySetException(System.Exception exception) => managed.TrySetException(exception);
+        public void SetCanceled() => managed.SetCanceled();
+        public bool TrySetCanceled() => managed.TrySetCanceled();
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for the engine runtime's base library (Il2CppSystem): the boxed generic value types ArraySegment<T>
+// and ValueTuple, kept in managed fields.
+using System;
+
+namespace Il2CppSystem
+{
+    public class ArraySegment<T> : ValueType
+    {
+        private readonly System.ArraySegment<T> managed;
+
+        public ArraySegment(IntPtr pointer) : base(pointer) { }
+        public ArraySegment(T[] array) { managed = new System.ArraySegment<T>(array); }
+        public ArraySegment(T[] array, int offset, int count) { managed = new System.ArraySegment<T>(array, offset, count); }
+        public ArraySegment(System.ArraySegment<T> segment) { managed = segment; }
+
+        public T[] Array => managed.Array;
+        public int Offset => managed.Offset;
+        public int Count => managed.Count;
+
+        public static implicit operator System.ArraySegment<T>(ArraySegment<T> segment) => segment?.managed ?? default;
+        public static implicit operator ArraySegment<T>(System.ArraySegment<T> segment) => new ArraySegment<T>(segment);
+    }
+
+    public class ValueTuple<T1, T2> : ValueType
+    {
+        public T1 Item1;
+        public T2 Item2;
+
+        public ValueTuple(IntPtr pointer) : base(pointer) { }
+        public ValueTuple(T1 item1, T2 item2)
+        {
+            Item1 = item1;
+            Item2 = item2;
+        }
+    }
+}
