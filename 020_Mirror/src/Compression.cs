@@ -64,13 +64,13 @@ public abstract class Compression : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Native invoke takes an array of argument pointers, and a reference argument is passed as
         // its native object pointer, so reader must wrap a live native object.
-        void** ptr = (void**)stackalloc IntPtr[1]
+        IntPtr* ptr = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)reader)
         };
         // The method is static, so the instance pointer is zero; a native exception is reported
         // through exc rather than thrown here.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecompressVarUInt_Public_Static_UInt64_NetworkReader_0, IntPtr.Zero, ptr, ref exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecompressVarUInt_Public_Static_UInt64_NetworkReader_0, IntPtr.Zero, (void**)ptr, out exc);
         // Rethrows any native exception before the result is used, since val is not a valid boxed
         // result when exc is set.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -86,11 +86,11 @@ public abstract class Compression : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Same calling pattern as DecompressVarUInt, with the reader passed as its native object
         // pointer.
-        void** ptr = (void**)stackalloc IntPtr[1]
+        IntPtr* ptr = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)reader)
         };
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecompressVarInt_Public_Static_Int64_NetworkReader_0, IntPtr.Zero, ptr, ref exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecompressVarInt_Public_Static_Int64_NetworkReader_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The same 8 boxed bytes are read as a signed value, so the sign comes from the native
         // result.

@@ -4,7 +4,7 @@ namespace Mirror
 {
     // basic Snapshot containing only remote and local timestamps, but no positions.
     [StructLayout(LayoutKind.Explicit)]
-    public struct TimeSnapshot : ISnapshot
+    public struct TimeSnapshot : Snapshot
     {
         /// <summary>
         /// Explicit offsets place the two 8-byte doubles side by side without overlap: bytes 0–7

@@ -71,7 +71,7 @@ public abstract class Utils : Il2CppSystem.Object
 	public unsafe static bool IsHeadless()
 	{
 		nint exc = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsHeadless_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsHeadless_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A static bool return comes back boxed, and the value is read straight out of the unboxed
 		// storage.
@@ -83,7 +83,7 @@ public abstract class Utils : Il2CppSystem.Object
 	public unsafe static uint GetTrueRandomUInt()
 	{
 		nint exc = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTrueRandomUInt_Public_Static_UInt32_0, IntPtr.Zero, null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTrueRandomUInt_Public_Static_UInt32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same boxing rule as the bool helpers, read as a 4-byte unsigned value.
 		return *(uint*)IL2CPP.il2cpp_object_unbox(num);
@@ -96,7 +96,7 @@ public abstract class Utils : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPrefab_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPrefab_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -108,7 +108,7 @@ public abstract class Utils : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(identity);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSceneObject_Public_Static_Boolean_NetworkIdentity_0, IntPtr.Zero, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSceneObject_Public_Static_Boolean_NetworkIdentity_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -120,7 +120,7 @@ public abstract class Utils : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(scene);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSceneActive_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSceneActive_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}

@@ -68,7 +68,7 @@ namespace Mirror
             }
             catch (Exception e)
             {
-                Debug.LogError(identifier + " exception: " + e);
+                UnityEngine.Debug.LogError(identifier + " exception: " + e);
             }
         }
     }

@@ -51,7 +51,8 @@ namespace Mirror.FizzySteam
             // host must be a decimal 64-bit id; ulong.Parse throws on anything else. A false
             // result means the lobby data request could not be sent, so the client reports a
             // disconnect at once.
-            bool result = SteamMatchmaking.RequestLobbyData(new CSteamID(ulong.Parse(host)));
+            hostSteamID = new CSteamID(ulong.Parse(host));
+            bool result = SteamMatchmaking.RequestLobbyData(hostSteamID);
 
             if (!result)
             {
@@ -73,10 +74,9 @@ namespace Mirror.FizzySteam
         /// </summary>
         void SetConnectedComplete() => connectedComplete.SetResult(null);
 
-        protected virtual void OnReceiveData(byte[] data, CSteamID clientSteamID, int channel)
+        protected override void OnReceiveData(byte[] data, CSteamID clientSteamID, int channel)
         {
-            // hostSteamID is only ever CSteamID.Nil in this class, so data from any real sender is
-            // dropped here.
+            // Data from anyone but the host is dropped here.
             if (clientSteamID != hostSteamID)
             {
                 Debug.LogError("Received a message from an unknown");
@@ -86,7 +86,7 @@ namespace Mirror.FizzySteam
             OnReceivedData(data, channel);
         }
 
-        protected virtual void OnNewConnection(P2PSessionRequest_t result)
+        protected override void OnNewConnection(P2PSessionRequest_t result)
         {
             if (result.m_steamIDRemote == hostSteamID)
                 OnConnected();
@@ -95,7 +95,7 @@ namespace Mirror.FizzySteam
         }
 
 
-        protected virtual void OnReceiveInternalData(InternalMessages type, CSteamID clientSteamID)
+        protected override void OnReceiveInternalData(InternalMessages type, CSteamID clientSteamID)
         {
             if(clientSteamID != hostSteamID)
             {
@@ -111,6 +111,7 @@ namespace Mirror.FizzySteam
                 // The host accepted, so the client raises its connect event and then answers with
                 // CONNECT.
                 case InternalMessages.ACCEPT_CONNECT:
+                    Connected = true;
                     OnConnected();
 
                     SendInternal(InternalMessages.CONNECT);
@@ -124,7 +125,7 @@ namespace Mirror.FizzySteam
             }
         }
 
-        protected virtual void OnConnectionFailed(CSteamID remoteId)
+        protected override void OnConnectionFailed(CSteamID remoteId)
         {
             OnDisconnected();
         }

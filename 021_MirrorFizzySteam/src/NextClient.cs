@@ -36,6 +36,10 @@ namespace Mirror.FizzySteam
             Logger.Log("NextClient: CreateClient");
             var client = new NextClient(transport);
 
+            client.OnConnected += () => transport.OnClientConnected.Invoke();
+            client.OnReceivedData += (data, channel) => transport.OnClientDataReceived.Invoke(new ArraySegment<byte>(data), channel);
+            client.OnDisconnected += () => transport.ClientDisconnect();
+
             if (!SteamManager.Initialized)
             {
                 Logger.Warning("SteamWorks not initialized");

@@ -12,6 +12,8 @@ namespace Mirror.FizzySteam;
 
 public class NextCommon : Il2CppSystem.Object
 {
+	protected FizzySteamworks transport;
+
 	private static readonly nint NativeFieldInfoPtr_MAX_MESSAGES;
 
 	private static readonly nint NativeMethodInfoPtr_SendSocket_Protected_EResult_HSteamNetConnection_Il2CppStructArray_1_Byte_Int32_0;
@@ -39,7 +41,7 @@ public class NextCommon : Il2CppSystem.Object
 	{
 		nint exception = 0;
 		void** arguments = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -1,0 +1,29 @@
+// Stand-in for Mirror core's small value types that 020's wrappers pass by value (Mirror core, not in 020).
+namespace Mirror
+{
+    public enum RemoteCallType
+    {
+        Command,
+        ClientRpc
+    }
+
+    public enum SceneOperation : byte
+    {
+        Normal,
+        LoadAdditive,
+        UnloadAdditive
+    }
+
+    public struct NetworkPingMessage
+    {
+        public double localTime;
+        public double predictedTimeAdjusted;
+    }
+
+    public struct NetworkPongMessage
+    {
+        public double localTime;
+        public double predictionErrorUnadjusted;
+        public double predictionErrorAdjusted;
+    }
+}
