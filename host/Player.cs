@@ -1,0 +1,105 @@
+// The host's player: starts a scene on the engine stand-in, delivers presses the way the engine's input
+// would, runs a bounded number of frames and prints scene changes next to the components' own log lines.
+using System;
+using System.Globalization;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
+
+public static class Player
+{
+    /// <summary>Frames run in all (10 s on the stand-in clock), the first ones before any press.</summary>
+    public const int Frames = 600;
+    public const int FramesBeforePresses = 2;
+    public const int FramesPerPress = 10;
+
+    public const string PressHelp = "key:KEYCODE (e.g. key:Space), click:OBJECT (pointer click on the active object of that name), " +
+        "axis:NAME=VALUE (e.g. axis:Mouse X=2), wait:SECONDS";
+
+    /// <summary>A fresh engine with the host's scenes registered and the scene started.</summary>
+    public static void Start(string scene)
+    {
+        EngineLoop.Reset();
+        Scenes.RegisterAll();
+        SceneManager.sceneLoaded += (s, mode) => Report($"scene loaded: {s.name} ({mode}), roots: " +
+            string.Join(", ", s.GetRootGameObjects().Select(g => g.name)));
+        SceneManager.sceneUnloaded += s => Report($"scene unloaded: {s.name}");
+        EngineLoop.Start(scene);
+    }
+
+    public static void Run(string scene, params string[] presses)
+    {
+        foreach (string press in presses) Parse(press);
+        Start(scene);
+        int frames = 0;
+        frames += RunFrames(FramesBeforePresses);
+        foreach (string press in presses)
+        {
+            Report("press " + press);
+            frames += Deliver(press);
+            frames += RunFrames(FramesPerPress);
+        }
+        frames += RunFrames(Math.Max(0, Frames - frames));
+        Report($"ran {frames} frames ({Time.unscaledTime:F2} s), active scene: {SceneManager.GetActiveScene().name}");
+    }
+
+    private static int RunFrames(int frames)
+    {
+        int start = Time.frameCount;
+        EngineLoop.Run(frames);
+        return Time.frameCount - start;
+    }
+
+    /// <summary>Delivers one press; returns the frames it ran (wait only).</summary>
+    public static int Deliver(string press)
+    {
+        var (kind, arg) = Parse(press);
+        switch (kind)
+        {
+            case "key":
+                EngineLoop.Press(Enum.Parse<KeyCode>(arg, true));
+                return 0;
+            case "axis":
+                string[] axis = arg.Split('=', 2);
+                EngineLoop.SetAxis(axis[0], float.Parse(axis[1], CultureInfo.InvariantCulture));
+                return 0;
+            case "wait":
+                return RunFrames((int)Math.Ceiling(float.Parse(arg, CultureInfo.InvariantCulture) / Time.frameStep));
+            default:
+                Click(arg);
+                return 0;
+        }
+    }
+
+    /// <summary>A pointer click as the engine's event system delivers it: to each click handler on the
+    /// active object of that name.</summary>
+    public static void Click(string objectName)
+    {
+        GameObject target = GameObject.Find(objectName);
+        if (target == null)
+        {
+            Report($"click: no active object named '{objectName}'");
+            return;
+        }
+        var data = new PointerEventData(EventSystem.current) { pointerPress = target };
+        foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>()) handler.OnPointerClick(data);
+    }
+
+    private static (string Kind, string Arg) Parse(string press)
+    {
+        string[] parts = press.Split(':', 2);
+        bool ok = parts.Length == 2 && parts[1].Length > 0 && parts[0] switch
+        {
+            "key" => Enum.TryParse<KeyCode>(parts[1], true, out _),
+            "axis" => parts[1].Split('=').Length == 2 && float.TryParse(parts[1].Split('=')[1], NumberStyles.Float, CultureInfo.InvariantCulture, out _),
+            "wait" => float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out _),
+            "click" => true,
+            _ => false
+        };
+        if (!ok) throw new ArgumentException($"unknown press '{press}'; presses: {PressHelp}");
+        return (parts[0], parts[1]);
+    }
+
+    private static void Report(string line) => Console.WriteLine($"[{Time.frameCount,4}] host: {line}");
+}

@@ -1,0 +1,29 @@
+// Stand-in for the Unity UI package (UnityEngine.EventSystems.EventSystem): the scene's input router; here
+// it keeps the selected object, and the host's presses reach handlers as its pointer events would.
+using System;
+
+namespace UnityEngine.EventSystems
+{
+    public class EventSystem : UIBehaviour
+    {
+        public EventSystem(IntPtr pointer) : base(pointer) { }
+
+        public EventSystem() { }
+
+        public static EventSystem current { get; set; }
+
+        public GameObject currentSelectedGameObject { get; private set; }
+
+        public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
+
+        protected void OnEnable()
+        {
+            if (current == null) current = this;
+        }
+
+        protected void OnDisable()
+        {
+            if (current == this) current = null;
+        }
+    }
+}

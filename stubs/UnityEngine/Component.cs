@@ -1,0 +1,68 @@
+// Stand-in for the Unity engine (UnityEngine.Component, Behaviour): parts of a GameObject.
+using System;
+
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        internal GameObject m_GameObject;
+
+        public Component(IntPtr pointer) : base(pointer) { }
+
+        public Component() { }
+
+        public GameObject gameObject => m_GameObject;
+
+        public Transform transform => m_GameObject?.transform;
+
+        public string tag
+        {
+            get => m_GameObject.tag;
+            set => m_GameObject.tag = value;
+        }
+
+        public bool CompareTag(string tag) => m_GameObject.CompareTag(tag);
+
+        public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
+
+        public T GetComponent<T>() => m_GameObject.GetComponent<T>();
+
+        public bool TryGetComponent<T>(out T component) => m_GameObject.TryGetComponent(out component);
+
+        public T[] GetComponents<T>() => m_GameObject.GetComponents<T>();
+
+        public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>();
+
+        public T GetComponentInChildren<T>(bool includeInactive) => m_GameObject.GetComponentInChildren<T>(includeInactive);
+
+        public T[] GetComponentsInChildren<T>() => m_GameObject.GetComponentsInChildren<T>();
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
+
+        public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
+
+        public void SendMessage(string methodName) => m_GameObject.SendMessage(methodName);
+    }
+
+    public class Behaviour : Component
+    {
+        internal bool m_Enabled = true;
+
+        public Behaviour(IntPtr pointer) : base(pointer) { }
+
+        public Behaviour() { }
+
+        public bool enabled
+        {
+            get => m_Enabled;
+            set
+            {
+                if (m_Enabled == value) return;
+                m_Enabled = value;
+                if (m_GameObject != null) EngineLoop.Refresh(m_GameObject);
+            }
+        }
+
+        public bool isActiveAndEnabled => m_Enabled && m_GameObject != null && m_GameObject.activeInHierarchy;
+    }
+}

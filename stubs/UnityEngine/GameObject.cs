@@ -1,0 +1,112 @@
+// Stand-in for the Unity engine (UnityEngine.GameObject): a named object holding components, with a
+// Transform always first, an active flag, a tag and the scene it lives in.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine.SceneManagement;
+
+namespace UnityEngine
+{
+    public sealed class GameObject : Object
+    {
+        internal readonly List<Component> m_Components = new List<Component>();
+        internal bool m_ActiveSelf = true;
+        internal Scene m_Scene;
+        internal string m_Tag = "Untagged";
+
+        public GameObject(IntPtr pointer) : base(pointer) { }
+
+        public GameObject() : this("New Game Object") { }
+
+        public GameObject(string name, params Type[] components)
+        {
+            m_Name = name;
+            EngineLoop.Created(this);
+            AddComponent(typeof(Transform));
+            foreach (Type type in components) AddComponent(type);
+        }
+
+        public Transform transform => m_Components.Count > 0 ? m_Components[0] as Transform : null;
+
+        public GameObject gameObject => this;
+
+        public Scene scene => m_Scene;
+
+        public int layer { get; set; }
+
+        public string tag
+        {
+            get => m_Tag;
+            set => m_Tag = value;
+        }
+
+        public bool CompareTag(string tag) => m_Tag == tag;
+
+        public bool activeSelf => m_ActiveSelf;
+
+        public bool activeInHierarchy => m_ActiveSelf && !m_Destroyed && (transform?.parent == null || transform.parent.m_GameObject.activeInHierarchy);
+
+        public void SetActive(bool value)
+        {
+            if (m_ActiveSelf == value) return;
+            m_ActiveSelf = value;
+            EngineLoop.Refresh(this);
+        }
+
+        public Component AddComponent(Type componentType) => EngineLoop.AddComponent(this, componentType);
+
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+        public Component GetComponent(Type type) => m_Components.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.m_Destroyed);
+
+        public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
+
+        public bool TryGetComponent<T>(out T component)
+        {
+            component = GetComponent<T>();
+            return component != null;
+        }
+
+        public T[] GetComponents<T>() => m_Components.Where(c => c is T && !c.m_Destroyed).Cast<T>().ToArray();
+
+        public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
+
+        public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
+
+        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        {
+            var found = new List<T>();
+            Collect(this, includeInactive, found);
+            return found.ToArray();
+        }
+
+        private static void Collect<T>(GameObject go, bool includeInactive, List<T> found)
+        {
+            if (!includeInactive && !go.activeInHierarchy) return;
+            found.AddRange(go.GetComponents<T>());
+            foreach (Transform child in go.transform.m_Children.ToArray()) Collect(child.m_GameObject, includeInactive, found);
+        }
+
+        public T GetComponentInParent<T>()
+        {
+            for (Transform t = transform; t != null; t = t.parent)
+            {
+                T c = t.m_GameObject.GetComponent<T>();
+                if (c != null) return c;
+            }
+            return default;
+        }
+
+        public void SendMessage(string methodName) => EngineLoop.SendToAll(this, methodName);
+
+        public static GameObject Find(string name) => EngineLoop.FindGameObject(name);
+
+        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
+
+        public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
+
+        public static GameObject[] FindGameObjectsWithTag(string tag) => EngineLoop.LiveObjects().Where(g => g.activeInHierarchy && g.m_Tag == tag).ToArray();
+    }
+}
