@@ -46,6 +46,8 @@ namespace UnityEngine
             {
                 if (type.IsInstanceOfType(existing)) return existing;
             }
+            foreach (RequireComponent required in type.GetCustomAttributes<RequireComponent>(true))
+                if (go.GetComponent(required.m_Type0) == null) AddComponent(go, required.m_Type0);
             var component = (Component)NewObject(type);
             component.m_GameObject = go;
             if (component is Transform t)

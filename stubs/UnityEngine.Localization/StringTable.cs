@@ -1,0 +1,23 @@
+// Stand-in for Unity Localization (UnityEngine.Localization.Tables.StringTable): a table of localized
+// strings by key.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine.Localization.Tables
+{
+    public class StringTable : ScriptableObject
+    {
+        private readonly Dictionary<string, StringTableEntry> entries = new Dictionary<string, StringTableEntry>();
+
+        public StringTable(IntPtr pointer) : base(pointer) { }
+
+        public StringTable() { }
+
+        public StringTableEntry GetEntry(string key) => entries.TryGetValue(key, out StringTableEntry entry) ? entry : null;
+    }
+
+    public class StringTableEntry
+    {
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the Unity UI package (UnityEngine.UI.Graphic, MaskableGraphic): a drawn UI element; nothing
+// is drawn here, it keeps its colour.
+using System;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+    [RequireComponent(typeof(RectTransform))]
+    public abstract class Graphic : UIBehaviour
+    {
+        protected Graphic(IntPtr pointer) : base(pointer) { }
+
+        protected Graphic() { }
+
+        public virtual Color color { get; set; } = Color.white;
+
+        public RectTransform rectTransform => transform as RectTransform;
+    }
+
+    public abstract class MaskableGraphic : Graphic
+    {
+        protected MaskableGraphic(IntPtr pointer) : base(pointer) { }
+
+        protected MaskableGraphic() { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine (UnityEngine.Animator): no animation runs here.
+using System;
+
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+        public Animator(IntPtr pointer) : base(pointer) { }
+
+        public Animator() { }
+    }
+}
