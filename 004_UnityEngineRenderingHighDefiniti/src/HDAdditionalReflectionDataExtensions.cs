@@ -27,7 +27,7 @@ public static class HDAdditionalReflectionDataExtensions
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(probe);
 		// The method is static, so the instance argument is IntPtr.Zero; the single argument slot
 		// holds the probe's native pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HDAdditionalReflectionDataExtensions.NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HDAdditionalReflectionDataExtensions.NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		// Rethrows any exception the native call reported through ptr; without it a native failure
 		// would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);

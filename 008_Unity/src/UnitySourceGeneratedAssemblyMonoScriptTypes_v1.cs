@@ -213,7 +213,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         var exception = IntPtr.Zero;
         var parameterArray = (IntPtr*)null;
         var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0,
-            IntPtr.Zero, (void**)parameterArray, ref exception);
+            IntPtr.Zero, (void**)parameterArray, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned pointer is wrapped without a null check, so a null result gives a wrapper
         // around zero.
@@ -231,7 +231,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         var exception = IntPtr.Zero;
         var parameterArray = (IntPtr*)null;
         var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterArray, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterArray, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -18,7 +18,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// <summary>
 	/// Fixed-size blob type of 355 bytes.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 355)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=355")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -34,7 +34,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Fixed-size blob type of 640 bytes.
 	/// </summary>
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=640")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 640)]
 	public struct ValueTypeNPrivateSealed1
 	{
 		static ValueTypeNPrivateSealed1()

@@ -18,7 +18,7 @@ namespace Unity.Burst.Intrinsics
                 IntPtr exc = IntPtr.Zero;
                 // A static method, so the instance is IntPtr.Zero, and it takes no arguments, so
                 // the argument array is null.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_undefined_si128_Public_Static_v128_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_undefined_si128_Public_Static_v128_0, IntPtr.Zero, null, out exc);
                 // Must run before the unbox: when the native call throws, the returned pointer is
                 // not a usable box, and this rethrows the native exception as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -33,7 +33,7 @@ namespace Unity.Burst.Intrinsics
             public static unsafe v256 mm256_undefined_ps()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_ps_Public_Static_v256_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_ps_Public_Static_v256_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same unbox-and-copy as the 128-bit form, but reading 256 bits as a v256.
                 return *(v256*)(IL2CPP.il2cpp_object_unbox(ret));
@@ -44,7 +44,7 @@ namespace Unity.Burst.Intrinsics
             public static unsafe v256 mm256_undefined_pd()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_pd_Public_Static_v256_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_pd_Public_Static_v256_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(v256*)(IL2CPP.il2cpp_object_unbox(ret));
             }
@@ -54,7 +54,7 @@ namespace Unity.Burst.Intrinsics
             public static unsafe v256 mm256_undefined_si256()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_si256_Public_Static_v256_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_si256_Public_Static_v256_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(v256*)(IL2CPP.il2cpp_object_unbox(ret));
             }

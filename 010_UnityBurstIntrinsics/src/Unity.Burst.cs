@@ -25,7 +25,7 @@ namespace Unity.Burst.Intrinsics
                     unsafe {
                         // Static getter, so the instance pointer is zero and the argument list is
                         // null because the getter takes no parameters.
-                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
                         // Must come before the unbox: if the getter threw, the return value is not
                         // a boxed bool and must not be dereferenced.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +47,7 @@ namespace Unity.Burst.Intrinsics
                 get {
                     IntPtr exc = IntPtr.Zero;
                     unsafe {
-                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonArmv82FeaturesSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonArmv82FeaturesSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
                     }
@@ -64,7 +64,7 @@ namespace Unity.Burst.Intrinsics
                 get {
                     IntPtr exc = IntPtr.Zero;
                     unsafe {
-                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonCryptoSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonCryptoSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
                     }
@@ -81,7 +81,7 @@ namespace Unity.Burst.Intrinsics
                 get {
                     IntPtr exc = IntPtr.Zero;
                     unsafe {
-                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonDotProdSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonDotProdSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
                     }
@@ -98,7 +98,7 @@ namespace Unity.Burst.Intrinsics
                 get {
                     IntPtr exc = IntPtr.Zero;
                     unsafe {
-                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
                     }
@@ -115,7 +115,7 @@ namespace Unity.Burst.Intrinsics
                 // The native constructor runs on the object allocated by the chained this(...)
                 // call; Il2CppObjectBaseToPtrNotNull passes that object's pointer as the instance,
                 // so the wrapper and the native object are one and the same.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 // A native exception becomes a managed throw here; the native object was already
                 // allocated, so this wrapper may still point at a half-constructed object.
                 Il2CppException.RaiseExceptionIfNecessary(exc);

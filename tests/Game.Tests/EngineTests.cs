@@ -1,4 +1,5 @@
-// Jobs of the engine parts and the start: the intro moving on.
+// Jobs of the engine parts and the start: the intro moving on, the arena head turn, Burst's SSE2 zero.
+using Unity.Burst.Intrinsics;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -33,6 +34,52 @@ namespace Game.Tests
             EngineLoop.Press(KeyCode.Space);
             EngineLoop.Run(3);
             Assert.Equal("menu", SceneManager.GetActiveScene().name);
+        }
+
+        private static ArenaGameplay Arena()
+        {
+            var arena = new GameObject("Arena").AddComponent<ArenaGameplay>();
+            arena.HeadPivot = new GameObject("HeadPivot").transform;
+            arena.MinX = -60f;
+            arena.MaxX = 60f;
+            arena.MinY = -30f;
+            arena.MaxY = 30f;
+            arena.LookSensitivity = 1f;
+            return arena;
+        }
+
+        [Fact]
+        public void ArenaHeadTurnStaysInsideItsLimits()
+        {
+            ArenaGameplay arena = Arena();
+            EngineLoop.SetAxis("Mouse X", 10f);
+            EngineLoop.SetAxis("Mouse Y", -10f);
+            EngineLoop.Run(10);
+            Assert.Equal(60f, arena._yaw, 3);
+            Assert.Equal(30f, arena._pitch, 3);
+            Vector3 euler = arena.HeadPivot.localEulerAngles;
+            Assert.Equal(30f, euler.x, 2);
+            Assert.Equal(60f, euler.y, 2);
+        }
+
+        [Theory]
+        [InlineData(-70f, -60f)]
+        [InlineData(75f, 60f)]
+        [InlineData(200f, -60f)]
+        public void ArenaHeadPastALimitSnapsBackToTheNearerBound(float yaw, float expected)
+        {
+            ArenaGameplay arena = Arena();
+            arena._yaw = yaw;
+            EngineLoop.Run(1);
+            Assert.Equal(expected, arena._yaw, 3);
+        }
+
+        [Fact]
+        public void Sse2SetZeroGivesAnAllZeroVector()
+        {
+            v128 zero = X86.Sse2.setzero_si128();
+            Assert.Equal(0UL, zero.ULong0);
+            Assert.Equal(0UL, zero.ULong1);
         }
     }
 }

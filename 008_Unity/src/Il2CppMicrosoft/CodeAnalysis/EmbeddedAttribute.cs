@@ -24,7 +24,7 @@ public sealed class EmbeddedAttribute : Il2CppSystem.Attribute
         var exception = IntPtr.Zero;
         var parameterArray = (IntPtr*)null;
         var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterArray, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterArray, out exception);
         // Turns a non-zero native exception pointer into a managed exception; skipping this would
         // let a failed constructor go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);

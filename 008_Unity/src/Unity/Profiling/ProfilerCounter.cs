@@ -86,7 +86,7 @@ namespace Unity.Profiling
             *parameterArray = IL2CPP.ManagedStringToIl2Cpp(name);
             // Value-type methods expect a pointer to the unboxed data, so the boxed object is
             // unboxed before the invoke.
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameterArray, ref exception);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameterArray, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -101,7 +101,7 @@ namespace Unity.Profiling
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
                 var parameterArray = (IntPtr*)null;
-                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameterArray, ref exception);
+                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameterArray, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the returned native value into T.
                 return IL2CPP.PointerToValueGeneric<T>(obj, false, true);
@@ -115,7 +115,7 @@ namespace Unity.Profiling
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = IntPtr.Zero;
             var parameterArray = (IntPtr*)null;
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sample_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameterArray, ref exception);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sample_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameterArray, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

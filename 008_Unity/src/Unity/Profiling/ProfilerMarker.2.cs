@@ -37,7 +37,7 @@ namespace Unity.Profiling
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(param1Name);
             intPtr[2] = IL2CPP.ManagedStringToIl2Cpp(param2Name);
             // Initialises the marker in place inside the box allocated by the chained constructor.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1, TP2>.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1, TP2>.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             // A native failure surfaces here as a managed exception after the box has already been
             // allocated.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -52,7 +52,7 @@ namespace Unity.Profiling
             IntPtr zero = IntPtr.Zero;
             // No arguments are passed, so the argument array is null.
             void* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1, TP2>.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1, TP2>.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -102,7 +102,7 @@ namespace Unity.Profiling
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1, TP2>.AutoScope.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1, TP2>.AutoScope.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

@@ -39,7 +39,7 @@ public sealed class ProfilerMarker<TP1, TP2, TP3> : Il2CppSystem.ValueType where
 			void** ptr = null;
 			// The native method runs on the unboxed value, so this must wrap a live boxed object;
 			// a null native pointer throws before the call.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -97,7 +97,7 @@ public sealed class ProfilerMarker<TP1, TP2, TP3> : Il2CppSystem.ValueType where
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(param2Name);
 		ptr[3] = IL2CPP.ManagedStringToIl2Cpp(param3Name);
 		// The constructor runs on the unboxed value of the object just allocated by this(...).
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 		// Throws a managed exception if the native constructor failed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -110,7 +110,7 @@ public sealed class ProfilerMarker<TP1, TP2, TP3> : Il2CppSystem.ValueType where
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -38,7 +38,7 @@ namespace Unity.Profiling
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(param1Name);
             // The native constructor runs against the unboxed payload of the object allocated by
             // the chained constructor, so the marker is initialised in place inside that box.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1>.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1>.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             // Rethrows a native failure as a managed exception; the object already exists but its
             // marker may be left uninitialised.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -53,7 +53,7 @@ namespace Unity.Profiling
             IntPtr zero = IntPtr.Zero;
             // End takes no arguments, so a null argument array is passed.
             void* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1>.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1>.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -111,7 +111,7 @@ namespace Unity.Profiling
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1>.AutoScope.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProfilerMarker<TP1>.AutoScope.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

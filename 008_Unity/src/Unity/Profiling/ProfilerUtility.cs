@@ -44,7 +44,7 @@ public struct ProfilerUtility
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
 		// Static method, so the instance is IntPtr.Zero; the result comes back boxed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetProfilerMarkerDataType_Public_Static_Byte_0<T>.Pointer, IntPtr.Zero, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetProfilerMarkerDataType_Public_Static_Byte_0<T>.Pointer, IntPtr.Zero, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Reads the single byte out of the boxed return value.
 		return *(byte*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -24,7 +24,7 @@ public sealed class IsUnmanagedAttribute : Attribute
         var exception = IntPtr.Zero;
         var parameterArray = (IntPtr*)null;
         var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterArray, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterArray, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -1,0 +1,10 @@
+// Stand-in for the Unity Input System package (UnityEngine.InputSystem.Utilities.InternedString): a
+// case-insensitive string kept once.
+namespace UnityEngine.InputSystem.Utilities
+{
+    public struct InternedString
+    {
+        private readonly string m_StringOriginalCase;
+        private readonly string m_StringLowerCase;
+    }
+}

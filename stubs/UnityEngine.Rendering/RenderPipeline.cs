@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine's scriptable render pipeline (UnityEngine.Rendering.RenderPipeline):
+// nothing is rendered here.
+using System;
+
+namespace UnityEngine.Rendering
+{
+    public abstract class RenderPipeline : Il2CppSystem.Object
+    {
+        protected RenderPipeline(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the Unity engine (UnityEngine.Texture, RenderTexture): image assets; nothing is drawn here.
+using System;
+
+namespace UnityEngine
+{
+    public class Texture : Object
+    {
+        public Texture(IntPtr pointer) : base(pointer) { }
+
+        protected Texture() { }
+    }
+
+    public class RenderTexture : Texture
+    {
+        public RenderTexture(IntPtr pointer) : base(pointer) { }
+    }
+}
