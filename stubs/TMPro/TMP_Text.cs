@@ -8,7 +8,7 @@ namespace TMPro
 {
     public abstract class TMP_Text : MaskableGraphic
     {
-        protected TMP_Text(IntPtr pointer) : base(pointer) { }
+        public TMP_Text(IntPtr pointer) : base(pointer) { }
 
         protected TMP_Text() { }
 

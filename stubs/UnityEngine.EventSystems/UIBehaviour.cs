@@ -5,7 +5,7 @@ namespace UnityEngine.EventSystems
 {
     public abstract class UIBehaviour : MonoBehaviour
     {
-        protected UIBehaviour(IntPtr pointer) : base(pointer) { }
+        public UIBehaviour(IntPtr pointer) : base(pointer) { }
 
         protected UIBehaviour() { }
 

@@ -32,8 +32,12 @@ namespace UnityEngine.Localization.Settings
         public LocalizedStringDatabase GetStringDatabase() => stringDatabase;
     }
 
-    public class LocalizedStringDatabase
+    public class LocalizedStringDatabase : Il2CppSystem.Object
     {
+        public LocalizedStringDatabase(IntPtr pointer) : base(pointer) { }
+
+        public LocalizedStringDatabase() { }
+
         /// <summary>The named table for the locale; null, as no tables are shipped here.</summary>
         public StringTable GetTable(string tableReference, Locale locale) => null;
     }

@@ -16,8 +16,11 @@ namespace UnityEngine.Localization.Tables
         public StringTableEntry GetEntry(string key) => entries.TryGetValue(key, out StringTableEntry entry) ? entry : null;
     }
 
-    public class StringTableEntry
+    public class StringTableEntry : Il2CppSystem.Object
     {
+        public StringTableEntry(IntPtr pointer) : base(pointer) { }
+
+
         public string Value { get; set; }
     }
 }

@@ -6,6 +6,6 @@ namespace UnityEngine.Rendering
 {
     public abstract class RenderPipeline : Il2CppSystem.Object
     {
-        protected RenderPipeline(IntPtr pointer) : base(pointer) { }
+        public RenderPipeline(IntPtr pointer) : base(pointer) { }
     }
 }

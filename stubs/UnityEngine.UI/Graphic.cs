@@ -8,7 +8,7 @@ namespace UnityEngine.UI
     [RequireComponent(typeof(RectTransform))]
     public abstract class Graphic : UIBehaviour
     {
-        protected Graphic(IntPtr pointer) : base(pointer) { }
+        public Graphic(IntPtr pointer) : base(pointer) { }
 
         protected Graphic() { }
 
@@ -19,7 +19,7 @@ namespace UnityEngine.UI
 
     public abstract class MaskableGraphic : Graphic
     {
-        protected MaskableGraphic(IntPtr pointer) : base(pointer) { }
+        public MaskableGraphic(IntPtr pointer) : base(pointer) { }
 
         protected MaskableGraphic() { }
     }

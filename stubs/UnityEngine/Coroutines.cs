@@ -52,8 +52,12 @@ namespace UnityEngine
         public WaitForFixedUpdate() { }
     }
 
-    public abstract class CustomYieldInstruction : IEnumerator
+    public abstract class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
     {
+        public CustomYieldInstruction(IntPtr pointer) : base(pointer) { }
+
+        protected CustomYieldInstruction() { }
+
         public abstract bool keepWaiting { get; }
 
         public object Current => null;
@@ -66,6 +70,8 @@ namespace UnityEngine
     public class WaitForSecondsRealtime : CustomYieldInstruction
     {
         private float waitUntil = -1f;
+
+        public WaitForSecondsRealtime(IntPtr pointer) : base(pointer) { }
 
         public WaitForSecondsRealtime(float time) { waitTime = time; }
 
@@ -87,6 +93,8 @@ namespace UnityEngine
     {
         private readonly Func<bool> predicate;
 
+        public WaitUntil(IntPtr pointer) : base(pointer) { }
+
         public WaitUntil(Func<bool> predicate) { this.predicate = predicate; }
 
         public override bool keepWaiting => !predicate();
@@ -95,6 +103,8 @@ namespace UnityEngine
     public sealed class WaitWhile : CustomYieldInstruction
     {
         private readonly Func<bool> predicate;
+
+        public WaitWhile(IntPtr pointer) : base(pointer) { }
 
         public WaitWhile(Func<bool> predicate) { this.predicate = predicate; }
 

@@ -10,7 +10,7 @@ namespace UnityEngine.Events
 
     public abstract class UnityEventBase : Il2CppSystem.Object
     {
-        protected UnityEventBase(IntPtr pointer) : base(pointer) { }
+        public UnityEventBase(IntPtr pointer) : base(pointer) { }
 
         protected UnityEventBase() { }
     }
