@@ -36,6 +36,8 @@ namespace Il2CppSystem
 
         public T GetValueOrDefault(T defaultValue) => HasValue ? GetValueOrDefault() : defaultValue;
 
+        public static implicit operator Nullable<T>(T value) => new Nullable<T>(value);
+
         public override string ToString() => HasValue ? GetValueOrDefault()?.ToString() : "";
     }
 }

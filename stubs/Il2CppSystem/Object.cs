@@ -13,6 +13,9 @@ namespace Il2CppSystem
 
         public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
 
+        /// <summary>A runtime string reads as its text.</summary>
+        public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer) ?? base.ToString();
+
         public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
     }
 
@@ -43,6 +46,9 @@ namespace Il2CppSystem
         public Exception(string message) { this.message = message; }
 
         public virtual string Message => message;
+
+        /// <summary>A managed exception handed to the runtime keeps its message.</summary>
+        public static implicit operator Exception(System.Exception exception) => exception == null ? null : new Exception(exception.Message);
     }
 
     public class EventArgs : Object

@@ -19,6 +19,10 @@ namespace Il2CppSystem.Collections.Generic
         public Dictionary() { Items = new System.Collections.Generic.Dictionary<TKey, TValue>(); }
         public Dictionary(int capacity) { Items = new System.Collections.Generic.Dictionary<TKey, TValue>(capacity); }
         public Dictionary(System.Collections.Generic.IDictionary<TKey, TValue> dictionary) { Items = new System.Collections.Generic.Dictionary<TKey, TValue>(dictionary); }
+        private Dictionary(System.Collections.Generic.Dictionary<TKey, TValue> items, bool share) { Items = items; }
+
+        /// <summary>A managed dictionary handed to the runtime: the runtime dictionary shares its entries.</summary>
+        public static implicit operator Dictionary<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> items) => items == null ? null : new Dictionary<TKey, TValue>(items, true);
 
         public int Count => Items.Count;
         bool System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<TKey, TValue>>.IsReadOnly => false;

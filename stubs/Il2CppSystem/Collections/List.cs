@@ -19,6 +19,10 @@ namespace Il2CppSystem.Collections.Generic
         public List() { Items = new System.Collections.Generic.List<T>(); }
         public List(int capacity) { Items = new System.Collections.Generic.List<T>(capacity); }
         public List(System.Collections.Generic.IEnumerable<T> collection) { Items = new System.Collections.Generic.List<T>(collection); }
+        private List(System.Collections.Generic.List<T> items, bool share) { Items = items; }
+
+        /// <summary>A managed list handed to the runtime: the runtime list shares its items.</summary>
+        public static implicit operator List<T>(System.Collections.Generic.List<T> items) => items == null ? null : new List<T>(items, true);
 
         public int Count => Items.Count;
         public int Capacity { get => Items.Capacity; set => Items.Capacity = value; }

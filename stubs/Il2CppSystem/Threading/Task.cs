@@ -1,12 +1,14 @@
 // Stand-in for the engine runtime's base library (Il2CppSystem): tasks. A runtime task carries a managed
 // task (Managed) and completes with it; `await` works on it through GetAwaiter. A task wrapped over a
 // runtime pointer that no managed task stands behind is complete (the native code behind it never runs).
+// Managed code may also write `async` methods returning these tasks (their builders are the runtime's).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 
 namespace Il2CppSystem.Threading.Tasks
 {
+    [System.Runtime.CompilerServices.AsyncMethodBuilder(typeof(AsyncTaskMethodBuilder))]
     public class Task : Il2CppSystem.Object
     {
         public System.Threading.Tasks.Task Managed { get; protected set; }
@@ -33,6 +35,7 @@ namespace Il2CppSystem.Threading.Tasks
         public static implicit operator Task(System.Threading.Tasks.Task managed) => managed == null ? null : new Task(managed);
     }
 
+    [System.Runtime.CompilerServices.AsyncMethodBuilder(typeof(AsyncTaskMethodBuilder<>))]
     public class Task<TResult> : Task
     {
         public Task(IntPtr pointer) : base(pointer)
