@@ -33,11 +33,4 @@ namespace Il2CppSystem
         public virtual void Invoke(T1 arg1, T2 arg2, T3 arg3) => Run(arg1, arg2, arg3);
         public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> managed) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(managed);
     }
-
-    public class Action<T1, T2, T3, T4> : MulticastDelegate
-    {
-        public Action(IntPtr pointer) : base(pointer) { }
-        public virtual void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4) => Run(arg1, arg2, arg3, arg4);
-        public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> managed) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4>>(managed);
-    }
 }

@@ -18,10 +18,6 @@ namespace Il2CppSystem
             return Unsafe.As<ulong, System.DateTime>(ref data);
         }
 
-        public static DateTime Now => new DateTime(System.DateTime.Now);
-        public static DateTime UtcNow => new DateTime(System.DateTime.UtcNow);
-        public long Ticks => ToManaged().Ticks;
-
         public static implicit operator System.DateTime(DateTime value) => value.ToManaged();
         public static implicit operator DateTime(System.DateTime value) => new DateTime(value);
 
@@ -33,10 +29,6 @@ namespace Il2CppSystem
         private System.Guid value;
 
         public Guid(System.Guid value) { this.value = value; }
-        public Guid(string g) { value = new System.Guid(g); }
-
-        public static Guid NewGuid() => new Guid(System.Guid.NewGuid());
-        public static Guid Parse(string input) => new Guid(System.Guid.Parse(input));
 
         public static implicit operator System.Guid(Guid value) => value.value;
         public static implicit operator Guid(System.Guid value) => new Guid(value);

@@ -1,4 +1,4 @@
-// Stand-in for the engine runtime's base library (Il2CppSystem): Func, Converter, Predicate and AsyncCallback
+// Stand-in for the engine runtime's base library (Il2CppSystem): Func, Converter and AsyncCallback
 // delegates. Invoking one runs the managed delegate it carries; with none it returns the default.
 using System;
 using Il2CppInterop.Runtime;
@@ -19,19 +19,7 @@ namespace Il2CppSystem
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> managed) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(managed);
     }
 
-    public class Func<T1, T2, TResult> : MulticastDelegate
-    {
-        public Func(IntPtr pointer) : base(pointer) { }
-        public virtual TResult Invoke(T1 arg1, T2 arg2) => Run<TResult>(arg1, arg2);
-        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> managed) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(managed);
-    }
 
-    public class Func<T1, T2, T3, TResult> : MulticastDelegate
-    {
-        public Func(IntPtr pointer) : base(pointer) { }
-        public virtual TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => Run<TResult>(arg1, arg2, arg3);
-        public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> managed) => DelegateSupport.ConvertDelegate<Func<T1, T2, T3, TResult>>(managed);
-    }
 
     public class Converter<TInput, TOutput> : MulticastDelegate
     {
@@ -40,12 +28,6 @@ namespace Il2CppSystem
         public static implicit operator Converter<TInput, TOutput>(System.Converter<TInput, TOutput> managed) => DelegateSupport.ConvertDelegate<Converter<TInput, TOutput>>(managed);
     }
 
-    public class Predicate<T> : MulticastDelegate
-    {
-        public Predicate(IntPtr pointer) : base(pointer) { }
-        public virtual bool Invoke(T obj) => Run<bool>(obj);
-        public static implicit operator Predicate<T>(System.Predicate<T> managed) => DelegateSupport.ConvertDelegate<Predicate<T>>(managed);
-    }
 
     public class AsyncCallback : MulticastDelegate
     {

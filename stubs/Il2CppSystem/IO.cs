@@ -19,21 +19,18 @@ namespace Il2CppSystem.IO
         public long Position { get => Managed.Position; set => Managed.Position = value; }
         public int Read(byte[] buffer, int offset, int count) => Managed.Read(buffer, offset, count);
         public void Write(byte[] buffer, int offset, int count) => Managed.Write(buffer, offset, count);
-        public void CopyTo(Stream destination) => Managed.CopyTo(destination.Managed);
         public void Dispose() => Managed.Dispose();
     }
 
     public class FileStream : Stream
     {
         public FileStream(IntPtr pointer) : base(pointer) { }
-        public FileStream(string path, System.IO.FileMode mode) : base(new System.IO.FileStream(path, mode)) { }
     }
 
     public class MemoryStream : Stream
     {
         public MemoryStream(IntPtr pointer) : base(pointer) { }
         public MemoryStream() : base(new System.IO.MemoryStream()) { }
-        public MemoryStream(byte[] buffer) : base(new System.IO.MemoryStream(buffer)) { }
 
         public byte[] ToArray() => ((System.IO.MemoryStream)Managed).ToArray();
     }

@@ -7,9 +7,6 @@ namespace Il2CppSystem
     public class IAsyncResult : Object
     {
         public IAsyncResult(IntPtr pointer) : base(pointer) { }
-
-        public virtual bool IsCompleted => (Dispatch.Target<System.IAsyncResult>(this)?.IsCompleted) ?? true;
-        public virtual Object AsyncState => Dispatch.Target<System.IAsyncResult>(this)?.AsyncState as Object;
     }
 }
 

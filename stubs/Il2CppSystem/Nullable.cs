@@ -34,8 +34,6 @@ namespace Il2CppSystem
             return Blittable ? Unsafe.Read<T>(Data + ValueOffset) : managedValue;
         }
 
-        public T GetValueOrDefault(T defaultValue) => HasValue ? GetValueOrDefault() : defaultValue;
-
         public static implicit operator Nullable<T>(T value) => new Nullable<T>(value);
 
         public override string ToString() => HasValue ? GetValueOrDefault()?.ToString() : "";

@@ -9,7 +9,6 @@ namespace Il2CppSystem
         private readonly System.ArraySegment<T> managed;
 
         public ArraySegment(IntPtr pointer) : base(pointer) { }
-        public ArraySegment(T[] array) { managed = new System.ArraySegment<T>(array); }
         public ArraySegment(T[] array, int offset, int count) { managed = new System.ArraySegment<T>(array, offset, count); }
         public ArraySegment(System.ArraySegment<T> segment) { managed = segment; }
 

@@ -17,8 +17,6 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public Dictionary() { Items = new System.Collections.Generic.Dictionary<TKey, TValue>(); }
-        public Dictionary(int capacity) { Items = new System.Collections.Generic.Dictionary<TKey, TValue>(capacity); }
-        public Dictionary(System.Collections.Generic.IDictionary<TKey, TValue> dictionary) { Items = new System.Collections.Generic.Dictionary<TKey, TValue>(dictionary); }
         private Dictionary(System.Collections.Generic.Dictionary<TKey, TValue> items, bool share) { Items = items; }
 
         /// <summary>A managed dictionary handed to the runtime: the runtime dictionary shares its entries.</summary>
@@ -42,11 +40,9 @@ namespace Il2CppSystem.Collections.Generic
         System.Collections.Generic.IEnumerable<TValue> System.Collections.Generic.IReadOnlyDictionary<TKey, TValue>.Values => Items.Values;
 
         public void Add(TKey key, TValue value) => Items.Add(key, value);
-        public bool TryAdd(TKey key, TValue value) => Items.TryAdd(key, value);
         public bool Remove(TKey key) => Items.Remove(key);
         public void Clear() => Items.Clear();
         public bool ContainsKey(TKey key) => Items.ContainsKey(key);
-        public bool ContainsValue(TValue value) => Items.ContainsValue(value);
         public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
 
         void System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<TKey, TValue>>.Add(System.Collections.Generic.KeyValuePair<TKey, TValue> item) => Items.Add(item.Key, item.Value);

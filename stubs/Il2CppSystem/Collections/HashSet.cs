@@ -16,7 +16,6 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public HashSet() { Items = new System.Collections.Generic.HashSet<T>(); }
-        public HashSet(System.Collections.Generic.IEnumerable<T> collection) { Items = new System.Collections.Generic.HashSet<T>(collection); }
 
         public int Count => Items.Count;
         bool System.Collections.Generic.ICollection<T>.IsReadOnly => false;

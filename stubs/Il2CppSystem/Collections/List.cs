@@ -17,15 +17,12 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public List() { Items = new System.Collections.Generic.List<T>(); }
-        public List(int capacity) { Items = new System.Collections.Generic.List<T>(capacity); }
-        public List(System.Collections.Generic.IEnumerable<T> collection) { Items = new System.Collections.Generic.List<T>(collection); }
         private List(System.Collections.Generic.List<T> items, bool share) { Items = items; }
 
         /// <summary>A managed list handed to the runtime: the runtime list shares its items.</summary>
         public static implicit operator List<T>(System.Collections.Generic.List<T> items) => items == null ? null : new List<T>(items, true);
 
         public int Count => Items.Count;
-        public int Capacity { get => Items.Capacity; set => Items.Capacity = value; }
         bool System.Collections.Generic.ICollection<T>.IsReadOnly => false;
 
         public T this[int index]
@@ -40,18 +37,10 @@ namespace Il2CppSystem.Collections.Generic
         public void Insert(int index, T item) => Items.Insert(index, item);
         public bool Remove(T item) => Items.Remove(item);
         public void RemoveAt(int index) => Items.RemoveAt(index);
-        public int RemoveAll(System.Predicate<T> match) => Items.RemoveAll(match);
-        public void RemoveRange(int index, int count) => Items.RemoveRange(index, count);
         public void Clear() => Items.Clear();
         public bool Contains(T item) => Items.Contains(item);
         public int IndexOf(T item) => Items.IndexOf(item);
-        public T Find(System.Predicate<T> match) => Items.Find(match);
-        public int FindIndex(System.Predicate<T> match) => Items.FindIndex(match);
-        public bool Exists(System.Predicate<T> match) => Items.Exists(match);
         public void ForEach(System.Action<T> action) => Items.ForEach(action);
-        public void Sort() => Items.Sort();
-        public void Sort(System.Comparison<T> comparison) => Items.Sort(comparison);
-        public void Reverse() => Items.Reverse();
         public T[] ToArray() => Items.ToArray();
         public void CopyTo(T[] array, int arrayIndex) => Items.CopyTo(array, arrayIndex);
 

@@ -33,37 +33,14 @@ namespace Il2CppSystem.Collections
         }
     }
 
-    public class IEnumerable : Il2CppSystem.Object
-    {
-        public IEnumerable(IntPtr pointer) : base(pointer) { }
-
-        public virtual IEnumerator GetEnumerator()
-        {
-            System.Collections.IEnumerable target = Dispatch.Target<System.Collections.IEnumerable>(this);
-            return target == null ? null : new IEnumerator(target.GetEnumerator());
-        }
-    }
-
     public class IList : Il2CppSystem.Object
     {
         public IList(IntPtr pointer) : base(pointer) { }
-
-        private System.Collections.IList Inner => Dispatch.Target<System.Collections.IList>(this) ?? new System.Collections.ArrayList();
-
-        public virtual int Count => Inner.Count;
-        public virtual Il2CppSystem.Object this[int index] => Inner[index] as Il2CppSystem.Object;
-        public virtual int Add(Il2CppSystem.Object value) => Inner.Add(value);
     }
 
     public class IDictionary : Il2CppSystem.Object
     {
         public IDictionary(IntPtr pointer) : base(pointer) { }
-
-        private System.Collections.IDictionary Inner => Dispatch.Target<System.Collections.IDictionary>(this) ?? new System.Collections.Hashtable();
-
-        public virtual int Count => Inner.Count;
-        public virtual Il2CppSystem.Object this[Il2CppSystem.Object key] => Inner[key] as Il2CppSystem.Object;
-        public virtual bool Contains(Il2CppSystem.Object key) => Inner.Contains(key);
     }
 }
 

@@ -21,9 +21,7 @@ namespace Il2CppSystem.Collections.Generic
         public void Push(T item) => Items.Push(item);
         public T Pop() => Items.Pop();
         public T Peek() => Items.Peek();
-        public bool TryPop(out T result) => Items.TryPop(out result);
         public void Clear() => Items.Clear();
-        public bool Contains(T item) => Items.Contains(item);
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
@@ -44,9 +42,7 @@ namespace Il2CppSystem.Collections.Generic
         public void Enqueue(T item) => Items.Enqueue(item);
         public T Dequeue() => Items.Dequeue();
         public T Peek() => Items.Peek();
-        public bool TryDequeue(out T result) => Items.TryDequeue(out result);
         public void Clear() => Items.Clear();
-        public bool Contains(T item) => Items.Contains(item);
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();

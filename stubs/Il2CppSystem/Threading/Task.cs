@@ -20,16 +20,10 @@ namespace Il2CppSystem.Threading.Tasks
 
         public Task(System.Threading.Tasks.Task managed) { Managed = managed; }
 
-        public static Task CompletedTask => new Task(System.Threading.Tasks.Task.CompletedTask);
-        public static Task<TResult> FromResult<TResult>(TResult result) => new Task<TResult>(System.Threading.Tasks.Task.FromResult(result));
-        public static Task Delay(int millisecondsDelay) => new Task(System.Threading.Tasks.Task.Delay(millisecondsDelay));
-
         public bool IsCompleted => Managed.IsCompleted;
         public bool IsFaulted => Managed.IsFaulted;
-        public bool IsCanceled => Managed.IsCanceled;
         public System.AggregateException Exception => Managed.Exception;
 
-        public void Wait() => Managed.Wait();
         public TaskAwaiter GetAwaiter() => new TaskAwaiter(this);
 
         public static implicit operator Task(System.Threading.Tasks.Task managed) => managed == null ? null : new Task(managed);
@@ -67,8 +61,5 @@ namespace Il2CppSystem.Threading.Tasks
         public void SetResult(TResult result) => managed.SetResult(result);
         public bool TrySetResult(TResult result) => managed.TrySetResult(result);
         public void SetException(System.Exception exception) => managed.SetException(exception);
-        public bool TrySetException(System.Exception exception) => managed.TrySetException(exception);
-        public void SetCanceled() => managed.SetCanceled();
-        public bool TrySetCanceled() => managed.TrySetCanceled();
     }
 }
