@@ -7,7 +7,10 @@ namespace Il2CppInterop.Runtime
     {
         public IntPtr Il2CppExceptionPointer { get; }
 
-        public Il2CppException(IntPtr exception) : base("native exception") { Il2CppExceptionPointer = exception; }
+        public Il2CppException(IntPtr exception) : base((IL2CPP.Registered(exception) as Il2CppSystem.Exception)?.Message ?? "native exception")
+        {
+            Il2CppExceptionPointer = exception;
+        }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
         {

@@ -49,6 +49,9 @@ namespace Il2CppSystem
 
         /// <summary>A managed exception handed to the runtime keeps its message.</summary>
         public static implicit operator Exception(System.Exception exception) => exception == null ? null : new Exception(exception.Message);
+
+        /// <summary>A runtime exception thrown from managed code travels as the interop layer's Il2CppException.</summary>
+        public static implicit operator System.Exception(Exception exception) => exception == null ? null : new Il2CppException(exception.Pointer);
     }
 
     public class EventArgs : Object
