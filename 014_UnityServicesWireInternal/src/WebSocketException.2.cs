@@ -1,11 +1,9 @@
 using System;
-using Il2CppInterop.Runtime;
 
 namespace Unity.Services.Wire.Internal;
 
 /// <summary>
-/// The reason CommandManager fails a command with, and the managed exception a pending task is
-/// failed with: the runtime exception travels inside it, as the interop layer carries one.
+/// The reason CommandManager fails a command with.
 /// </summary>
 public partial class WebSocketException
 {
@@ -15,6 +13,4 @@ public partial class WebSocketException
     }
 
     public WebSocketExceptionReason Reason { get; }
-
-    public static implicit operator Exception(WebSocketException exception) => new Il2CppException(exception.Pointer);
 }
