@@ -10,8 +10,6 @@ namespace Unity.Services.Core
 
         public RequestFailedException(int errorCode, string message) : base(message) { ErrorCode = errorCode; }
 
-        public RequestFailedException(int errorCode, string message, Exception innerException) : this(errorCode, message) { }
-
         public int ErrorCode { get; }
     }
 
@@ -24,7 +22,5 @@ namespace Unity.Services.Core
     public class ServicesInitializationException : Il2CppSystem.Exception
     {
         public ServicesInitializationException(IntPtr pointer) : base(pointer) { }
-        public ServicesInitializationException() { }
-        public ServicesInitializationException(string message) : base(message) { }
     }
 }
