@@ -165,10 +165,11 @@ namespace UnityEngine
             if (obj == null) return;
             if (obj is GameObject go)
             {
-                foreach (Transform child in go.transform.m_Children.ToArray()) DestroyNow(child.m_GameObject);
+                Transform t = go.transform;
+                foreach (Transform child in t?.m_Children.ToArray() ?? Array.Empty<Transform>()) DestroyNow(child.m_GameObject);
                 foreach (Component c in go.m_Components.ToArray()) if (c is not Transform) DestroyNow(c);
-                go.transform.m_Parent?.m_Children.Remove(go.transform);
-                go.transform.m_Destroyed = true;
+                t?.m_Parent?.m_Children.Remove(t);
+                if (t != null) t.m_Destroyed = true;
                 go.m_Destroyed = true;
                 live.Remove(go);
                 return;

@@ -34,6 +34,12 @@ namespace UnityEngine
         {
             if (booted && !afterSceneLoad) return;
             booted = true;
+            foreach (var hook in StartHooks.Value)
+                if ((hook.When == RuntimeInitializeLoadType.AfterSceneLoad) == afterSceneLoad) CallMethod(hook.Method, null);
+        }
+
+        private static readonly Lazy<(MethodInfo Method, RuntimeInitializeLoadType When)[]> StartHooks = new(() =>
+        {
             var hooks = new List<(MethodInfo Method, RuntimeInitializeLoadType When)>();
             foreach (Type type in typeof(EngineLoop).Assembly.GetTypes())
             {
@@ -41,15 +47,13 @@ namespace UnityEngine
                 foreach (MethodInfo m in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     var attr = m.GetCustomAttribute<RuntimeInitializeOnLoadMethodAttribute>();
-                    if (attr != null && m.GetParameters().Length == 0 && (attr.loadType == RuntimeInitializeLoadType.AfterSceneLoad) == afterSceneLoad)
-                        hooks.Add((m, attr.loadType));
+                    if (attr != null && m.GetParameters().Length == 0) hooks.Add((m, attr.loadType));
                 }
             }
             var order = new[] { RuntimeInitializeLoadType.SubsystemRegistration, RuntimeInitializeLoadType.AfterAssembliesLoaded,
                 RuntimeInitializeLoadType.BeforeSplashScreen, RuntimeInitializeLoadType.BeforeSceneLoad, RuntimeInitializeLoadType.AfterSceneLoad };
-            foreach (var hook in hooks.OrderBy(h => Array.IndexOf(order, h.When)))
-                CallMethod(hook.Method, null);
-        }
+            return hooks.OrderBy(h => Array.IndexOf(order, h.When)).ToArray();
+        });
 
         /// <summary>Presses a key for the next frame: down and held in that frame, up in the one after.</summary>
         public static void Press(KeyCode key) => pendingKeys.Add(key);

@@ -86,7 +86,7 @@ namespace UnityEngine
         {
             if (!includeInactive && !go.activeInHierarchy) return;
             found.AddRange(go.GetComponents<T>());
-            foreach (Transform child in go.transform.m_Children.ToArray()) Collect(child.m_GameObject, includeInactive, found);
+            foreach (Transform child in go.transform?.m_Children.ToArray() ?? Array.Empty<Transform>()) Collect(child.m_GameObject, includeInactive, found);
         }
 
         public T GetComponentInParent<T>()
