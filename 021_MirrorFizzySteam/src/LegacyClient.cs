@@ -69,10 +69,10 @@ namespace Mirror.FizzySteam
         }
 
         /// <summary>
-        /// Completes the task that Connect awaits. SetResult throws if the task is already
-        /// completed, so a second OnConnected before a new Connect would throw here.
+        /// Completes the task that Connect awaits; OnConnected is raised both for the host's
+        /// session and for its ACCEPT_CONNECT, so a later call leaves it completed.
         /// </summary>
-        void SetConnectedComplete() => connectedComplete.SetResult(null);
+        void SetConnectedComplete() => connectedComplete.TrySetResult(null);
 
         protected override void OnReceiveData(byte[] data, CSteamID clientSteamID, int channel)
         {
