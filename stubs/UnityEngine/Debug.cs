@@ -20,6 +20,13 @@ namespace UnityEngine
         public static void LogWarningFormat(string format, params object[] args) => Write("Warning", string.Format(format, args));
         public static void LogErrorFormat(string format, params object[] args) => Write("Error", string.Format(format, args));
 
+        public static ILogger unityLogger { get; } = new Logger(new DebugLogHandler());
+
+        public static void Assert(bool condition, object message)
+        {
+            if (!condition) Write("Assert", message);
+        }
+
         public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
     }
