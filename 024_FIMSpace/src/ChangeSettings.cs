@@ -3,48 +3,8 @@ using UnityEngine;
 public partial class ChangeSettings : MonoBehaviour
 {
     /// <summary>
-    /// Each field holds the menu's current choice for one option as an index; nothing here checks a
-    /// range, so any int a caller sets is stored as given.
-    /// </summary>
-    private int qualityIndex;
-
-    private int resolutionIndex;
-
-    private int qualityPresetIndex;
-
-    private int antiAliasingIndex;
-
-    private int antiAliasingQualityIndex;
-
-    private int textureIndex;
-
-    private int fogIndex;
-
-    private int filmGrainIndex;
-
-    private int paniniProjectionIndex;
-
-    private int vignetteIndex;
-
-    private int bloomIndex;
-
-    private int refreshRateIndex;
-
-    private int fullScreenIndex;
-
-    /// <summary>
-    /// Brightness is kept as a float, unlike the other options, so it can hold a continuous value
-    /// rather than an index.
-    /// </summary>
-    private float brightnessIndex;
-
-    private int shadowQualityIndex;
-
-    private int maxfpsIndex;
-
-    /// <summary>
-    /// Every property is a plain pass-through to its field, with no clamping, validation or change
-    /// notification, so setting one does not apply the setting by itself.
+    /// Every property is a plain pass-through to its field in ChangeSettings.4, with no clamping,
+    /// validation or change notification, so setting one does not apply the setting by itself.
     /// </summary>
     public int _qualityIndex { get { return qualityIndex; } set { qualityIndex = value; } }
 

@@ -9,7 +9,7 @@ using UnityEngine.UI;
 /// Managed view of the game's native GamepadManager component. Every property reads or writes the
 /// native object's memory directly, so changes are visible to native code at once.
 /// </summary>
-public class GamepadManager : MonoBehaviour
+public partial class GamepadManager : MonoBehaviour
 {
     /// <summary>
     /// Native handles for each field. They are filled once in the static constructor and stay fixed
@@ -664,7 +664,7 @@ public class GamepadManager : MonoBehaviour
         // Start takes no arguments, so a null argument array is passed. Any native exception is
         // written into exc rather than propagated. It must be checked right after the call, or the
         // failure is lost silently.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -679,7 +679,7 @@ public class GamepadManager : MonoBehaviour
         // per-frame input handling an extra time.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -694,7 +694,7 @@ public class GamepadManager : MonoBehaviour
         // Checks that the wrapper is live before invoking the native IsInMainMenu.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInMainMenu_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInMainMenu_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime invoke returns the bool boxed as an object. The value is read by unboxing
         // that object. If the native method throws, the preceding call raises first, so the unbox
@@ -713,7 +713,7 @@ public class GamepadManager : MonoBehaviour
         // raised after the call.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoBackFromTableStories_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoBackFromTableStories_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -728,7 +728,7 @@ public class GamepadManager : MonoBehaviour
         // native code again.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGamepadConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGamepadConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -742,7 +742,7 @@ public class GamepadManager : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // The constructor's native exception is surfaced here. When it fires, the object has
         // already been allocated.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

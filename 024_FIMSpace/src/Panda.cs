@@ -1,6 +1,5 @@
 using Cinemachine;
 using UnityEngine;
-using StarterAssets;
 using UnityEngine.InputSystem;
 
 public class Panda : MonoBehaviour

@@ -16,7 +16,7 @@ public class PrepareVideo : MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 372538L, XrefRangeEnd = 372543, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372538, XrefRangeEnd = 372543, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -29,7 +29,7 @@ public class PrepareVideo : MonoBehaviour
     }
 
     [CallerCount(67)]
-    [CachedScanResults(RefRangeStart = 364989L, RefRangeEnd = 365056, XrefRangeStart = 364989L, XrefRangeEnd = 365056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 364989, RefRangeEnd = 365056, XrefRangeStart = 364989, XrefRangeEnd = 365056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe PrepareVideo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PrepareVideo>.NativeClassPtr))
     {
         IntPtr* args = null;

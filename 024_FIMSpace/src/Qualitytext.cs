@@ -64,31 +64,31 @@ public class Qualitytext : MonoBehaviour
 	}
 
 	[CallerCount(15543)]
-	[CachedScanResults(RefRangeStart = 5122U, RefRangeEnd = 20665U, XrefRangeStart = 5122U, XrefRangeEnd = 20665U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	[CachedScanResults(RefRangeStart = 5122, RefRangeEnd = 20665, XrefRangeStart = 5122, XrefRangeEnd = 20665, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(Qualitytext.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Qualitytext.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 411703U, XrefRangeEnd = 411706U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 411703, XrefRangeEnd = 411706, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(Qualitytext.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Qualitytext.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	[CallerCount(67)]
-	[CachedScanResults(RefRangeStart = 364989U, RefRangeEnd = 365056U, XrefRangeStart = 364989U, XrefRangeEnd = 365056U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	[CachedScanResults(RefRangeStart = 364989, RefRangeEnd = 365056, XrefRangeStart = 364989, XrefRangeEnd = 365056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Qualitytext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Qualitytext>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(Qualitytext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Qualitytext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -154,13 +154,13 @@ public partial class SkinManager : MonoBehaviour
     /// SkinsDeactive lists are separate native fields, and nothing here keeps their lengths or
     /// order in step. Code that indexes them together must check each list's count itself.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<Skin> ScubySkins
+    public unsafe Il2CppSystem.Collections.Generic.List<GameObject> ScubySkins
     {
         get
         {
             nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScubySkins);
             nint objectPtr = *(nint*)fieldPtr;
-            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Skin>>(objectPtr);
+            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
         }
         set
         {
@@ -174,13 +174,13 @@ public partial class SkinManager : MonoBehaviour
     /// This is another character's skin set, with the same access pattern and null handling as
     /// ScubySkins.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<Skin> FoxySkins
+    public unsafe Il2CppSystem.Collections.Generic.List<GameObject> FoxySkins
     {
         get
         {
             nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FoxySkins);
             nint objectPtr = *(nint*)fieldPtr;
-            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Skin>>(objectPtr);
+            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
         }
         set
         {
@@ -190,13 +190,13 @@ public partial class SkinManager : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<Skin> BristleSkins
+    public unsafe Il2CppSystem.Collections.Generic.List<GameObject> BristleSkins
     {
         get
         {
             nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BristleSkins);
             nint objectPtr = *(nint*)fieldPtr;
-            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Skin>>(objectPtr);
+            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
         }
         set
         {
@@ -206,13 +206,13 @@ public partial class SkinManager : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<Skin> ToarSkins
+    public unsafe Il2CppSystem.Collections.Generic.List<GameObject> ToarSkins
     {
         get
         {
             nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ToarSkins);
             nint objectPtr = *(nint*)fieldPtr;
-            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Skin>>(objectPtr);
+            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
         }
         set
         {
@@ -222,13 +222,13 @@ public partial class SkinManager : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<Skin> CupcakeSkins
+    public unsafe Il2CppSystem.Collections.Generic.List<GameObject> CupcakeSkins
     {
         get
         {
             nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CupcakeSkins);
             nint objectPtr = *(nint*)fieldPtr;
-            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Skin>>(objectPtr);
+            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
         }
         set
         {
@@ -238,13 +238,13 @@ public partial class SkinManager : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<Skin> GerkSkins
+    public unsafe Il2CppSystem.Collections.Generic.List<GameObject> GerkSkins
     {
         get
         {
             nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GerkSkins);
             nint objectPtr = *(nint*)fieldPtr;
-            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Skin>>(objectPtr);
+            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
         }
         set
         {
@@ -254,13 +254,13 @@ public partial class SkinManager : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<Skin> KudoSkins
+    public unsafe Il2CppSystem.Collections.Generic.List<GameObject> KudoSkins
     {
         get
         {
             nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KudoSkins);
             nint objectPtr = *(nint*)fieldPtr;
-            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Skin>>(objectPtr);
+            return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
         }
         set
         {

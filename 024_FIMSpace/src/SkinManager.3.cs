@@ -168,19 +168,19 @@ public unsafe partial class SkinManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Holds Skin entries, not plain sprites, unlike the Active and Deactive sprite lists.
+	/// Holds skin objects, not plain sprites, unlike the Active and Deactive sprite lists.
 	/// </summary>
-	public List<Skin> EjderSkins
+	public List<GameObject> EjderSkins
 	{
 		get
 		{
 			// A null list comes back as null, so callers that index it must check first.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SkinManager.NativeFieldInfoPtr_EjderSkins));
 			nint num = *(nint*)((void*)intPtr);
-			List<Skin> o;
+			List<GameObject> o;
 			if (num != 0L)
 			{
-				o = Il2CppObjectPool.Get<List<Skin>>(num);
+				o = Il2CppObjectPool.Get<List<GameObject>>(num);
 			}
 			else
 			{
@@ -197,16 +197,16 @@ public unsafe partial class SkinManager : MonoBehaviour
 		}
 	}
 
-	public List<Skin> TuskSkins
+	public List<GameObject> TuskSkins
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SkinManager.NativeFieldInfoPtr_TuskSkins));
 			nint num = *(nint*)((void*)intPtr);
-			List<Skin> o;
+			List<GameObject> o;
 			if (num != 0L)
 			{
-				o = Il2CppObjectPool.Get<List<Skin>>(num);
+				o = Il2CppObjectPool.Get<List<GameObject>>(num);
 			}
 			else
 			{
@@ -480,9 +480,9 @@ public unsafe partial class SkinManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Drag-to-rotate component for the preview.
+	/// The running preview rotation, kept so RotateEnd can stop it.
 	/// </summary>
-	public RotateWithMouse rotater
+	public Coroutine rotater
 	{
 		get
 		{
@@ -490,10 +490,10 @@ public unsafe partial class SkinManager : MonoBehaviour
 			// gives null.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SkinManager.NativeFieldInfoPtr_rotater));
 			nint num = *(nint*)((void*)intPtr);
-			RotateWithMouse result;
+			Coroutine result;
 			if (num != 0L)
 			{
-				result = Il2CppObjectPool.Get<RotateWithMouse>(num);
+				result = Il2CppObjectPool.Get<Coroutine>(num);
 			}
 			else
 			{

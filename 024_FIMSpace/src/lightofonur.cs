@@ -1,6 +1,5 @@
 using UnityEngine;
 using Cinemachine;
-using StarterAssets;
 
 public class lightofonur : MonoBehaviour
 {

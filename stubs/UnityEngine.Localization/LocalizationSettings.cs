@@ -1,6 +1,7 @@
 // Stand-in for Unity Localization (UnityEngine.Localization.Settings.LocalizationSettings): the settings
-// asset with the selected locale and the string database; no string tables are shipped here.
+// asset with the available and selected locales and the string database, whose tables the scenes fill.
 using System;
+using System.Collections.Generic;
 using UnityEngine.Localization.Tables;
 
 namespace UnityEngine.Localization.Settings
@@ -18,6 +19,8 @@ namespace UnityEngine.Localization.Settings
         public static LocalizationSettings Instance => instance ??= new LocalizationSettings();
 
         public static event Action<Locale> SelectedLocaleChanged;
+
+        public static LocalesProvider AvailableLocales { get; } = new LocalesProvider();
 
         public static Locale SelectedLocale
         {
@@ -38,7 +41,20 @@ namespace UnityEngine.Localization.Settings
 
         public LocalizedStringDatabase() { }
 
-        /// <summary>The named table for the locale; null, as no tables are shipped here.</summary>
-        public StringTable GetTable(string tableReference, Locale locale) => null;
+        private readonly Dictionary<(string, Locale), StringTable> tables = new Dictionary<(string, Locale), StringTable>();
+
+        /// <summary>The named table for the locale, as the project's assets would hold it: made empty on
+        /// first use and filled by the scene (StringTable.AddEntry).</summary>
+        public StringTable GetTable(string tableReference, Locale locale)
+        {
+            if (!tables.TryGetValue((tableReference, locale), out StringTable table))
+                tables[(tableReference, locale)] = table = new StringTable { name = tableReference };
+            return table;
+        }
+    }
+
+    public class LocalesProvider
+    {
+        public List<Locale> Locales { get; } = new List<Locale>();
     }
 }

@@ -13,6 +13,8 @@ namespace UnityEngine.Localization.Tables
 
         public StringTable() { }
 
+        public StringTableEntry AddEntry(string key, string localized) => entries[key] = new StringTableEntry { Value = localized };
+
         public StringTableEntry GetEntry(string key) => entries.TryGetValue(key, out StringTableEntry entry) ? entry : null;
     }
 
@@ -20,6 +22,7 @@ namespace UnityEngine.Localization.Tables
     {
         public StringTableEntry(IntPtr pointer) : base(pointer) { }
 
+        public StringTableEntry() { }
 
         public string Value { get; set; }
     }

@@ -14,6 +14,8 @@ namespace UnityEngine.UI
 
         public virtual Color color { get; set; } = Color.white;
 
+        public virtual Material material { get; set; }
+
         public RectTransform rectTransform => transform as RectTransform;
     }
 

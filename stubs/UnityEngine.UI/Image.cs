@@ -8,5 +8,7 @@ namespace UnityEngine.UI
         public Image(IntPtr pointer) : base(pointer) { }
 
         public Image() { }
+
+        public Sprite sprite { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine
         public Animator(IntPtr pointer) : base(pointer) { }
 
         public Animator() { }
+
+        public void SetTrigger(string name) { }
     }
 }

@@ -8,5 +8,15 @@ namespace UnityEngine
         public AudioSource(IntPtr pointer) : base(pointer) { }
 
         public AudioSource() { }
+
+        public AudioClip clip { get; set; }
+
+        public float pitch { get; set; } = 1f;
+
+        public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
+
+        public void Play() { }
+
+        public void Stop() { }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Texture, RenderTexture): image assets; nothing is drawn here.
+// Stand-in for the Unity engine (UnityEngine.Texture, RenderTexture, Texture2D): image assets; nothing is drawn here.
 using System;
 
 namespace UnityEngine
@@ -13,5 +13,12 @@ namespace UnityEngine
     public class RenderTexture : Texture
     {
         public RenderTexture(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Texture2D : Texture
+    {
+        public Texture2D(IntPtr pointer) : base(pointer) { }
+
+        public Texture2D() { }
     }
 }

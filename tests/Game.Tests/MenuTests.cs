@@ -1,0 +1,74 @@
+// Jobs of the menu scene: the FPS selector, the language selector, the skin carousel.
+using UnityEngine;
+using UnityEngine.Localization.Settings;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class MenuTests : EngineTest
+    {
+        private static void StartMenu()
+        {
+            Player.Start("menu");
+            EngineLoop.Run(2);
+        }
+
+        private static string Shown(string selector) => GameObject.Find(selector).GetComponent<HorizontalSelector>().text.text;
+
+        [Fact]
+        public void FpsSelectorStepsThroughItsValuesAndWraps()
+        {
+            StartMenu();
+            Player.Click("FpsRight");
+            Assert.Equal(60, Application.targetFrameRate);
+            Assert.Equal("60FPS", Shown("FpsSelector"));
+            Player.Click("FpsRight");
+            Player.Click("FpsRight");
+            Assert.Equal(-1, Application.targetFrameRate);
+            Player.Click("FpsRight");
+            Assert.Equal(30, Application.targetFrameRate);
+            Player.Click("FpsLeft");
+            Assert.Equal("0FPS", Shown("FpsSelector"));
+        }
+
+        [Fact]
+        public void LanguageSelectorChangesTheShownTexts()
+        {
+            StartMenu();
+            var indicator = Object.FindObjectOfType<SwitchHandler>().indicator;
+            Assert.Equal("YES", indicator.text);
+            Player.Click("LanguageRight");
+            Assert.Equal("tr", LocalizationSettings.SelectedLocale.name);
+            Assert.Equal("Turkish", Shown("LanguageSelector"));
+            Assert.Equal("Düşük", Shown("QualitySelector"));
+            Assert.Equal("EVET", indicator.text);
+            Player.Click("LanguageLeft");
+            Assert.Equal("Low", Shown("QualitySelector"));
+            Assert.Equal("YES", indicator.text);
+        }
+
+        [Fact]
+        public void SkinCarouselMovesBothWaysAndKeepsTheChoice()
+        {
+            StartMenu();
+            var skins = Object.FindObjectOfType<SkinManager>();
+            Player.Click("SkinLeft");
+            Assert.Equal(8, skins.CurrentSkin);
+            Assert.Same(skins.SkinNames[0], skins.SelectedSkin.sprite);
+            Assert.Equal("Scuby", skins.skinName.text);
+            Assert.True(skins.Chars[8].activeSelf);
+            Assert.False(skins.Chars[0].activeSelf);
+            Player.Click("SkinRight");
+            Player.Click("SkinRight");
+            Assert.Equal(1, skins.CurrentSkin);
+            Assert.Equal("Bristle", skins.skinName.text);
+            SceneManager.LoadScene("menu");
+            EngineLoop.Run(2);
+            skins = Object.FindObjectOfType<SkinManager>();
+            Assert.Equal(1, skins.CurrentSkin);
+            Assert.True(skins.Chars[1].activeSelf);
+            Assert.False(skins.Chars[0].activeSelf);
+        }
+    }
+}
