@@ -1,4 +1,4 @@
-// Jobs of the menu scene: the FPS selector, the language selector, the skin carousel.
+// Jobs of the menu scene: the FPS selector (and its other modes), the language selector, the skin carousel.
 using UnityEngine;
 using UnityEngine.Localization.Settings;
 using UnityEngine.SceneManagement;
@@ -30,6 +30,24 @@ namespace Game.Tests
             Assert.Equal(30, Application.targetFrameRate);
             Player.Click("FpsLeft");
             Assert.Equal("0FPS", Shown("FpsSelector"));
+        }
+
+        [Fact]
+        public void SelectorModesMapTheirEntriesAndOneEntryIsIgnored()
+        {
+            StartMenu();
+            var fps = GameObject.Find("FpsSelector").GetComponent<HorizontalSelector>();
+            fps.isLowHighSelector = true;
+            fps.index = 3;
+            Assert.Equal(120, Application.targetFrameRate);
+            fps.isLowHighSelector = false;
+            fps.isMaxFps = true;
+            fps.data[0] = "144Hz";
+            fps.index = 4;
+            Assert.Equal(144, Application.targetFrameRate);
+            fps.data = new System.Collections.Generic.List<string> { "60FPS" };
+            fps.index = 0;
+            Assert.Equal(144, Application.targetFrameRate);
         }
 
         [Fact]
