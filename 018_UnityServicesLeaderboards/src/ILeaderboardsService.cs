@@ -67,6 +67,25 @@ namespace Unity.Services.Leaderboards
             return __result;
         }
 
+        [CallerCount(0)]
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task<Unity.Services.Leaderboards.Models.LeaderboardEntry> AddPlayerScoreAsync(string leaderboardId, double score, AddPlayerScoreOptions options = default(AddPlayerScoreOptions))
+        {
+            var __this_nativeObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __this_nativeMethodInfo = IL2CPP.il2cpp_object_get_virtual_method(__this_nativeObjectPtr, NativeMethodInfoPtr_AddPlayerScoreAsync_Public_Abstract_Virtual_New_Task_1_LeaderboardEntry_String_Double_AddPlayerScoreOptions_0);
+
+            IntPtr* __args = stackalloc IntPtr[]
+            {
+                IL2CPP.ManagedStringToIl2Cpp(leaderboardId),
+                (IntPtr)(&score),
+                IL2CPP.Il2CppObjectBaseToPtr(options)
+            };
+
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(__this_nativeMethodInfo, __this_nativeObjectPtr, (void**)__args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+
+            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Unity.Services.Leaderboards.Models.LeaderboardEntry>>(ret);
+        }
+
         /// <summary>
         /// Fetches the calling player's own entry. The marshalling steps and null handling match
         /// GetPlayerRangeAsync.

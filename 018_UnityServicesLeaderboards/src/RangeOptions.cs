@@ -6,7 +6,7 @@ namespace Unity.Services.Leaderboards
     /// <summary>
     ///     Options to define a range size and get metadata.
     /// </summary>
-    public class RangeOptions
+    public class RangeOptions : Il2CppSystem.Object
     {
         /// <summary>
         ///     Max number of entries to get.

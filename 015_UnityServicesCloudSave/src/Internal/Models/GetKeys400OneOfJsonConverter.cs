@@ -11,7 +11,7 @@ namespace Unity.Services.CloudSave.Internal.Models;
 /// Managed wrapper over the native converter class; every call forwards into the game runtime, and
 /// the native object does the JSON work.
 /// </summary>
-public class GetKeys400OneOfJsonConverter : JsonConverter
+public class GetKeys400OneOfJsonConverter : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0;
 
@@ -32,7 +32,7 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893508, XrefRangeEnd = 893513)]
-	public unsafe override void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer)
+	public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object value, Il2CppSystem.Object serializer)
 	{
 		// Throws at once when the wrapper holds no native object, before any argument is
 		// marshalled.
@@ -58,7 +58,7 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893513, XrefRangeEnd = 893536)]
-	public unsafe override Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer)
+	public unsafe Il2CppSystem.Object ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppSystem.Object serializer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[4];
@@ -77,7 +77,7 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893536, XrefRangeEnd = 893541)]
-	public unsafe override bool CanConvert(Il2CppSystem.Type objectType)
+	public unsafe bool CanConvert(Il2CppSystem.Type objectType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];

@@ -8,7 +8,7 @@ namespace Unity.Services.CloudSave.Internal.Models;
 /// Wraps a native converter object; every override forwards to the native implementation, so
 /// conversion logic lives in the game runtime, not here.
 /// </summary>
-public class DeleteItems400OneOfJsonConverter : Newtonsoft.Json.JsonConverter
+public class DeleteItems400OneOfJsonConverter : Il2CppSystem.Object
 {
     private static readonly nint NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0;
     private static readonly nint NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0;
@@ -17,7 +17,7 @@ public class DeleteItems400OneOfJsonConverter : Newtonsoft.Json.JsonConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 892492, XrefRangeEnd = 892497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void WriteJson(Newtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, Newtonsoft.Json.JsonSerializer serializer)
+    public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object value, Il2CppSystem.Object serializer)
     {
         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc nint[3];
@@ -35,7 +35,7 @@ public class DeleteItems400OneOfJsonConverter : Newtonsoft.Json.JsonConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 892497, XrefRangeEnd = 892520, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Object ReadJson(Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Newtonsoft.Json.JsonSerializer serializer)
+    public unsafe Il2CppSystem.Object ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppSystem.Object serializer)
     {
         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc nint[4];
@@ -53,7 +53,7 @@ public class DeleteItems400OneOfJsonConverter : Newtonsoft.Json.JsonConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 892520, XrefRangeEnd = 892525, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool CanConvert(Il2CppSystem.Type objectType)
+    public unsafe bool CanConvert(Il2CppSystem.Type objectType)
     {
         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc nint[1];

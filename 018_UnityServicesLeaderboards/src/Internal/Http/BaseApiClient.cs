@@ -1,4 +1,3 @@
-using Unity.Services.Leaderboards.Internal.Exceptions;
 using Unity.Services.Leaderboards.Internal.Models;
 
 namespace Unity.Services.Leaderboards.Internal.Http
@@ -6,8 +5,10 @@ namespace Unity.Services.Leaderboards.Internal.Http
     /// <summary>
     /// Keeps the one HTTP client that derived API clients share.
     /// </summary>
-    internal class BaseApiClient
+    public class BaseApiClient : Il2CppSystem.Object
     {
+        public BaseApiClient(System.IntPtr pointer) : base(pointer) { }
+
         public BaseApiClient(IHttpClient httpClient)
         {
             HttpClient = httpClient;

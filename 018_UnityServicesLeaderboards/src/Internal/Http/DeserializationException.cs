@@ -5,12 +5,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Services.Leaderboards;
-using Unity.Services.Core.Internal.Serialization;
 using Unity.Services.Leaderboards.Internal;
-using Unity.Services.Leaderboards.Internal.Configuration;
 using Unity.Services.Leaderboards.Internal.Http;
-using Unity.Services.Leaderboards.Internal.Http.Interfaces;
-using Unity.Services.Leaderboards.Internal.Http.Interfaces.Apis;
 
 namespace Unity.Services.Leaderboards.Internal.Http;
 

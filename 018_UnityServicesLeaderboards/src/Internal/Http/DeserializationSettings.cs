@@ -6,12 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Services.Leaderboards.Internal.Http;
 using Newtonsoft.Json;
-using Unity.Services.Core.Internal.Serialization;
 using Unity.Services.Leaderboards;
 using Unity.Services.Leaderboards.Internal;
-using Unity.Services.Leaderboards.Internal.Configuration;
-using Unity.Services.Leaderboards.Internal.Http.Interfaces;
-using Unity.Services.Leaderboards.Internal.Http.Interfaces.Apis;
 using UnityEngine.Networking;
 
 namespace Unity.Services.Leaderboards.Internal.Http;

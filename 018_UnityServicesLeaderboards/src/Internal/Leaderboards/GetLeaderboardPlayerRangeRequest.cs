@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Services.Authentication.Internal;
 using Unity.Services.Leaderboards.Internal;
+using Unity.Services.Leaderboards.Internal.Http;
 
 #nullable enable
 

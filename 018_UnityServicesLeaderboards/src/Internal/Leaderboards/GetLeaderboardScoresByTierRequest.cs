@@ -84,13 +84,13 @@ namespace Unity.Services.Leaderboards.Internal.Leaderboards
             return null;
         }
 
-        public global::System.Collections.Generic.Dictionary<global::System.String, global::System.String> ConstructHeaders(global::Unity.Services.Authentication.Internal.IAccessToken accessToken, global::Unity.Services.Leaderboards.Configuration operationConfiguration = default)
+        public global::System.Collections.Generic.Dictionary<global::System.String, global::System.String> ConstructHeaders(global::Unity.Services.Authentication.Internal.IAccessToken accessToken, global::Unity.Services.Leaderboards.Internal.Http.Configuration operationConfiguration = default)
         {
-            // Always returns an empty dictionary; the access token and configuration are not used
-            // here.
+            // Carries the player's access token; the configuration is not used here.
             var headers = new global::System.Collections.Generic.Dictionary<string, string>
             {
             };
+            if (!string.IsNullOrEmpty(accessToken?.AccessToken)) headers.Add("Authorization", "Bearer " + accessToken.AccessToken);
 
             
             return headers;

@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using System;
-using Unity.Services.Leaderboards.Scripting;
+using Unity.Services.Leaderboards.Internal.Http;
 #nullable enable
 #pragma warning disable CS0067
 

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Unity.Services.Leaderboards.Internal.Leaderboards;
+using Unity.Services.Leaderboards.Internal.Http;
 
 namespace Unity.Services.Leaderboards.Internal.Leaderboards
 {

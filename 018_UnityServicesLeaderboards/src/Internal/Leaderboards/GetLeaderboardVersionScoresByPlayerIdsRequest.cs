@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Unity.Services.Authentication.Internal;
 using Unity.Services.Leaderboards.Internal.Leaderboards;
 using Unity.Services.Leaderboards.Internal.Models;
+using Unity.Services.Leaderboards.Internal.Http;
 namespace Unity.Services.Leaderboards.Internal.Leaderboards;
 
 public class GetLeaderboardVersionScoresByPlayerIdsRequest : LeaderboardsApiBaseRequest

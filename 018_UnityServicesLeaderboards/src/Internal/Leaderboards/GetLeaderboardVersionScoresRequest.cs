@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Unity.Services.Leaderboards.Internal.Http;
 
 namespace Unity.Services.Leaderboards.Internal.Leaderboards;
 

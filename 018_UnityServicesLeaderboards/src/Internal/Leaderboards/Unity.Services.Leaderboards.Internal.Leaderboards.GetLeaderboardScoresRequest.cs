@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Unity.Services.Authentication.Internal;
+using Unity.Services.Leaderboards.Internal.Http;
 namespace Unity.Services.Leaderboards.Internal.Leaderboards
 {
     /// <summary>

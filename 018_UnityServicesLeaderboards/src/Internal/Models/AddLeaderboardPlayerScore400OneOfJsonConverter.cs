@@ -1,6 +1,7 @@
+using System;
 namespace Unity.Services.Leaderboards.Internal.Models;
 
-public class AddLeaderboardPlayerScore400OneOfJsonConverter : Newtonsoft.Json.JsonConverter
+public class AddLeaderboardPlayerScore400OneOfJsonConverter : Il2CppSystem.Object
 {
     private static readonly nint NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0;
     private static readonly nint NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0;
@@ -14,7 +15,7 @@ public class AddLeaderboardPlayerScore400OneOfJsonConverter : Newtonsoft.Json.Js
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1035512, XrefRangeEnd = 1035517, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void WriteJson(Newtonsoft.Json.JsonWriter writer, Il2CppSystem.Object? value, Newtonsoft.Json.JsonSerializer serializer)
+    public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object? value, Il2CppSystem.Object serializer)
     {
         // This throws before any marshalling if this wrapper no longer points at a native object,
         // so a disposed or unbacked converter fails here rather than inside native code.
@@ -33,7 +34,7 @@ public class AddLeaderboardPlayerScore400OneOfJsonConverter : Newtonsoft.Json.Js
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1035517, XrefRangeEnd = 1035540, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Object? ReadJson(Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type? objectType, Il2CppSystem.Object? existingValue, Newtonsoft.Json.JsonSerializer serializer)
+    public unsafe Il2CppSystem.Object? ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type? objectType, Il2CppSystem.Object? existingValue, Il2CppSystem.Object serializer)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc IntPtr[4];
@@ -50,7 +51,7 @@ public class AddLeaderboardPlayerScore400OneOfJsonConverter : Newtonsoft.Json.Js
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1035540, XrefRangeEnd = 1035547, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool CanConvert(Il2CppSystem.Type? objectType)
+    public unsafe bool CanConvert(Il2CppSystem.Type? objectType)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc IntPtr[1];

@@ -6,7 +6,7 @@ namespace Unity.Services.Leaderboards.Internal.Models
     /// Holds the problem details from a failed validation; setters are private, so values come only
     /// from deserialization, never from callers.
     /// </summary>
-    internal class ValidationErrorResponse
+    public class ValidationErrorResponse
     {
         public string Type { get; private set; }
         public string Title { get; private set; }

@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Common.Attributes;
+using Unity.Services.Leaderboards.Internal.Http;
 
 namespace Unity.Services.Leaderboards.Internal.Apis.Leaderboards;
 

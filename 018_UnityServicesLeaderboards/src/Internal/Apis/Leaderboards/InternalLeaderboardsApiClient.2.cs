@@ -9,7 +9,7 @@ namespace Unity.Services.Leaderboards.Internal.Apis.Leaderboards
             /// wrapper comes from the object pool, so repeated reads of the same native object can
             /// share one wrapper.
             /// </summary>
-            public unsafe Unity.Services.Leaderboards.Utilities.Configuration operationConfiguration
+            public unsafe Unity.Services.Leaderboards.Internal.Http.Configuration operationConfiguration
             {
                 get
                 {
@@ -18,7 +18,7 @@ namespace Unity.Services.Leaderboards.Internal.Apis.Leaderboards
                     // game binary.
                     System.IntPtr __fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operationConfiguration));
                     System.IntPtr __value = *(System.IntPtr*)__fieldPtr;
-                    return __value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Services.Leaderboards.Utilities.Configuration>(__value);
+                    return __value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Services.Leaderboards.Internal.Http.Configuration>(__value);
                 }
                 // Writes go through the garbage collector's write barrier instead of a raw pointer
                 // store, so the native collector sees the new reference and does not free the
@@ -139,23 +139,23 @@ namespace Unity.Services.Leaderboards.Internal.Apis.Leaderboards
             /// response. Like the awaiter, the getter returns a boxed copy, so calling it does not
             /// change the builder that is in use.
             /// </summary>
-            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Leaderboards.Internal.Models.Response<Unity.Services.Leaderboards.Internal.Models.LeaderboardScores>> __t__builder
+            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Leaderboards.Internal.Http.Response<Unity.Services.Leaderboards.Internal.Models.LeaderboardScores>> __t__builder
             {
                 get
                 {
                     System.IntPtr __fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Leaderboards.Internal.Models.Response<Unity.Services.Leaderboards.Internal.Models.LeaderboardScores>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Leaderboards.Internal.Models.Response<Unity.Services.Leaderboards.Internal.Models.LeaderboardScores>>>.NativeClassPtr, __fieldPtr));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Leaderboards.Internal.Http.Response<Unity.Services.Leaderboards.Internal.Models.LeaderboardScores>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Leaderboards.Internal.Http.Response<Unity.Services.Leaderboards.Internal.Models.LeaderboardScores>>>.NativeClassPtr, __fieldPtr));
                 }
             }
 
             private static readonly System.IntPtr NativeFieldInfoPtr_operationConfiguration;
-            public unsafe Unity.Services.Leaderboards.Utilities.Configuration operationConfiguration
+            public unsafe Unity.Services.Leaderboards.Internal.Http.Configuration operationConfiguration
             {
                 get
                 {
                     System.IntPtr __fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operationConfiguration));
                     System.IntPtr __value = *(System.IntPtr*)__fieldPtr;
-                    return __value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Services.Leaderboards.Utilities.Configuration>(__value);
+                    return __value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Services.Leaderboards.Internal.Http.Configuration>(__value);
                 }
                 set
                 {

@@ -10,6 +10,27 @@ public partial class InternalLeaderboardsApiClient : BaseApiClient
 {
     public sealed partial class _GetLeaderboardScoresByTierAsync_d__11 : Il2CppSystem.ValueType
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___t__builder;
+        private static readonly nint NativeFieldInfoPtr_operationConfiguration;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_request;
+        private static readonly nint NativeFieldInfoPtr__statusCodeToTypeMap_5__2;
+        private static readonly nint NativeFieldInfoPtr___u__1;
+
+        static _GetLeaderboardScoresByTierAsync_d__11()
+        {
+            Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InternalLeaderboardsApiClient>.NativeClassPtr, "<GetLeaderboardScoresByTierAsync>d__11");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr);
+            InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr, "<>1__state");
+            InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr, "<>t__builder");
+            InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11.NativeFieldInfoPtr_operationConfiguration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr, "operationConfiguration");
+            InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr, "<>4__this");
+            InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11.NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr, "request");
+            InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11.NativeFieldInfoPtr__statusCodeToTypeMap_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr, "<statusCodeToTypeMap>5__2");
+            InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalLeaderboardsApiClient._GetLeaderboardScoresByTierAsync_d__11>.NativeClassPtr, "<>u__1");
+        }
+
         /// <summary>
         /// Allocates a new native box for this struct. Fields start zeroed, so the reference
         /// getters return null until a value is assigned.

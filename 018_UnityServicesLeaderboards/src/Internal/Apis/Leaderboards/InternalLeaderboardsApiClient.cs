@@ -18,34 +18,6 @@ namespace Unity.Services.Leaderboards.Internal.Apis.Leaderboards;
 
 public partial class InternalLeaderboardsApiClient : BaseApiClient
 {
-    /// <summary>
-    /// Native field handles for the managed-side fields; filled once when the type is registered
-    /// and never changed afterwards.
-    /// </summary>
-    private static readonly IntPtr NativeFieldInfoPtr__accessToken;
-    private static readonly IntPtr NativeFieldInfoPtr__baseTimeout;
-    private static readonly IntPtr NativeFieldInfoPtr__configuration;
-    /// <summary>
-    /// Each pointer identifies one native method. Every wrapper below invokes exactly the method
-    /// whose pointer it names, so a pointer swapped with another's would call the wrong endpoint
-    /// with mismatched argument types.
-    /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr_get_Configuration_Public_get_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_set_Configuration_Public_set_Void_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IHttpClient_IAccessToken_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_AddLeaderboardPlayerScoreAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardEntry_AddLeaderboardPlayerScoreRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardPlayerRangeAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardScores_GetLeaderboardPlayerRangeRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardPlayerScoreAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardEntry_GetLeaderboardPlayerScoreRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardScoresByPlayerIdsAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardScoresWithNotFoundPlayerIds_GetLeaderboardScoresByPlayerIdsRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardScoresByTierAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardTierScoresPage_GetLeaderboardScoresByTierRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardScoresAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardScoresPage_GetLeaderboardScoresRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardVersionPlayerScoreAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardVersionEntry_GetLeaderboardVersionPlayerScoreRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardVersionScoresAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardVersionScoresPage_GetLeaderboardVersionScoresRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardVersionPlayerRangeAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardVersionScores_GetLeaderboardVersionPlayerRangeRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardVersionScoresByTierAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardVersionTierScoresPage_GetLeaderboardVersionScoresByTierRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardVersionScoresByPlayerIdsAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardVersionScoresWithNotFoundPlayerIds_GetLeaderboardVersionScoresByPlayerIdsRequest_Configuration_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLeaderboardVersionsAsync_Public_Virtual_Final_New_Task_1_Response_1_LeaderboardVersions_GetLeaderboardVersionsRequest_Configuration_0;
-
     public unsafe Configuration Configuration
     {
         [CachedScanResults(RefRangeStart = 1041520, RefRangeEnd = 1041532, XrefRangeStart = 1041508, XrefRangeEnd = 1041520, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
