@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Unity.Services.CloudSave.Internal.Models;
 using Unity.Services.CloudSave.Models;
 using Unity.Services.CloudSave.Models.Data.Custom;
+using Item = Unity.Services.CloudSave.Models.Item;
 
 namespace Unity.Services.CloudSave.Internal
 {

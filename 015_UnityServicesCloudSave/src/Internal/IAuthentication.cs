@@ -1,4 +1,4 @@
-using Unity.Services.CloudSave.Sdk.Utility;
+using UnityEngine.Scripting;
 using Unity.Services.Core.Internal;
 
 namespace Unity.Services.CloudSave.Internal

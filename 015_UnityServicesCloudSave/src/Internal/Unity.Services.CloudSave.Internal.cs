@@ -8,10 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Unity.Services.CloudSave.Internal.Models;
-using Unity.Services.Core.Device.Internal;
-using Unity.Services.Core.Environments.Internal;
 using Unity.Services.Core.Internal;
-using Unity.Services.Core.Scheduler.Internal;
 using UnityEngine;
 
 namespace Unity.Services.CloudSave.Internal;

@@ -1,5 +1,4 @@
 using Unity.Services.CloudSave.Internal.Http;
-using Unity.Services.CloudSave.Serialization;
 using UnityEngine.Scripting;
 
 namespace Unity.Services.CloudSave.Models

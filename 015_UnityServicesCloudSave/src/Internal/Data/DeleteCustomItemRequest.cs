@@ -1,6 +1,5 @@
 using System;
 using System.Net.Http;
-using Unity.Services.CloudSave.Internal.Apis.Custom;
 using Unity.Services.CloudSave.Internal.Http;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Unity.Services.Authentication.Internal;
 using Unity.Services.CloudSave.Internal.Http;
 using Unity.Services.CloudSave.Internal.Models;
-using Unity.Services.CloudSave.Internal.PlayerId;
 using UnityEngine.Scripting;
 
 namespace Unity.Services.CloudSave.Internal.Data

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Runtime.InteropServices;
 using UnityEngine;
 using Unity.Services.Authentication.Internal;
 namespace Unity.Services.CloudSave.Internal.Data;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Unity.Services.Authentication.Internal;
-using Unity.Services.Common.Internal;
 using Unity.Services.Core.Configuration.Internal;
 using Unity.Services.Core.Internal;
-using Unity.Services.Wire.Internal;
 using UnityEngine.Scripting;
 
 namespace Unity.Services.CloudSave.Internal.Data

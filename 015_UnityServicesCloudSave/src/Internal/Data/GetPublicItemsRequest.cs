@@ -5,7 +5,6 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using Unity.Services.Authentication.Internal;
-using Unity.Services.Core.Environments.Internal;
 
 #pragma warning disable 649
 namespace Unity.Services.CloudSave.Internal.Data

@@ -4,7 +4,6 @@ using Unity.Services.Authentication.Internal;
 using Unity.Services.CloudSave.Internal.Http;
 using Unity.Services.CloudSave.Internal.Models;
 using Unity.Services.Core.Configuration.Internal;
-using Unity.Services.Core.Telemetry.Internal;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

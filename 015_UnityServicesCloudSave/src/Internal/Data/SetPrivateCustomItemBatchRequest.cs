@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Unity.Services.Authentication.Internal;
 using Unity.Services.CloudSave.Internal.Http;
 using Unity.Services.CloudSave.Internal.Models;
-using Configuration = Unity.Services.CloudSave.Internal.Http.Configuration;
+using Configuration = Unity.Services.CloudSave.Internal.Configuration;
 
 namespace Unity.Services.CloudSave.Internal.Data
 {

@@ -135,7 +135,7 @@ public unsafe class DeleteFileRequest: FilesApiBaseRequest {
     // Il2CppSystem.Collections.Generic.Dictionary<System.String, System.String> Unity.Services.CloudSave.Internal.Files.DeleteFileRequest::ConstructHeaders(Unity.Services.Authentication.Internal.IAccessToken accessToken, Unity.Services.CloudSave.Configuration operationConfiguration = null)
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 896670, RefRangeEnd = 896671, XrefRangeStart = 896580, XrefRangeEnd = 896670, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public Il2CppSystem.Collections.Generic.Dictionary<string,string> ConstructHeaders(Unity.Services.Authentication.Internal.IAccessToken accessToken, Unity.Services.CloudSave.Configuration operationConfiguration = null) {
+    public Il2CppSystem.Collections.Generic.Dictionary<string,string> ConstructHeaders(Unity.Services.Authentication.Internal.IAccessToken accessToken, Unity.Services.CloudSave.Internal.Configuration operationConfiguration = null) {
         System.IntPtr* NativeMethodInfoPtr_ConstructHeaders_Public_Dictionary_2_String_String_IAccessToken_Configuration_0___native_params = stackalloc System.IntPtr[2];
         // The token is cast to the interop base type. An IAccessToken implementation that is not a
         // native-backed object makes this cast throw before the call is made. A null token goes

@@ -47,7 +47,7 @@ public class GetKeys400OneOfJsonConverter : Il2CppSystem.Object
 		// Resolved against the runtime object rather than called directly, so a native subclass
 		// override is the one that runs.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0);
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Turns a native exception into a managed throw; without it, a failure would pass silently
 		// and the return value would be garbage.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +68,7 @@ public class GetKeys400OneOfJsonConverter : Il2CppSystem.Object
 		args[3] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
 		IntPtr exception = IntPtr.Zero;
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer means the native side returned null; otherwise the pool hands back a
 		// wrapper for that object.
@@ -84,7 +84,7 @@ public class GetKeys400OneOfJsonConverter : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(objectType);
 		IntPtr exception = IntPtr.Zero;
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, so the result must be unboxed before it is read.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -96,7 +96,7 @@ public class GetKeys400OneOfJsonConverter : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetKeys400OneOfJsonConverter>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

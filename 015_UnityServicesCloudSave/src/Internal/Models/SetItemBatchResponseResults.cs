@@ -43,7 +43,7 @@ public class SetItemBatchResponseResults : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(writeLock);
 		// The object is allocated natively before this body runs, so the native constructor is
 		// invoked on an already existing instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception is reported only through intPtr, so this rethrows it as a managed
 		// exception instead of silently returning a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -59,7 +59,7 @@ public class SetItemBatchResponseResults : Il2CppSystem.Object
 			// before any native call is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc_ = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc_);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_);
 			Il2CppException.RaiseExceptionIfNecessary(exc_);
 			// A null native string comes back as null, so Key may be null.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -74,7 +74,7 @@ public class SetItemBatchResponseResults : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc_ = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WriteLock_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc_);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WriteLock_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_);
 			Il2CppException.RaiseExceptionIfNecessary(exc_);
 			// Like Key, this may be null when the native lock token is unset.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -87,7 +87,7 @@ public class SetItemBatchResponseResults : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc_ = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeAsPathParam_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc_);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeAsPathParam_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_);
 		Il2CppException.RaiseExceptionIfNecessary(exc_);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -98,7 +98,7 @@ public class SetItemBatchResponseResults : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc_ = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAsQueryParam_Internal_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc_);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAsQueryParam_Internal_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_);
 		Il2CppException.RaiseExceptionIfNecessary(exc_);
 		// A zero pointer maps to null rather than a wrapper; otherwise the pool returns a proxy
 		// over the native dictionary.

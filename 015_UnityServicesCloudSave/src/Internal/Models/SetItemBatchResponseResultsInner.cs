@@ -42,7 +42,7 @@ public class SetItemBatchResponseResultsInner : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(writeLock);
 		// Runs the native constructor on the object already allocated by the chained constructor.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -55,7 +55,7 @@ public class SetItemBatchResponseResultsInner : Il2CppSystem.Object
 			// Throws early if this proxy is not backed by a native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc_ = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc_);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_);
 			Il2CppException.RaiseExceptionIfNecessary(exc_);
 			// Returns null when the native key is unset.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -70,7 +70,7 @@ public class SetItemBatchResponseResultsInner : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc_ = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WriteLock_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc_);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WriteLock_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_);
 			Il2CppException.RaiseExceptionIfNecessary(exc_);
 			// Returns null when the native write-lock token is unset.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -84,7 +84,7 @@ public class SetItemBatchResponseResultsInner : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc_ = default(IntPtr);
 		// The string is built entirely on the native side; this wrapper only converts the result.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeAsPathParam_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc_);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeAsPathParam_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_);
 		Il2CppException.RaiseExceptionIfNecessary(exc_);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -95,7 +95,7 @@ public class SetItemBatchResponseResultsInner : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc_ = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAsQueryParam_Internal_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc_);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAsQueryParam_Internal_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_);
 		Il2CppException.RaiseExceptionIfNecessary(exc_);
 		// A zero pointer becomes null; callers must handle a null dictionary.
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Dictionary<string, string>>(intPtr);

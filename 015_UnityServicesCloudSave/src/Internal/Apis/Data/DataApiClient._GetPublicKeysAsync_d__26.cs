@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Services.CloudSave.Internal;
 using Unity.Services.CloudSave.Internal.Apis.Data;
-using Unity.Services.CloudSave.Internal.Core;
 using Unity.Services.CloudSave.Internal.Data;
 using Unity.Services.CloudSave.Internal.Http;
 using Unity.Services.CloudSave.Internal.Models;
@@ -21,6 +20,27 @@ public partial class DataApiClient : BaseApiClient
 {
 	public sealed partial class _GetPublicKeysAsync_d__26 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr_operationConfiguration;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_request;
+		private static readonly IntPtr NativeFieldInfoPtr__statusCodeToTypeMap_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		static _GetPublicKeysAsync_d__26()
+		{
+			Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataApiClient>.NativeClassPtr, "<GetPublicKeysAsync>d__26");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_operationConfiguration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr, "operationConfiguration");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr, "request");
+			NativeFieldInfoPtr__statusCodeToTypeMap_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr, "<statusCodeToTypeMap>5__2");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPublicKeysAsync_d__26>.NativeClassPtr, "<>u__1");
+		}
+
 		/// <summary>
 		/// The state is a plain int, so it is read and written in place without a GC write barrier.
 		/// Il2CppObjectBaseToPtrNotNull throws when this wrapper has no native object, instead of
@@ -278,7 +298,7 @@ public partial class DataApiClient : BaseApiClient
 			// The method belongs to a value type, so the runtime expects a pointer to the unboxed
 			// data, not the boxed object. It takes no arguments, so the argument array is null.
 			// Any native exception comes back through val rather than being thrown.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, out val);
 			// Turns a native exception reported in val into a managed throw. Without this, a
 			// failure would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -294,7 +314,7 @@ public partial class DataApiClient : BaseApiClient
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stateMachine);
 			IntPtr val = default(IntPtr);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -373,7 +393,7 @@ public partial class DataApiClient : BaseApiClient
 			IntPtr val = default(IntPtr);
 			// The pointer to the unboxed data is required because MoveNext is an instance method
 			// on a value type.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}

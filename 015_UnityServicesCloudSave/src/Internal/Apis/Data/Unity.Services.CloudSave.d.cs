@@ -58,7 +58,7 @@ namespace Unity.Services.CloudSave.Internal.Apis.Data
                 }
             }
             
-            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Apis.Data.Response> __t__builder
+            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Response> __t__builder
             {
                 get
                 {
@@ -66,7 +66,7 @@ namespace Unity.Services.CloudSave.Internal.Apis.Data
                     // The builder is boxed from a copy of the field's bytes, so changes made
                     // through the returned wrapper never reach the state machine's own builder;
                     // this is why the property has no setter.
-                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Apis.Data.Response>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Apis.Data.Response>>.NativeClassPtr, intPtr));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Response>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Response>>.NativeClassPtr, intPtr));
                 }
             }
             
@@ -308,13 +308,13 @@ namespace Unity.Services.CloudSave.Internal.Apis.Data
                 }
             }
             
-            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Apis.Data.Response> __t__builder
+            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Response> __t__builder
             {
                 get {
                     IntPtr addr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                     // The builder comes back as a boxed copy, so changing the result does not
                     // change the state machine's builder.
-                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Apis.Data.Response>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Apis.Data.Response>>.NativeClassPtr, addr));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Response>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.CloudSave.Internal.Response>>.NativeClassPtr, addr));
                 }
             }
             

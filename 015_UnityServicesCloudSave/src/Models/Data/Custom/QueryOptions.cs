@@ -1,4 +1,4 @@
-using Unity.Services.CloudSave.Sdk.Utility;
+using UnityEngine.Scripting;
 
 namespace Unity.Services.CloudSave.Models.Data.Custom
 {

@@ -1,0 +1,29 @@
+// Stand-in for the Unity Cloud Save SDK (Unity.Services.CloudSave): the HTTP layer's client base, client and response types, which no part holds.
+using System;
+
+namespace Unity.Services.CloudSave.Internal.Http
+{
+    public class BaseApiClient : Il2CppSystem.Object
+    {
+        public BaseApiClient(IntPtr pointer) : base(pointer) { }
+        public BaseApiClient() { }
+    }
+
+    public class HttpClientResponse : Il2CppSystem.Object
+    {
+        public HttpClientResponse(IntPtr pointer) : base(pointer) { }
+        public HttpClientResponse() { }
+    }
+
+    public class IHttpClient : Il2CppSystem.Object
+    {
+        public IHttpClient(IntPtr pointer) : base(pointer) { }
+        public IHttpClient() { }
+    }
+
+    public class IDeserializable : Il2CppSystem.Object
+    {
+        public IDeserializable(IntPtr pointer) : base(pointer) { }
+        public IDeserializable() { }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for the Unity Cloud Save SDK (Unity.Services.CloudSave): request classes IDataApiClient names, which no part holds.
+using System;
+
+namespace Unity.Services.CloudSave.Internal.Data
+{
+    public class DeleteItemsRequest : Il2CppSystem.Object
+    {
+        public DeleteItemsRequest(IntPtr pointer) : base(pointer) { }
+        public DeleteItemsRequest() { }
+    }
+
+    public class DeleteProtectedItemsRequest : Il2CppSystem.Object
+    {
+        public DeleteProtectedItemsRequest(IntPtr pointer) : base(pointer) { }
+        public DeleteProtectedItemsRequest() { }
+    }
+
+    public class QueryPrivateCustomDataRequest : Il2CppSystem.Object
+    {
+        public QueryPrivateCustomDataRequest(IntPtr pointer) : base(pointer) { }
+        public QueryPrivateCustomDataRequest() { }
+    }
+
+    public class SetPublicItemRequest : Il2CppSystem.Object
+    {
+        public SetPublicItemRequest(IntPtr pointer) : base(pointer) { }
+        public SetPublicItemRequest() { }
+    }
+}
