@@ -11,7 +11,7 @@ namespace Unity.Services.CloudSave;
 /// Managed wrapper over a native object. Calls go through the IL2CPP runtime, so the native class
 /// pointer set in the static constructor must be resolved before any member is used.
 /// </summary>
-public class ICloudSaveService : Il2CppObjectBase
+public partial class ICloudSaveService : Il2CppObjectBase
 {	
 	public ICloudSaveService(IntPtr pointer) : base(pointer)
 	{

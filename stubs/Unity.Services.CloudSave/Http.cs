@@ -1,4 +1,4 @@
-// Stand-in for the Unity Cloud Save SDK (Unity.Services.CloudSave): the HTTP layer's client base, client and response types, which no part holds.
+// Stand-in for the Unity Cloud Save SDK (Unity.Services.CloudSave): the HTTP layer's client base and response types, which no part holds.
 using System;
 
 namespace Unity.Services.CloudSave.Internal.Http
@@ -13,12 +13,6 @@ namespace Unity.Services.CloudSave.Internal.Http
     {
         public HttpClientResponse(IntPtr pointer) : base(pointer) { }
         public HttpClientResponse() { }
-    }
-
-    public class IHttpClient : Il2CppSystem.Object
-    {
-        public IHttpClient(IntPtr pointer) : base(pointer) { }
-        public IHttpClient() { }
     }
 
     public class IDeserializable : Il2CppSystem.Object

@@ -21,12 +21,6 @@ namespace Unity.Services.CloudSave.Internal
         public ICustomDataService() { }
     }
 
-    public class ICustomDataApiClient : Il2CppSystem.Object
-    {
-        public ICustomDataApiClient(IntPtr pointer) : base(pointer) { }
-        public ICustomDataApiClient() { }
-    }
-
     public class ICloudSaveApiErrorHandlerDepr : Il2CppSystem.Object
     {
         public ICloudSaveApiErrorHandlerDepr(IntPtr pointer) : base(pointer) { }

@@ -51,7 +51,7 @@ namespace Unity.Services.CloudSave.Internal
         public unsafe FilesService(Unity.Services.CloudSave.Internal.IPlayerFilesService playerFilesService) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FilesService>.NativeClassPtr))
         {
             System.IntPtr exc = default;
-            var __params = stackalloc void*[1];
+            var __params = stackalloc System.IntPtr[1];
             // A null playerFilesService becomes a zero pointer and is passed through; whether the
             // native constructor accepts that is decided on the native side.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(playerFilesService);
@@ -116,7 +116,7 @@ namespace Unity.Services.CloudSave.Internal
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var __params = stackalloc void*[1];
+            var __params = stackalloc System.IntPtr[1];
             // Each call converts the managed key into a new native string; a null key is passed
             // through as a zero pointer.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
@@ -140,7 +140,7 @@ namespace Unity.Services.CloudSave.Internal
             System.IntPtr exc = default;
             // Three slots are needed: key, stream and options, in exactly the order the native
             // signature declares them.
-            var __params = stackalloc void*[3];
+            var __params = stackalloc System.IntPtr[3];
             __params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             __params[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
             // options defaults to null, which is sent as a zero pointer so that the native side
@@ -163,7 +163,7 @@ namespace Unity.Services.CloudSave.Internal
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var __params = stackalloc void*[3];
+            var __params = stackalloc System.IntPtr[3];
             __params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             // The native method receives the same array the caller holds, so changing it before
             // the task completes can affect what gets uploaded.
@@ -186,7 +186,7 @@ namespace Unity.Services.CloudSave.Internal
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var __params = stackalloc void*[1];
+            var __params = stackalloc System.IntPtr[1];
             __params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStreamAsync_Public_Virtual_Final_New_Task_1_Stream_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -205,7 +205,7 @@ namespace Unity.Services.CloudSave.Internal
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var __params = stackalloc void*[1];
+            var __params = stackalloc System.IntPtr[1];
             __params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadBytesAsync_Public_Virtual_Final_New_Task_1_Il2CppStructArray_1_Byte_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -224,7 +224,7 @@ namespace Unity.Services.CloudSave.Internal
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             // Two slots, key then options, matching the order of the native parameters.
-            var __params = stackalloc void*[2];
+            var __params = stackalloc System.IntPtr[2];
             __params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             __params[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteAsync_Public_Virtual_Final_New_Task_String_DeleteOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);

@@ -116,7 +116,7 @@ public class AuthenticationWrapper : Il2CppSystem.Object {
 }
 
 // Metadata.Configuration
-public class Configuration : Il2CppSystem.Object {
+public partial class Configuration : Il2CppSystem.Object {
 	/// <summary>
 	/// Proxy for cloud save service settings. Every getter reads the native object's live fields.
 	/// </summary>

@@ -7,7 +7,7 @@ namespace Unity.Services.CloudSave.Models
     /// A filter on a single field: the field key, the value to compare against,
     /// the comparison operator and the sort direction.
     /// </summary>
-    public class FieldFilter
+    public class FieldFilter : Il2CppSystem.Object
     {
         public enum OpOptions
         {

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 namespace Unity.Services.CloudSave.Internal.Data { 
-public class DataApiBaseRequest : Il2CppSystem.Object
+public partial class DataApiBaseRequest : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_JsonRegex;
 	private static readonly nint NativeMethodInfoPtr_AddParamsToQueryParams_KeyValue;

@@ -37,7 +37,7 @@ public class DeletePublicItemRequest : Unity.Services.CloudSave.Internal.Data.Da
         IntPtr exception;
         // A native exception is returned through this out value and is never thrown directly. The
         // next line rethrows it on the managed side, so a failed native constructor surfaces here.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_String_0, Il2CppObjectPtr, (void**)__args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_String_0, Pointer, (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -79,7 +79,7 @@ public class DeletePublicItemRequest : Unity.Services.CloudSave.Internal.Data.Da
             // attempted. Every method below uses the same check.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, Il2CppObjectPtr, null, out exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -93,7 +93,7 @@ public class DeletePublicItemRequest : Unity.Services.CloudSave.Internal.Data.Da
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProjectId_Public_get_String_0, Il2CppObjectPtr, null, out exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProjectId_Public_get_String_0, Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -107,7 +107,7 @@ public class DeletePublicItemRequest : Unity.Services.CloudSave.Internal.Data.Da
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerId_Public_get_String_0, Il2CppObjectPtr, null, out exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerId_Public_get_String_0, Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -121,7 +121,7 @@ public class DeletePublicItemRequest : Unity.Services.CloudSave.Internal.Data.Da
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WriteLock_Public_get_String_0, Il2CppObjectPtr, null, out exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WriteLock_Public_get_String_0, Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -209,7 +209,7 @@ public class DeletePublicItemRequest : Unity.Services.CloudSave.Internal.Data.Da
         var __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.ManagedStringToIl2Cpp(requestBasePath);
         IntPtr exception;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructUrl_Public_String_String_0, Il2CppObjectPtr, (void**)__args, out exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructUrl_Public_String_String_0, Pointer, (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(__result);
     }
@@ -224,7 +224,7 @@ public class DeletePublicItemRequest : Unity.Services.CloudSave.Internal.Data.Da
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructBody_Public_Il2CppStructArray_1_Byte_0, Il2CppObjectPtr, null, out exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructBody_Public_Il2CppStructArray_1_Byte_0, Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A null native array is passed back as a C# null rather than as an empty array. Callers
         // must check for null before reading the body.
@@ -259,7 +259,7 @@ public class DeletePublicItemRequest : Unity.Services.CloudSave.Internal.Data.Da
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(accessToken);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(operationConfiguration);
         IntPtr exception;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructHeaders_Public_Dictionary_2_String_String_IAccessToken_Configuration_0, Il2CppObjectPtr, (void**)__args, out exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructHeaders_Public_Dictionary_2_String_String_IAccessToken_Configuration_0, Pointer, (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A null result comes back as C# null. Otherwise the object pool returns a wrapper over
         // the native dictionary of header names and values.

@@ -87,9 +87,9 @@ namespace Unity.Services.CloudSave.Internal.Files
             // Builds the JSON by string concatenation, so contentType is inserted verbatim; a
             // quote or backslash in it would produce invalid JSON.
             var bodyString = "{";
-            if(FileDetails != null && FileDetails.contentType != null)
+            if(FileDetails != null && FileDetails.ContentType != null)
             {
-                bodyString = bodyString + "\"contentType\": \"" + FileDetails.contentType + "\"";
+                bodyString = bodyString + "\"contentType\": \"" + FileDetails.ContentType + "\"";
             }
             else
             {
@@ -122,7 +122,7 @@ namespace Unity.Services.CloudSave.Internal.Files
             // is sent.
             if (token != null)
             {
-                headers.Add("Authorization", $"{token.TokenType} {token.Value}");
+                headers.Add("Authorization", $"Bearer {token.AccessToken}");
             }
             // Dictionary.Add throws on a duplicate key, so each header name may be added only once
             // here.

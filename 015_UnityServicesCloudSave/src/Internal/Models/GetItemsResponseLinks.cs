@@ -7,7 +7,7 @@ using Newtonsoft.Json.Converters;
 
 namespace Unity.Services.CloudSave.Internal.Models
 {
-    public partial class GetItemsResponseLinks
+    public partial class GetItemsResponseLinks : Il2CppSystem.Object
     {
         /// <summary>
         /// Next may be null, which marks the last page; the JSON "next" key must still be present,

@@ -4,7 +4,7 @@ using Unity.Services.CloudSave.Models;
 using Unity.Services.Core.Internal;
 
 namespace Unity.Services.CloudSave.Internal.Models {
-    public class QueryIndexBody {
+    public class QueryIndexBody : Il2CppSystem.Object {
         public List<FieldFilter> Fields { get; }
 
         public List<string> ReturnKeys { get; }

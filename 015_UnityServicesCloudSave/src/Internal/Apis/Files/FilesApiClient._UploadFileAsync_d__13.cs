@@ -14,6 +14,17 @@ public partial class FilesApiClient : BaseApiClient
 {
 	public sealed partial class _UploadFileAsync_d__13 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr_operationConfiguration;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_uploadParams;
+		private static readonly IntPtr NativeFieldInfoPtr_bytes;
+		private static readonly IntPtr NativeFieldInfoPtr__statusCodeToTypeMap_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Mirrors the state machine's native state slot; the value is read and written in place
 		/// through the field offset, so it always reflects the live native struct and never a
