@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Internal;
-using UnityEngine.Rendering;
 
 namespace Unity.Services.Leaderboards.Models;
 

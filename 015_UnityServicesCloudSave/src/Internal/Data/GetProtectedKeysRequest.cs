@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Unity.Services.Authentication.Internal;
 using Unity.Services.Core.Internal;
-using UnityEngine.Profiling;
 using UnityEngine.Scripting;
 
 namespace Unity.Services.CloudSave.Internal.Data

@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine's UnityEngine.Networking.IMultipartFormSection: a form section of a web
+// request, in the form the runtime's wrappers return it (a runtime object).
+using System;
+
+namespace UnityEngine.Networking
+{
+    public class IMultipartFormSection : Il2CppSystem.Object
+    {
+        public IMultipartFormSection(IntPtr pointer) : base(pointer) { }
+        public IMultipartFormSection() { }
+    }
+}
