@@ -839,7 +839,7 @@ public class LeaderBoardDataSetter : MonoBehaviour
 		/// The settings object is static, so a change made through this setter is seen by every
 		/// user of Converter.
 		/// </summary>
-		public static unsafe JsonSerializerSettings Settings
+		public static unsafe Il2CppSystem.Object Settings
 		{
 			get
 			{
@@ -850,7 +850,7 @@ public class LeaderBoardDataSetter : MonoBehaviour
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<JsonSerializerSettings>(value);
+				return Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 			}
 			set
 			{
