@@ -64,8 +64,8 @@ namespace Crewmate
                 if (exp < requiredXp)
                     break;
 
-                // The cast drops any fraction of the cost before subtracting.
-                exp -= (int)requiredXp;
+                // The cost is rounded to whole points before subtracting (1.15 is not exact in binary).
+                exp -= (int)Math.Round(requiredXp);
                 level++;
             }
 
