@@ -1,0 +1,40 @@
+// Scene "leaderboards": the Leaderboards sample with one button a request, wired to its methods as the
+// scene's button events are, and the stats panels (Statsui, and Statsuimini with its rank label, stars and
+// XP text).
+using Crewmate;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+internal static class LeaderboardsScene
+{
+    public const int Stars = 4;
+
+    [Scene("leaderboards")]
+    private static void Build()
+    {
+        var sample = new GameObject("LeaderboardsSample").AddComponent<LeaderboardsSample>();
+        AddButton("AddScore", sample.AddScore);
+        AddButton("GetScores", sample.GetScores);
+        AddButton("GetPaginatedScores", sample.GetPaginatedScores);
+        AddButton("GetPlayerScore", sample.GetPlayerScore);
+        AddButton("GetPlayerRange", sample.GetPlayerRange);
+        AddButton("GetScoresByPlayerIds", sample.GetScoresByPlayerIds);
+        AddButton("GetVersions", sample.GetVersions);
+        AddButton("GetVersionScores", sample.GetVersionScores);
+        AddButton("GetPaginatedVersionScores", sample.GetPaginatedVersionScores);
+        AddButton("GetPlayerVersionScore", sample.GetPlayerVersionScore);
+
+        new GameObject("Statsui").AddComponent<Statsui>();
+
+        var mini = new GameObject("Statsuimini").AddComponent<Statsuimini>();
+        mini.Stats = new GameObject("Stats").AddComponent<TextMeshProUGUI>();
+        mini.xptext = new GameObject("XP").AddComponent<TextMeshProUGUI>();
+        mini.RankParrent = new GameObject("Rank").transform;
+        for (int i = 0; i < Stars; i++) new GameObject("Star" + i).transform.SetParent(mini.RankParrent);
+    }
+
+    private static void AddButton(string name, UnityAction action) =>
+        new GameObject(name).AddComponent<Button>().onClick.AddListener(action);
+}

@@ -1,0 +1,89 @@
+// Jobs of Cloud Save, Leaderboards and the stats screens: the leaderboards scene signing in and sending
+// each request, Cloud Save's instance after the services start, the stats panel, and the tier request.
+using System;
+using System.IO;
+using System.Linq;
+using Unity.Services.Authentication;
+using Unity.Services.CloudSave;
+using Unity.Services.Leaderboards.Internal.Leaderboards;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class CloudSaveLeaderboardsTests : EngineTest
+    {
+        private static string RunLeaderboards(params string[] presses)
+        {
+            var log = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(log);
+            try
+            {
+                Player.Run("leaderboards", presses);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return log.ToString();
+        }
+
+        [Fact]
+        public void SampleSignsInAndEachRequestReachesTheServiceOrLogsItsError()
+        {
+            string[] requests = { "AddScore", "GetScores", "GetPaginatedScores", "GetPlayerScore", "GetPlayerRange",
+                "GetScoresByPlayerIds", "GetVersions", "GetVersionScores", "GetPaginatedVersionScores", "GetPlayerVersionScore" };
+            string log = RunLeaderboards(requests.Select(r => "click:" + r).ToArray());
+
+            Assert.True(AuthenticationService.Instance.IsSignedIn);
+            // The runtime holds no Leaderboards service object, so LeaderboardsService.Instance is null: the
+            // requests the sample guards end quietly, the other five log their error.
+            Assert.Equal(5, log.Split('\n').Count(l => l.Contains("Exception: System.NullReferenceException")));
+            Assert.Contains("ran 600 frames", log);
+        }
+
+        [Fact]
+        public void CloudSaveInstanceIsSetOnceServicesInitialiseAndReachesTheRuntime()
+        {
+            RunLeaderboards();
+
+            Assert.NotNull(CloudSaveService.Instance);
+            Assert.Null(CloudSaveService.Instance.Data);
+            Assert.Null(CloudSaveService.Instance.Files);
+        }
+
+        [Fact]
+        public void StatsPanelShowsSavedRankStarsAndXpTowardsTheNextLevel()
+        {
+            Player.Start("leaderboards");
+            PlayerPrefs.SetInt("rank", 1);
+            PlayerPrefs.SetInt("Exp", 250);
+            EngineLoop.Run(2);
+
+            Assert.Equal("Rank 2", GameObject.Find("Stats").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("35/130", GameObject.Find("XP").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Transform rank = GameObject.Find("Rank").transform;
+            Assert.Equal(new[] { true, true, false, false },
+                Enumerable.Range(0, rank.childCount).Select(i => rank.GetChild(i).gameObject.activeSelf));
+        }
+
+        [Fact]
+        public void TierRequestBuildsItsUrlAndSendsThePlayersToken()
+        {
+            var request = new GetLeaderboardScoresByTierRequest("p 1", "board/a", "gold", offset: 10, limit: 20);
+
+            Assert.Equal("https://host/v1/projects/p%201/leaderboards/board%2Fa/tiers/gold/scores?offset=10&limit=20",
+                request.ConstructUrl("https://host"));
+            Assert.Equal("https://host/v1/projects/p/leaderboards/b/tiers/t/scores",
+                new GetLeaderboardScoresByTierRequest("p", "b", "t").ConstructUrl("https://host"));
+            Assert.Equal("Bearer tok", request.ConstructHeaders(new Token())["Authorization"]);
+            Assert.Empty(request.ConstructHeaders(null));
+        }
+
+        private class Token : Unity.Services.Authentication.Internal.IAccessToken
+        {
+            public override string AccessToken => "tok";
+        }
+    }
+}
