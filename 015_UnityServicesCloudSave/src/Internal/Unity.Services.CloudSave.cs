@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Unity.Services.CloudSave.Internal;
 
 // Metadata.AuthenticationWrapper
-public class AuthenticationWrapper : Il2CppSystem.Object {
+public class AuthenticationWrapper : Il2CppSystem.Object, IAuthentication {
 	/// <summary>
 	/// Proxy for the cloud save client's object holding the player identity and access token. Each
 	/// native handle below is resolved once in the static constructor, and every member depends on
