@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Sprite): no art is drawn here; a sprite is a blank placeholder.
+// Stand-in for the Unity engine (UnityEngine.Sprite): a blank picture that keeps its name.
 using System;
 
 namespace UnityEngine
