@@ -176,7 +176,7 @@ public partial class DataApiBaseRequest : Il2CppSystem.Object
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(contentType);
 		// The native section object is wrapped through the interface type, so callers see only the
 		// IMultipartFormSection members.
-		return ToObject<UnityEngine.Networking.IMultipartFormSection>(Invoke(NativeMethodInfoPtr_GenerateMultipartFormFileSection_FileStream, args));
+		return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Networking.IMultipartFormSection>(Invoke(NativeMethodInfoPtr_GenerateMultipartFormFileSection_FileStream, args));
 	}
 	public unsafe UnityEngine.Networking.IMultipartFormSection GenerateMultipartFormFileSection(string paramName, Il2CppSystem.IO.Stream stream, string contentType)
 	{
@@ -184,7 +184,7 @@ public partial class DataApiBaseRequest : Il2CppSystem.Object
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(paramName);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(contentType);
-		return ToObject<UnityEngine.Networking.IMultipartFormSection>(Invoke(NativeMethodInfoPtr_GenerateMultipartFormFileSection_Stream, args));
+		return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Networking.IMultipartFormSection>(Invoke(NativeMethodInfoPtr_GenerateMultipartFormFileSection_Stream, args));
 	}
 	public unsafe string GetFileName(string filePath)
 	{
