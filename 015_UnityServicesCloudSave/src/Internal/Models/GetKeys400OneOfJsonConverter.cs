@@ -11,7 +11,7 @@ namespace Unity.Services.CloudSave.Internal.Models;
 /// Managed wrapper over the native converter class; every call forwards into the game runtime, and
 /// the native object does the JSON work.
 /// </summary>
-public class GetKeys400OneOfJsonConverter : JsonConverter
+public class GetKeys400OneOfJsonConverter : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0;
 
@@ -32,7 +32,7 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893508, XrefRangeEnd = 893513)]
-	public unsafe override void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer)
+	public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object value, Il2CppSystem.Object serializer)
 	{
 		// Throws at once when the wrapper holds no native object, before any argument is
 		// marshalled.
@@ -47,7 +47,7 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 		// Resolved against the runtime object rather than called directly, so a native subclass
 		// override is the one that runs.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0);
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Turns a native exception into a managed throw; without it, a failure would pass silently
 		// and the return value would be garbage.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,7 +58,7 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893513, XrefRangeEnd = 893536)]
-	public unsafe override Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer)
+	public unsafe Il2CppSystem.Object ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppSystem.Object serializer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[4];
@@ -68,7 +68,7 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 		args[3] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
 		IntPtr exception = IntPtr.Zero;
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer means the native side returned null; otherwise the pool hands back a
 		// wrapper for that object.
@@ -77,14 +77,14 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893536, XrefRangeEnd = 893541)]
-	public unsafe override bool CanConvert(Il2CppSystem.Type objectType)
+	public unsafe bool CanConvert(Il2CppSystem.Type objectType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(objectType);
 		IntPtr exception = IntPtr.Zero;
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, so the result must be unboxed before it is read.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -96,7 +96,7 @@ public class GetKeys400OneOfJsonConverter : JsonConverter
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetKeys400OneOfJsonConverter>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
