@@ -5,6 +5,7 @@ using UnityEngine;
 
 namespace Mirror
 {
+    [RequireComponent(typeof(NetworkIdentity))]
     public class NetworkBehaviour : MonoBehaviour
     {
         public NetworkBehaviour(IntPtr pointer) : base(pointer) { }

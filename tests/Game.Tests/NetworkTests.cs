@@ -47,7 +47,6 @@ public class NetworkTests : EngineTest
     {
         var manager = new GameObject("NetworkManager").AddComponent<RecordingManager>();
         manager.playerPrefab = new GameObject("Player");
-        manager.playerPrefab.AddComponent<NetworkIdentity>();
         manager.playerPrefab.AddComponent<Player>();
         manager.StartHost();
         EngineLoop.Run(1);
@@ -171,6 +170,9 @@ public class NetworkTests : EngineTest
         var writer = new NetworkWriter();
         writer.Reset();
         Assert.Null(NetworkWriterPool.Get());
+        var server = new LegacyServer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LegacyServer>.NativeClassPtr));
+        server.FlushData();
+        server.Shutdown();
         Assert.Equal(0, new MagnificentSendPipe(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MagnificentSendPipe>.NativeClassPtr)).Count);
         Assert.Equal(0, NetworkMessages.GetId<NetworkPingMessage>());
     }
