@@ -30,6 +30,15 @@ namespace Mirror
 
         public virtual void Start() { }
 
+        /// <summary>A fresh start of the player forgets the server, client and singleton of the last one.</summary>
+        [RuntimeInitializeOnLoadMethod(RuntimeInitializeLoadType.SubsystemRegistration)]
+        private static void ResetStatics()
+        {
+            NetworkServer.Shutdown();
+            NetworkClient.Shutdown();
+            singleton = null;
+        }
+
         public void StartServer()
         {
             if (NetworkServer.active)
