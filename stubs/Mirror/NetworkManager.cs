@@ -12,6 +12,7 @@ namespace Mirror
     {
         public static NetworkManager singleton;
 
+        public bool dontDestroyOnLoad = true;
         public string networkAddress = "localhost";
         public int maxConnections = 100;
         public bool autoCreatePlayer = true;
@@ -22,10 +23,22 @@ namespace Mirror
         public NetworkManager(IntPtr pointer) : base(pointer) { }
         public NetworkManager() { }
 
-        /// <summary>The first manager is the singleton.</summary>
+        /// <summary>The manager is the singleton; one kept across scene loads makes a later duplicate go.</summary>
         public virtual void Awake()
         {
-            if (singleton == null) singleton = this;
+            if (singleton == this) return;
+            if (dontDestroyOnLoad)
+            {
+                if (singleton != null)
+                {
+                    Debug.LogWarning("Multiple NetworkManagers detected in the scene. Only one NetworkManager can exist at a time. The duplicate NetworkManager will be destroyed.");
+                    Destroy(gameObject);
+                    return;
+                }
+                singleton = this;
+                DontDestroyOnLoad(gameObject);
+            }
+            else singleton = this;
         }
 
         public virtual void Start() { }
