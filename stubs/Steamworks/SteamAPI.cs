@@ -1,6 +1,7 @@
 // Stand-in for the Steam client (a host), Steamworks.NET's SteamAPI, SteamUser and the SteamManager
 // script: one process plays one or more users; SteamUser.Current says which one acts (the host sets it
-// once, tests switch it to play two users in one process). Callbacks wait until RunCallbacks.
+// once, tests switch it to play two users in one process). Callbacks wait until RunCallbacks; a fresh start
+// of the player drops the last one's callbacks.
 using System;
 using System.Collections.Generic;
 
@@ -34,6 +35,16 @@ namespace Steamworks
             SteamUser.Current = acting;
         }
 
+        internal static readonly List<Action> Registries = new List<Action>();
+
+        /// <summary>A fresh start of the player is a new process: the last one's callbacks and pending answers are gone.</summary>
+        [UnityEngine.RuntimeInitializeOnLoadMethod(UnityEngine.RuntimeInitializeLoadType.SubsystemRegistration)]
+        private static void ForgetProcess()
+        {
+            lock (Pending) Pending.Clear();
+            lock (Registries) foreach (Action clear in Registries) clear();
+        }
+
         internal static void Post<T>(CSteamID user, T param)
         {
             lock (Pending) Pending.Add((user, () => Callback<T>.Deliver(user, param)));
@@ -53,6 +64,11 @@ namespace Steamworks
         public delegate void DispatchDelegate(T param);
 
         private static readonly List<Callback<T>> Registered = new List<Callback<T>>();
+
+        static Callback()
+        {
+            lock (SteamAPI.Registries) SteamAPI.Registries.Add(() => { lock (Registered) Registered.Clear(); });
+        }
         private readonly CSteamID user;
         private readonly DispatchDelegate func;
 
