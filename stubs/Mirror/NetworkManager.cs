@@ -59,9 +59,22 @@ namespace Mirror
                 Debug.LogWarning("Server already started.");
                 return;
             }
-            NetworkServer.Listen(maxConnections);
-            OnStartServer();
+            SetupServer();
             NetworkServer.SpawnObjects();
+        }
+
+        private void SetupServer()
+        {
+            NetworkServer.Listen(maxConnections);
+            NetworkServer.OnConnectedEvent = OnServerConnectInternal;
+            NetworkServer.OnDisconnectedEvent = OnServerDisconnect;
+            OnStartServer();
+        }
+
+        private void OnServerConnectInternal(NetworkConnectionToClient conn)
+        {
+            OnServerConnect(conn);
+            if (autoCreatePlayer) OnServerAddPlayer(conn);
         }
 
         public void StartHost()
@@ -71,8 +84,7 @@ namespace Mirror
                 Debug.LogWarning("Server or Client already started.");
                 return;
             }
-            NetworkServer.Listen(maxConnections);
-            OnStartServer();
+            SetupServer();
             NetworkClient.active = true;
             OnStartHost();
             OnStartClient();
@@ -104,8 +116,7 @@ namespace Mirror
             }
             NetworkClient.connection = conn;
             NetworkClient.isConnected = true;
-            OnServerConnect(conn);
-            if (autoCreatePlayer) OnServerAddPlayer(conn);
+            OnServerConnectInternal(conn);
         }
 
         public void StopHost()
@@ -138,6 +149,9 @@ namespace Mirror
         public virtual void OnStartClient() { }
         public virtual void OnStopClient() { }
         public virtual void OnServerConnect(NetworkConnectionToClient conn) { }
+
+        /// <summary>A client left: its player goes.</summary>
+        public virtual void OnServerDisconnect(NetworkConnectionToClient conn) => NetworkServer.DestroyPlayerForConnection(conn);
 
         /// <summary>Makes the player object from playerPrefab and gives it to conn.</summary>
         public virtual void OnServerAddPlayer(NetworkConnectionToClient conn)

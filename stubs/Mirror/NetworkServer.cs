@@ -1,5 +1,6 @@
 // Stand-in for Mirror core's NetworkServer (not in 020): the server side of this process, its connections
 // (the host's own client is the local connection, id 0) and the objects it has started.
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -38,6 +39,39 @@ namespace Mirror
             return conn;
         }
 
+        public static Action<NetworkConnectionToClient> OnConnectedEvent;
+        public static Action<NetworkConnectionToClient> OnDisconnectedEvent;
+
+        /// <summary>A client of another process arrives through the transport: taken in unless the server is full.</summary>
+        public static void OnTransportConnected(int connectionId)
+        {
+            var conn = new NetworkConnectionToClient(connectionId);
+            if (!active || !AddConnection(conn))
+            {
+                Debug.LogWarning($"Server full, kicked client {connectionId}");
+                return;
+            }
+            OnConnectedEvent?.Invoke(conn);
+        }
+
+        public static void OnTransportDisconnected(int connectionId)
+        {
+            if (connections.TryGetValue(connectionId, out NetworkConnectionToClient conn) && RemoveConnection(connectionId))
+                OnDisconnectedEvent?.Invoke(conn);
+        }
+
+        /// <summary>Removes the objects conn owns.</summary>
+        public static void DestroyPlayerForConnection(NetworkConnectionToClient conn)
+        {
+            foreach (NetworkIdentity identity in new List<NetworkIdentity>(spawned.Values))
+            {
+                if (identity == null || identity.connectionToClient != conn) continue;
+                spawned.Remove(identity.netId);
+                foreach (NetworkBehaviour behaviour in identity.GetComponents<NetworkBehaviour>()) behaviour.OnStopServer();
+                UnityEngine.Object.Destroy(identity.gameObject);
+            }
+        }
+
         public static bool RemoveConnection(int connectionId)
         {
             if (localConnection != null && localConnection.connectionId == connectionId) localConnection = null;
@@ -62,7 +96,7 @@ namespace Mirror
         /// <summary>Starts the scene's networked objects, as the server does when it starts.</summary>
         internal static void SpawnObjects()
         {
-            foreach (NetworkIdentity identity in Object.FindObjectsOfType<NetworkIdentity>())
+            foreach (NetworkIdentity identity in UnityEngine.Object.FindObjectsOfType<NetworkIdentity>())
                 if (identity.netId == 0) StartObject(identity);
         }
 

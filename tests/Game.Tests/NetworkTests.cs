@@ -62,6 +62,26 @@ public class NetworkTests : EngineTest
         Assert.Empty(NetworkServer.connections);
     }
 
+    [Fact]
+    public void Server_TakesClientsUpToMaxConnectionsAndDropsTheLeaversPlayer()
+    {
+        var manager = new GameObject("NetworkManager").AddComponent<RecordingManager>();
+        manager.playerPrefab = new GameObject("Player");
+        manager.playerPrefab.AddComponent<Player>();
+        manager.maxConnections = 2;
+        manager.StartHost();
+        NetworkServer.OnTransportConnected(1);
+        NetworkServer.OnTransportConnected(2);
+        Assert.Equal(new[] { 0, 1 }, NetworkServer.connections.Keys);
+        Assert.Equal(new[] { "OnServerConnect 2", "OnServerAddPlayer 1" }, manager.Calls.GetRange(4, 2));
+
+        NetworkServer.OnTransportDisconnected(1);
+        EngineLoop.Run(1);
+        Assert.Null(GameObject.Find("Player [connId=1]"));
+        Assert.NotNull(GameObject.Find("Player [connId=0]"));
+        manager.StopHost();
+    }
+
     private static FizzySteamworks Transport(List<string> events) => new FizzySteamworks
     {
         OnClientConnected = () => events.Add("connected"),
