@@ -14,7 +14,5 @@ namespace Unity.Burst.Intrinsics
     [StructLayout(LayoutKind.Explicit, Size = 32)]
     public struct v256
     {
-        [FieldOffset(0)] public v128 Lo128;
-        [FieldOffset(16)] public v128 Hi128;
     }
 }

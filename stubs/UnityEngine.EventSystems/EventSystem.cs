@@ -1,5 +1,5 @@
-// Stand-in for the Unity UI package (UnityEngine.EventSystems.EventSystem): the scene's input router; here
-// it keeps the selected object, and the host's presses reach handlers as its pointer events would.
+// Stand-in for the Unity UI package (UnityEngine.EventSystems.EventSystem): the scene's input router; the
+// host's presses reach handlers as its pointer events would.
 using System;
 
 namespace UnityEngine.EventSystems
@@ -11,10 +11,6 @@ namespace UnityEngine.EventSystems
         public EventSystem() { }
 
         public static EventSystem current { get; set; }
-
-        public GameObject currentSelectedGameObject { get; private set; }
-
-        public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
 
         protected void OnEnable()
         {

@@ -9,6 +9,6 @@ namespace UnityEngine.EventSystems
 
         protected UIBehaviour() { }
 
-        public virtual bool IsActive() => isActiveAndEnabled;
+        public virtual bool IsActive() => enabled && gameObject.activeInHierarchy;
     }
 }

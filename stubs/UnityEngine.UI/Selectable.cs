@@ -14,7 +14,5 @@ namespace UnityEngine.UI
         public bool interactable { get; set; } = true;
 
         public virtual bool IsInteractable() => interactable;
-
-        public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
     }
 }

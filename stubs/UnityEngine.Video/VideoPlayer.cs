@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's video module (UnityEngine.Video.VideoPlayer): no video is decoded; the
-// player keeps its settings and whether it is playing.
+// player keeps its settings and whether it is playing, and tells the console when it starts.
 using System;
 
 namespace UnityEngine.Video
@@ -14,10 +14,6 @@ namespace UnityEngine.Video
 
         public string url { get; set; }
 
-        public bool playOnAwake { get; set; } = true;
-
-        public bool isLooping { get; set; }
-
         public bool isPlaying { get; private set; }
 
         public void Play()
@@ -27,7 +23,5 @@ namespace UnityEngine.Video
         }
 
         public void Pause() => isPlaying = false;
-
-        public void Stop() => isPlaying = false;
     }
 }

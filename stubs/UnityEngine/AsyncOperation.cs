@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine.AsyncOperation): a background operation the frame loop
-// finishes; a scene load waits at 0.9 while allowSceneActivation is false.
+// finishes; a scene load waits while allowSceneActivation is false.
 using System;
 
 namespace UnityEngine
@@ -7,8 +7,6 @@ namespace UnityEngine
     public class AsyncOperation : YieldInstruction
     {
         internal bool m_Done;
-        internal float m_Progress;
-        private Action<AsyncOperation> completedHandlers;
 
         public AsyncOperation(IntPtr pointer) : base(pointer) { }
 
@@ -16,27 +14,6 @@ namespace UnityEngine
 
         public bool isDone => m_Done;
 
-        public float progress => m_Progress;
-
-        public int priority { get; set; }
-
         public bool allowSceneActivation { get; set; } = true;
-
-        public event Action<AsyncOperation> completed
-        {
-            add
-            {
-                if (m_Done) value(this);
-                else completedHandlers += value;
-            }
-            remove => completedHandlers -= value;
-        }
-
-        internal void Finish()
-        {
-            m_Progress = 1f;
-            m_Done = true;
-            completedHandlers?.Invoke(this);
-        }
     }
 }

@@ -45,7 +45,7 @@ namespace UnityEngine
 
         private static GameObject CloneTree(GameObject source, Dictionary<Object, Object> map)
         {
-            var copy = new GameObject(source.m_Name) { m_ActiveSelf = source.m_ActiveSelf, m_Tag = source.m_Tag, layer = source.layer };
+            var copy = new GameObject(source.m_Name) { m_ActiveSelf = source.m_ActiveSelf, m_Tag = source.m_Tag };
             map[source] = copy;
             Transform st = source.transform;
             Transform ct = (Transform)copy.AddComponent(st.GetType());

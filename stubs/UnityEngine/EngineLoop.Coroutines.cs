@@ -102,9 +102,6 @@ namespace UnityEngine
         internal static void CancelInvoke(MonoBehaviour target, string method) =>
             invokes.RemoveAll(i => i.Target == target && (method == null || i.Method == method));
 
-        internal static bool IsInvoking(MonoBehaviour target, string method) =>
-            invokes.Exists(i => i.Target == target && i.Method == method);
-
         private static void RunInvokes()
         {
             foreach (var entry in invokes.ToArray())

@@ -135,11 +135,6 @@ namespace UnityEngine
             if (Call(mb, message) is IEnumerator routine && message == "Start") StartCoroutine(mb, routine);
         }
 
-        internal static void SendToAll(GameObject go, string message)
-        {
-            foreach (Component c in go.m_Components.ToArray()) if (c is MonoBehaviour) Call(c, message);
-        }
-
         internal static void QueueDestroy(Object obj, float t)
         {
             if (obj is Transform)
@@ -194,7 +189,9 @@ namespace UnityEngine
         {
             GameObject go = target as GameObject ?? (target as Component)?.m_GameObject;
             if (go == null || IsAsset(go)) return;
-            Move(go.transform.root.m_GameObject, DontDestroyOnLoadScene);
+            Transform root = go.transform;
+            while (root.m_Parent != null) root = root.m_Parent;
+            Move(root.m_GameObject, DontDestroyOnLoadScene);
         }
 
         private static void Move(GameObject go, Scene scene)

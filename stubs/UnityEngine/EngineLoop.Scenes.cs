@@ -13,12 +13,11 @@ namespace UnityEngine
     {
         internal static readonly List<(string Name, Action Build)> SceneList = new List<(string, Action)>();
         internal static readonly List<Scene> LoadedScenes = new List<Scene>();
-        private static readonly List<(int Index, LoadSceneMode Mode, AsyncOperation Op)> loadQueue = new List<(int, LoadSceneMode, AsyncOperation)>();
+        private static readonly List<(int Index, AsyncOperation Op)> loadQueue = new List<(int, AsyncOperation)>();
         private static readonly Scene DontDestroyOnLoadScene = new Scene { m_Handle = -1, m_Name = "DontDestroyOnLoad", m_BuildIndex = -1 };
         private static int nextSceneHandle;
         private static Scene TargetScene;
         internal static Scene ActiveScene;
-        internal static float LevelLoadTime;
 
         /// <summary>Adds a scene to the build list (or replaces the one of that name); the build method makes
         /// its objects as a scene file would.</summary>
@@ -28,8 +27,6 @@ namespace UnityEngine
             if (index >= 0) SceneList[index] = (name, build);
             else SceneList.Add((name, build));
         }
-
-        internal static bool IsLoaded(Scene scene) => scene == DontDestroyOnLoadScene || LoadedScenes.Contains(scene);
 
         private static Scene EnsureActiveScene()
         {
@@ -41,18 +38,16 @@ namespace UnityEngine
             return ActiveScene;
         }
 
-        internal static AsyncOperation RequestLoad(string name, int index, LoadSceneMode mode)
+        internal static AsyncOperation RequestLoad(string name)
         {
-            if (name != null) index = SceneList.FindIndex(s => s.Name == name);
-            if (index < 0 || index >= SceneList.Count)
+            int index = SceneList.FindIndex(s => s.Name == name);
+            if (index < 0)
             {
-                Debug.LogError(name != null
-                    ? $"Scene '{name}' couldn't be loaded because it has not been added to the build settings or the AssetBundle has not been loaded.\nTo add a scene to the build settings use the menu File->Build Settings..."
-                    : $"Scene with build index: {index} couldn't be loaded because it has not been added to the build settings.");
+                Debug.LogError($"Scene '{name}' couldn't be loaded because it has not been added to the build settings or the AssetBundle has not been loaded.\nTo add a scene to the build settings use the menu File->Build Settings...");
                 return null;
             }
             var op = new AsyncOperation();
-            loadQueue.Add((index, mode, op));
+            loadQueue.Add((index, op));
             return op;
         }
 
@@ -60,35 +55,28 @@ namespace UnityEngine
         {
             while (loadQueue.Count > 0)
             {
-                var (index, mode, op) = loadQueue[0];
-                op.m_Progress = 0.9f;
+                var (index, op) = loadQueue[0];
                 if (!op.allowSceneActivation) return;
                 loadQueue.RemoveAt(0);
-                LoadNow(index, mode);
-                op.Finish();
+                LoadNow(index);
+                op.m_Done = true;
             }
         }
 
-        private static void LoadNow(int index, LoadSceneMode mode)
+        /// <summary>Swaps in the scene (the engine's Single mode): the old scenes' objects are destroyed, save the
+        /// DontDestroyOnLoad ones, the new scene is built, then its objects wake.</summary>
+        private static void LoadNow(int index)
         {
             var (name, build) = SceneList[index];
-            Scene old = ActiveScene;
-            if (mode == LoadSceneMode.Single)
+            foreach (Scene loaded in LoadedScenes.ToArray())
             {
-                foreach (Scene loaded in LoadedScenes.ToArray())
-                {
-                    foreach (GameObject root in loaded.GetRootGameObjects()) DestroyNow(root);
-                    LoadedScenes.Remove(loaded);
-                    SceneManager.RaiseUnloaded(loaded);
-                }
+                foreach (GameObject root in loaded.GetRootGameObjects()) DestroyNow(root);
+                LoadedScenes.Remove(loaded);
+                SceneManager.RaiseUnloaded(loaded);
             }
             var scene = new Scene { m_Handle = ++nextSceneHandle, m_Name = name, m_BuildIndex = index };
             LoadedScenes.Add(scene);
-            if (mode == LoadSceneMode.Single)
-            {
-                ActiveScene = scene;
-                LevelLoadTime = Time.time;
-            }
+            ActiveScene = scene;
             TargetScene = scene;
             deferred++;
             filling++;
@@ -107,20 +95,7 @@ namespace UnityEngine
                 TargetScene = default;
             }
             foreach (GameObject root in scene.GetRootGameObjects()) Refresh(root);
-            SceneManager.RaiseLoaded(scene, mode);
-            if (mode == LoadSceneMode.Single) SceneManager.RaiseActiveChanged(old, scene);
-        }
-
-        internal static AsyncOperation Unload(Scene scene)
-        {
-            if (!LoadedScenes.Contains(scene)) return null;
-            foreach (GameObject root in scene.GetRootGameObjects()) DestroyNow(root);
-            LoadedScenes.Remove(scene);
-            if (ActiveScene == scene) ActiveScene = LoadedScenes.FirstOrDefault();
-            SceneManager.RaiseUnloaded(scene);
-            var op = new AsyncOperation();
-            op.Finish();
-            return op;
+            SceneManager.RaiseLoaded(scene, LoadSceneMode.Single);
         }
     }
 }

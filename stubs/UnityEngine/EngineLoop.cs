@@ -23,8 +23,8 @@ namespace UnityEngine
         {
             Boot(false);
             int index = SceneList.FindIndex(s => s.Name == sceneName);
-            if (index < 0) RequestLoad(sceneName, -1, LoadSceneMode.Single);
-            else LoadNow(index, LoadSceneMode.Single);
+            if (index < 0) RequestLoad(sceneName);
+            else LoadNow(index);
             Boot(true);
         }
 
@@ -55,7 +55,7 @@ namespace UnityEngine
             return hooks.OrderBy(h => Array.IndexOf(order, h.When)).ToArray();
         });
 
-        /// <summary>Presses a key for the next frame: down and held in that frame, up in the one after.</summary>
+        /// <summary>Presses a key for the next frame: it is down in that frame.</summary>
         public static void Press(KeyCode key) => pendingKeys.Add(key);
 
         /// <summary>Sets an input axis (e.g. "Mouse X") until it is set again.</summary>
@@ -68,18 +68,13 @@ namespace UnityEngine
 
         public static void Frame()
         {
-            Time.m_UnscaledDeltaTime = Time.frameStep;
             Time.m_DeltaTime = Time.frameStep * Time.timeScale;
-            Time.m_UnscaledTime += Time.m_UnscaledDeltaTime;
+            Time.m_UnscaledTime += Time.frameStep;
             Time.m_Time += Time.m_DeltaTime;
             Time.m_FrameCount++;
 
-            Input.Up.Clear();
-            Input.Up.UnionWith(Input.Held);
-            Input.Held.Clear();
             Input.Down.Clear();
             Input.Down.UnionWith(pendingKeys);
-            Input.Held.UnionWith(pendingKeys);
             pendingKeys.Clear();
 
             foreach (MonoBehaviour mb in behaviours.ToArray())
@@ -132,15 +127,12 @@ namespace UnityEngine
             loadQueue.Clear();
             LoadedScenes.Clear();
             ActiveScene = default;
-            LevelLoadTime = 0f;
             pendingKeys.Clear();
-            Input.Held.Clear();
             Input.Down.Clear();
-            Input.Up.Clear();
             Input.Axes.Clear();
             PlayerPrefs.DeleteAll();
             SceneManager.ClearEvents();
-            Time.m_Time = Time.m_UnscaledTime = Time.m_DeltaTime = Time.m_UnscaledDeltaTime = 0f;
+            Time.m_Time = Time.m_UnscaledTime = Time.m_DeltaTime = 0f;
             Time.m_FrameCount = 0;
             Time.timeScale = 1f;
             booted = false;

@@ -32,15 +32,11 @@ namespace UnityEngine
 
         public Scene scene => m_Scene;
 
-        public int layer { get; set; }
-
         public string tag
         {
             get => m_Tag;
             set => m_Tag = value;
         }
-
-        public bool CompareTag(string tag) => m_Tag == tag;
 
         public bool activeSelf => m_ActiveSelf;
 
@@ -89,21 +85,7 @@ namespace UnityEngine
             foreach (Transform child in go.transform?.m_Children.ToArray() ?? Array.Empty<Transform>()) Collect(child.m_GameObject, includeInactive, found);
         }
 
-        public T GetComponentInParent<T>()
-        {
-            for (Transform t = transform; t != null; t = t.parent)
-            {
-                T c = t.m_GameObject.GetComponent<T>();
-                if (c != null) return c;
-            }
-            return default;
-        }
-
-        public void SendMessage(string methodName) => EngineLoop.SendToAll(this, methodName);
-
         public static GameObject Find(string name) => EngineLoop.FindGameObject(name);
-
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
 
         public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
 

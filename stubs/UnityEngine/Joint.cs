@@ -17,10 +17,6 @@ namespace UnityEngine
         private float m_PositionDamper;
         private float m_MaximumForce;
         private int m_UseAcceleration;
-
-        public float positionSpring { get => m_PositionSpring; set => m_PositionSpring = value; }
-        public float positionDamper { get => m_PositionDamper; set => m_PositionDamper = value; }
-        public float maximumForce { get => m_MaximumForce; set => m_MaximumForce = value; }
     }
 
     public struct SoftJointLimit
@@ -28,19 +24,12 @@ namespace UnityEngine
         private float m_Limit;
         private float m_Bounciness;
         private float m_ContactDistance;
-
-        public float limit { get => m_Limit; set => m_Limit = value; }
-        public float bounciness { get => m_Bounciness; set => m_Bounciness = value; }
-        public float contactDistance { get => m_ContactDistance; set => m_ContactDistance = value; }
     }
 
     public struct SoftJointLimitSpring
     {
         private float m_Spring;
         private float m_Damper;
-
-        public float spring { get => m_Spring; set => m_Spring = value; }
-        public float damper { get => m_Damper; set => m_Damper = value; }
     }
 
     public enum ConfigurableJointMotion

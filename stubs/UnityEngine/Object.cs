@@ -26,8 +26,6 @@ namespace UnityEngine
             }
         }
 
-        public int GetInstanceID() => instanceId;
-
         public override bool Equals(object other)
         {
             if (other is Object o) return Same(this, o);
@@ -55,8 +53,6 @@ namespace UnityEngine
         public static void Destroy(Object obj) => Destroy(obj, 0f);
 
         public static void Destroy(Object obj, float t) => EngineLoop.QueueDestroy(obj, t);
-
-        public static void DestroyImmediate(Object obj) => EngineLoop.DestroyNow(obj);
 
         public static void DontDestroyOnLoad(Object target) => EngineLoop.KeepOnLoad(target);
 

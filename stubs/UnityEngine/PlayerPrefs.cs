@@ -5,20 +5,16 @@ namespace UnityEngine
 {
     public static class PlayerPrefs
     {
-        internal static readonly Dictionary<string, object> Values = new Dictionary<string, object>();
+        private static readonly Dictionary<string, object> Values = new Dictionary<string, object>();
 
         public static void SetInt(string key, int value) => Values[key] = value;
         public static int GetInt(string key) => GetInt(key, 0);
         public static int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
         public static void SetFloat(string key, float value) => Values[key] = value;
-        public static float GetFloat(string key) => GetFloat(key, 0f);
         public static float GetFloat(string key, float defaultValue) => Values.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
         public static void SetString(string key, string value) => Values[key] = value;
         public static string GetString(string key) => GetString(key, "");
         public static string GetString(string key, string defaultValue) => Values.TryGetValue(key, out object v) && v is string s ? s : defaultValue;
-        public static bool HasKey(string key) => Values.ContainsKey(key);
-        public static void DeleteKey(string key) => Values.Remove(key);
         public static void DeleteAll() => Values.Clear();
-        public static void Save() { }
     }
 }

@@ -1,17 +1,12 @@
 // Stand-in for the Unity engine (UnityEngine.Resources): there are no asset files here, so a load gives a
-// blank placeholder asset of the asked type, named after its path.
-using System;
-
+// blank placeholder asset named after its path: of the asked type, or a blank prefab (GameObject) when no
+// type is asked.
 namespace UnityEngine
 {
     public static class Resources
     {
-        public static Object Load(string path) => Load(path, typeof(Object));
+        public static Object Load(string path) => EngineLoop.BlankAsset(typeof(GameObject), path);
 
-        public static Object Load(string path, Type systemTypeInstance) => EngineLoop.BlankAsset(systemTypeInstance, path);
-
-        public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
-
-        public static AsyncOperation UnloadUnusedAssets() => new AsyncOperation { m_Done = true, m_Progress = 1f };
+        public static T Load<T>(string path) where T : Object => (T)EngineLoop.BlankAsset(typeof(T), path);
     }
 }

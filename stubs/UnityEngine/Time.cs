@@ -7,7 +7,6 @@ namespace UnityEngine
         internal static float m_Time;
         internal static float m_UnscaledTime;
         internal static float m_DeltaTime;
-        internal static float m_UnscaledDeltaTime;
         internal static int m_FrameCount;
 
         /// <summary>The unscaled length of one stand-in frame, in seconds.</summary>
@@ -17,11 +16,7 @@ namespace UnityEngine
         public static float time => m_Time;
         public static float deltaTime => m_DeltaTime;
         public static float unscaledTime => m_UnscaledTime;
-        public static float unscaledDeltaTime => m_UnscaledDeltaTime;
         public static float realtimeSinceStartup => m_UnscaledTime;
-        public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float smoothDeltaTime => m_DeltaTime;
-        public static float timeSinceLevelLoad => m_Time - EngineLoop.LevelLoadTime;
         public static int frameCount => m_FrameCount;
     }
 }

@@ -25,27 +25,6 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction call) => listeners += call;
 
-        public void RemoveListener(UnityAction call) => listeners -= call;
-
-        public void RemoveAllListeners() => listeners = null;
-
         public void Invoke() => listeners?.Invoke();
-    }
-
-    public class UnityEvent<T0> : UnityEventBase
-    {
-        private UnityAction<T0> listeners;
-
-        public UnityEvent(IntPtr pointer) : base(pointer) { }
-
-        public UnityEvent() { }
-
-        public void AddListener(UnityAction<T0> call) => listeners += call;
-
-        public void RemoveListener(UnityAction<T0> call) => listeners -= call;
-
-        public void RemoveAllListeners() => listeners = null;
-
-        public void Invoke(T0 arg0) => listeners?.Invoke(arg0);
     }
 }

@@ -10,12 +10,9 @@ namespace UnityEngine.SceneManagement
         internal string m_Name;
         internal int m_BuildIndex;
 
-        public int handle => m_Handle;
         public string name => m_Name;
         public int buildIndex => m_BuildIndex;
-        public bool isLoaded => EngineLoop.IsLoaded(this);
         public bool IsValid() => m_Handle != 0;
-        public int rootCount => GetRootGameObjects().Length;
 
         public GameObject[] GetRootGameObjects()
         {
