@@ -12,6 +12,13 @@ namespace UnityEngine.EventSystems
 
         public static EventSystem current { get; set; }
 
+        public GameObject currentSelectedGameObject { get; private set; }
+
+        /// <summary>The input module on the event system's object.</summary>
+        public BaseInputModule currentInputModule => GetComponent<BaseInputModule>();
+
+        public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
+
         protected void OnEnable()
         {
             if (current == null) current = this;

@@ -7,6 +7,7 @@ namespace UnityEngine
     public class AsyncOperation : YieldInstruction
     {
         internal bool m_Done;
+        private Action<AsyncOperation> completedHandlers;
 
         public AsyncOperation(IntPtr pointer) : base(pointer) { }
 
@@ -15,5 +16,21 @@ namespace UnityEngine
         public bool isDone => m_Done;
 
         public bool allowSceneActivation { get; set; } = true;
+
+        public event Action<AsyncOperation> completed
+        {
+            add
+            {
+                if (m_Done) value(this);
+                else completedHandlers += value;
+            }
+            remove => completedHandlers -= value;
+        }
+
+        internal void Finish()
+        {
+            m_Done = true;
+            completedHandlers?.Invoke(this);
+        }
     }
 }

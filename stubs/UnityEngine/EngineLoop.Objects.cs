@@ -135,6 +135,11 @@ namespace UnityEngine
             if (Call(mb, message) is IEnumerator routine && message == "Start") StartCoroutine(mb, routine);
         }
 
+        internal static void SendToAll(GameObject go, string message)
+        {
+            foreach (Component c in go.m_Components.ToArray()) if (c is MonoBehaviour) Call(c, message);
+        }
+
         internal static void QueueDestroy(Object obj, float t)
         {
             if (obj is Transform)

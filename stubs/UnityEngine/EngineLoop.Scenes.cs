@@ -59,7 +59,7 @@ namespace UnityEngine
                 if (!op.allowSceneActivation) return;
                 loadQueue.RemoveAt(0);
                 LoadNow(index);
-                op.m_Done = true;
+                op.Finish();
             }
         }
 

@@ -85,6 +85,8 @@ namespace UnityEngine
             foreach (Transform child in go.transform?.m_Children.ToArray() ?? Array.Empty<Transform>()) Collect(child.m_GameObject, includeInactive, found);
         }
 
+        public void SendMessage(string methodName) => EngineLoop.SendToAll(this, methodName);
+
         public static GameObject Find(string name) => EngineLoop.FindGameObject(name);
 
         public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
