@@ -1,0 +1,23 @@
+// Stand-in for the Unity Cloud Save SDK (Unity.Services.CloudSave): the HTTP layer's client base and response types, which no part holds.
+using System;
+
+namespace Unity.Services.CloudSave.Internal.Http
+{
+    public class BaseApiClient : Il2CppSystem.Object
+    {
+        public BaseApiClient(IntPtr pointer) : base(pointer) { }
+        public BaseApiClient() { }
+    }
+
+    public class HttpClientResponse : Il2CppSystem.Object
+    {
+        public HttpClientResponse(IntPtr pointer) : base(pointer) { }
+        public HttpClientResponse() { }
+    }
+
+    public class IDeserializable : Il2CppSystem.Object
+    {
+        public IDeserializable(IntPtr pointer) : base(pointer) { }
+        public IDeserializable() { }
+    }
+}
