@@ -1,5 +1,5 @@
-// Stand-in for the Unity UI package (UnityEngine.EventSystems.EventSystem): the scene's input router; the
-// host's presses reach handlers as its pointer events would.
+// Stand-in for the Unity UI package (UnityEngine.EventSystems.EventSystem): the scene's input router; here
+// it keeps the selected object, and the host's presses reach handlers as its pointer events would.
 using System;
 
 namespace UnityEngine.EventSystems

@@ -34,12 +34,4 @@ namespace UnityEngine.Networking
         public UploadHandlerRaw(IntPtr pointer) : base(pointer) { }
         public UploadHandlerRaw(byte[] data) { this.data = data; }
     }
-
-    public interface IMultipartFormSection
-    {
-        string sectionName { get; }
-        byte[] sectionData { get; }
-        string fileName { get; }
-        string contentType { get; }
-    }
 }

@@ -8,5 +8,10 @@ namespace UnityEngine.Networking
     {
         public IMultipartFormSection(IntPtr pointer) : base(pointer) { }
         public IMultipartFormSection() { }
+
+        public virtual string sectionName => null;
+        public virtual byte[] sectionData => null;
+        public virtual string fileName => null;
+        public virtual string contentType => null;
     }
 }
