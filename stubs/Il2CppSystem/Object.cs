@@ -13,10 +13,10 @@ namespace Il2CppSystem
 
         public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
 
+        public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
+
         /// <summary>A runtime string reads as its text.</summary>
         public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer) ?? base.ToString();
-
-        public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
     }
 
     public class ValueType : Object
