@@ -17,6 +17,17 @@ public static class RoomIdConversion
 
 	private static readonly nint NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0;
 
+	static RoomIdConversion()
+	{
+		// A static class can't be a type argument, so its class pointer is kept here; no metadata
+		// tokens were generated for it, so the methods are resolved by name.
+		IntPtr klass = IL2CPP.GetIl2CppClass("DissonanceVoip.dll", "Dissonance", "RoomIdConversion");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToRoomId", "System.UInt16", "System.String");
+		NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_RoomName_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToRoomId", "System.UInt16", "Dissonance.RoomName");
+		NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "Hash16", "System.UInt16", "System.String");
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 844383, RefRangeEnd = 844384, XrefRangeStart = 844382, XrefRangeEnd = 844383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static ushort ToRoomId(this string name)

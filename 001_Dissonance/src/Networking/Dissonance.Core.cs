@@ -15,8 +15,35 @@ namespace Dissonance.Networking
     where TClient : BaseClient<TServer, TClient, TPeer>
     where TPeer : new()
   {
+    static BaseCommsNetwork()
+    {
+      Il2CppClassPointerStore<BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("DissonanceVoip.dll", "Dissonance.Networking", "BaseCommsNetwork`5"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[5]
+        {
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TServer>.NativeClassPtr)),
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TClient>.NativeClassPtr)),
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TPeer>.NativeClassPtr)),
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TClientParam>.NativeClassPtr)),
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TServerParam>.NativeClassPtr))
+        })).TypeHandle.value);
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>>.NativeClassPtr);
+    }
+
+    public BaseCommsNetwork(IntPtr pointer)
+      : base(pointer)
+    {
+    }
+
+    public BaseCommsNetwork()
+    {
+    }
+
     public partial class IState : Il2CppObjectBase
     {
+      private static readonly IntPtr NativeMethodInfoPtr_get_Status_Public_Abstract_Virtual_New_get_ConnectionStatus_0;
+      private static readonly IntPtr NativeMethodInfoPtr_Enter_Public_Abstract_Virtual_New_Void_0;
+      private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0;
+      private static readonly IntPtr NativeMethodInfoPtr_Exit_Public_Abstract_Virtual_New_Void_0;
+
       public virtual unsafe ConnectionStatus Status
       {
         [CallerCount(0)] get
@@ -305,6 +332,40 @@ namespace Dissonance.Networking
         // is rethrown by the next line.
         IL2CPP.il2cpp_runtime_invoke(BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr_StartServer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+      }
+
+      static Session()
+      {
+        Il2CppClassPointerStore<BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>>.NativeClassPtr, nameof (Session)))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[5]
+        {
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TServer>.NativeClassPtr)),
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TClient>.NativeClassPtr)),
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TPeer>.NativeClassPtr)),
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TClientParam>.NativeClassPtr)),
+          Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TServerParam>.NativeClassPtr))
+        })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session>.NativeClassPtr);
+        // No metadata tokens were generated for Session, so its handles are resolved by name.
+        IntPtr klass = Il2CppClassPointerStore<BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session>.NativeClassPtr;
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeFieldInfoPtr__clientParameter = IL2CPP.GetIl2CppField(klass, "_clientParameter");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeFieldInfoPtr__serverParameter = IL2CPP.GetIl2CppField(klass, "_serverParameter");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeFieldInfoPtr__mode = IL2CPP.GetIl2CppField(klass, "_mode");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeFieldInfoPtr__net = IL2CPP.GetIl2CppField(klass, "_net");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeFieldInfoPtr__reconnectionAttemptInterval = IL2CPP.GetIl2CppField(klass, "_reconnectionAttemptInterval");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeFieldInfoPtr__lastReconnectionAttempt = IL2CPP.GetIl2CppField(klass, "_lastReconnectionAttempt");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr__ctor_Public_Void_BaseCommsNetwork_5_TServer_TClient_TPeer_TClientParam_TServerParam_NetworkMode_TServerParam_TClientParam_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void", "BaseCommsNetwork`5", "NetworkMode", "TServerParam", "TClientParam");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr_get_Status_Public_Virtual_Final_New_get_ConnectionStatus_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Status", "ConnectionStatus");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr_Enter_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Enter", "System.Void");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Update", "System.Void");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr_Exit_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Exit", "System.Void");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr_StartServer_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "StartServer", "System.Void");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr_StartClient_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "StartClient", "System.Void");
+        BaseCommsNetwork<TServer, TClient, TPeer, TClientParam, TServerParam>.Session.NativeMethodInfoPtr_ShouldAttemptReconnect_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "ShouldAttemptReconnect", "System.Boolean");
+      }
+
+      public Session(IntPtr pointer)
+        : base(pointer)
+      {
       }
     }
   }

@@ -54,6 +54,8 @@ namespace Dissonance.Audio.Codecs
         {
         }
 
+        protected IVoiceDecoder() { }
+
         static IVoiceDecoder()
         {
             Il2CppClassPointerStore<IVoiceDecoder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(

@@ -68,6 +68,8 @@ namespace Dissonance.Audio.Codecs
         {
         }
 
+        protected IVoiceEncoder() { }
+
         static IVoiceEncoder()
         {
             Il2CppClassPointerStore<IVoiceEncoder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(

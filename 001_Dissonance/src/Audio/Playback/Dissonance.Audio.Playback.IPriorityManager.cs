@@ -9,7 +9,7 @@ namespace Dissonance.Audio.Playback {
     /// </summary>
     public unsafe class IPriorityManager : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
-        public virtual global::Dissonance.Audio.Playback.ChannelPriority TopPriority
+        public virtual global::Dissonance.ChannelPriority TopPriority
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -24,7 +24,7 @@ namespace Dissonance.Audio.Playback {
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns value types boxed, so the box is unwrapped and read as
                 // ChannelPriority.
-                return *(global::Dissonance.Audio.Playback.ChannelPriority*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(global::Dissonance.ChannelPriority*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     

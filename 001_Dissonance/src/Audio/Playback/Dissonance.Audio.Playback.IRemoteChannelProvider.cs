@@ -12,7 +12,7 @@ namespace Dissonance.Audio.Playback {
     public unsafe class IRemoteChannelProvider : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public virtual void GetRemoteChannels(Il2CppSystem.Collections.Generic.List<Dissonance.Audio.Playback.RemoteChannel> output)
+        public virtual void GetRemoteChannels(Il2CppSystem.Collections.Generic.List<Dissonance.RemoteChannel> output)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;

@@ -103,7 +103,7 @@ public sealed class FrameFormat : ValueType
 		nint num = default(nint);
 		// The native method runs on the struct's unboxed data, not on the boxed object this
 		// wrapper holds. Its int result comes back boxed, so it is unboxed before being read.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 		// A native exception is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
@@ -118,7 +118,7 @@ public sealed class FrameFormat : ValueType
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_FrameFormat_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_FrameFormat_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -132,7 +132,7 @@ public sealed class FrameFormat : ValueType
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);
 	}

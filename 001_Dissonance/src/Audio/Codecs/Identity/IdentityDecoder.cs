@@ -4,7 +4,7 @@ using NAudio.Wave;
 namespace Dissonance.Audio.Codecs.Identity
 {
     public class IdentityDecoder
-        : IDecoder
+        : IVoiceDecoder
     {
         public WaveFormat Format { get; }
 

@@ -5,7 +5,7 @@ using System.Text;
 namespace Dissonance.Audio.Codecs.Identity
 {
     public class IdentityEncoder
-        : IEncoder
+        : IVoiceEncoder
     {
         public float PacketLoss { set { } }
 

@@ -27,5 +27,15 @@ namespace Dissonance.Audio.Codecs.Opus
         private static readonly IntPtr NativeFieldInfoPtr_Log;
 
         private static readonly IntPtr NativeMethodInfoPtr_SampleRate_Public_Static_Int32_Bandwidth_0;
+
+        static BandwidthExtensions()
+        {
+            // A static class can't be a type argument, so its class pointer is kept here; no metadata
+            // tokens were generated for it, so the method is resolved by name.
+            var klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("DissonanceVoip.dll", "Dissonance.Audio.Codecs.Opus", "BandwidthExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_Log = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "Log");
+            NativeMethodInfoPtr_SampleRate_Public_Static_Int32_Bandwidth_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SampleRate", "System.Int32", "Bandwidth");
+        }
     }
 }
