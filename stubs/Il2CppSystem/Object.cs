@@ -13,6 +13,8 @@ namespace Il2CppSystem
 
         public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
 
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
         public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
     }
 
