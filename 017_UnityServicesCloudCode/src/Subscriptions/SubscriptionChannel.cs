@@ -2,6 +2,7 @@
 
 #pragma warning disable CS0109
 using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -25,13 +26,13 @@ namespace Unity.Services.CloudCode.Subscriptions
             {
                 var ptr = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_JsonSerializerSettings));
                 var objectPointer = *(IntPtr*) ptr;
-                return objectPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JsonSerializerSettings>(objectPointer);
+                return objectPointer == IntPtr.Zero ? null : (JsonSerializerSettings)System.Runtime.InteropServices.GCHandle.FromIntPtr(objectPointer).Target;
             }
             set
             {
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (uint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_JsonSerializerSettings)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (uint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_JsonSerializerSettings)), value == null ? IntPtr.Zero : System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(value)));
                 }
             }
         }

@@ -1,12 +1,14 @@
 // Stand-in for the engine runtime's base library (Il2CppSystem): tasks. A runtime task carries a managed
 // task (Managed) and completes with it; `await` works on it through GetAwaiter. A task wrapped over a
 // runtime pointer that no managed task stands behind is complete (the native code behind it never runs).
+// Managed code may also write `async` methods returning these tasks (their builders are the runtime's).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 
 namespace Il2CppSystem.Threading.Tasks
 {
+    [System.Runtime.CompilerServices.AsyncMethodBuilder(typeof(AsyncTaskMethodBuilder))]
     public class Task : Il2CppSystem.Object
     {
         public System.Threading.Tasks.Task Managed { get; protected set; }
@@ -18,21 +20,16 @@ namespace Il2CppSystem.Threading.Tasks
 
         public Task(System.Threading.Tasks.Task managed) { Managed = managed; }
 
-        public static Task CompletedTask => new Task(System.Threading.Tasks.Task.CompletedTask);
-        public static Task<TResult> FromResult<TResult>(TResult result) => new Task<TResult>(System.Threading.Tasks.Task.FromResult(result));
-        public static Task Delay(int millisecondsDelay) => new Task(System.Threading.Tasks.Task.Delay(millisecondsDelay));
-
         public bool IsCompleted => Managed.IsCompleted;
         public bool IsFaulted => Managed.IsFaulted;
-        public bool IsCanceled => Managed.IsCanceled;
         public System.AggregateException Exception => Managed.Exception;
 
-        public void Wait() => Managed.Wait();
         public TaskAwaiter GetAwaiter() => new TaskAwaiter(this);
 
         public static implicit operator Task(System.Threading.Tasks.Task managed) => managed == null ? null : new Task(managed);
     }
 
+    [System.Runtime.CompilerServices.AsyncMethodBuilder(typeof(AsyncTaskMethodBuilder<>))]
     public class Task<TResult> : Task
     {
         public Task(IntPtr pointer) : base(pointer)
@@ -64,8 +61,5 @@ namespace Il2CppSystem.Threading.Tasks
         public void SetResult(TResult result) => managed.SetResult(result);
         public bool TrySetResult(TResult result) => managed.TrySetResult(result);
         public void SetException(System.Exception exception) => managed.SetException(exception);
-        public bool TrySetException(System.Exception exception) => managed.TrySetException(exception);
-        public void SetCanceled() => managed.SetCanceled();
-        public bool TrySetCanceled() => managed.TrySetCanceled();
     }
 }
