@@ -1,35 +1,39 @@
+// Jobs of the voice chat with managed logic: the Identity codec turns samples into bytes and back.
 using System;
 using Dissonance.Audio.Codecs;
 using Dissonance.Audio.Codecs.Identity;
 using NAudio.Wave;
 using Xunit;
 
-public class VoiceTests
+namespace Game.Tests
 {
-    [Fact]
-    public void IdentityCodecRoundTripsSamplesThroughBytes()
+    public class VoiceTests
     {
-        var samples = new[] { 9f, 0.5f, -1f, 0f, 3.25e-7f };
-        var bytes = new byte[2 + 4 * 4];
-        var encoded = new IdentityEncoder(4, 48000).Encode(new ArraySegment<float>(samples, 1, 4), new ArraySegment<byte>(bytes, 2, 16));
-        Assert.Equal(2, encoded.Offset);
-        Assert.Equal(16, encoded.Count);
+        [Fact]
+        public void IdentityCodecRoundTripsSamplesThroughBytes()
+        {
+            var samples = new[] { 9f, 0.5f, -1f, 0f, 3.25e-7f };
+            var bytes = new byte[2 + 4 * 4];
+            var encoded = new IdentityEncoder(4, 48000).Encode(new ArraySegment<float>(samples, 1, 4), new ArraySegment<byte>(bytes, 2, 16));
+            Assert.Equal(2, encoded.Offset);
+            Assert.Equal(16, encoded.Count);
 
-        var output = new float[5];
-        var decoded = new IdentityDecoder(new WaveFormat()).Decode(new EncodedBuffer { Array = encoded.Array, Offset = encoded.Offset }, new ArraySegment<float>(output, 1, 4));
-        Assert.Equal(4, decoded);
-        Assert.Equal(new[] { 0f, 0.5f, -1f, 0f, 3.25e-7f }, output);
-    }
+            var output = new float[5];
+            var input = new EncodedBuffer { Array = encoded.Array, Offset = encoded.Offset };
+            Assert.Equal(4, new IdentityDecoder(new WaveFormat()).Decode(input, new ArraySegment<float>(output, 1, 4)));
+            Assert.Equal(new[] { 0f, 0.5f, -1f, 0f, 3.25e-7f }, output);
+        }
 
-    [Fact]
-    public void IdentityEncoderRefusesTooSmallDestination()
-    {
-        Assert.ThrowsAny<ArgumentException>(() => new IdentityEncoder(2, 48000).Encode(new ArraySegment<float>(new[] { 1f, 2f }), new ArraySegment<byte>(new byte[7])));
-    }
+        [Fact]
+        public void IdentityEncoderRefusesTooSmallDestination()
+        {
+            Assert.ThrowsAny<ArgumentException>(() => new IdentityEncoder(2, 48000).Encode(new ArraySegment<float>(new[] { 1f, 2f }), new ArraySegment<byte>(new byte[7])));
+        }
 
-    [Fact]
-    public void IdentityDecoderNeedsAFormat()
-    {
-        Assert.Throws<ArgumentNullException>(() => new IdentityDecoder(null));
+        [Fact]
+        public void IdentityDecoderNeedsAFormat()
+        {
+            Assert.Throws<ArgumentNullException>(() => new IdentityDecoder(null));
+        }
     }
 }
