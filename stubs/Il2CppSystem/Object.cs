@@ -15,6 +15,8 @@ namespace Il2CppSystem
 
         public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
 
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
         /// <summary>A runtime string reads as its text.</summary>
         public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer) ?? base.ToString();
     }
