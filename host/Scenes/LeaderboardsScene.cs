@@ -1,6 +1,6 @@
 // Scene "leaderboards": the Leaderboards sample with one button a request, wired to its methods as the
-// scene's button events are, and the stats panels (Statsui, and Statsuimini with its rank label, stars and
-// XP text).
+// scene's button events are, the leaderboard data screen (LeaderBoardDataSetter) and the stats panels
+// (Statsui, and Statsuimini with its rank label, stars and XP text).
 using Crewmate;
 using TMPro;
 using UnityEngine;
@@ -26,6 +26,7 @@ internal static class LeaderboardsScene
         AddButton("GetPaginatedVersionScores", sample.GetPaginatedVersionScores);
         AddButton("GetPlayerVersionScore", sample.GetPlayerVersionScore);
 
+        new GameObject("LeaderBoardDataSetter").AddComponent<LeaderBoardDataSetter>();
         new GameObject("Statsui").AddComponent<Statsui>();
 
         var mini = new GameObject("Statsuimini").AddComponent<Statsuimini>();
