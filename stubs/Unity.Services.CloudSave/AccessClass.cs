@@ -23,6 +23,5 @@ namespace Unity.Services.CloudSave.Models
     public class ReadAccessClassOptions : IAccessClassOptions
     {
         public ReadAccessClassOptions(IntPtr pointer) : base(pointer) { }
-        public ReadAccessClassOptions() { }
     }
 }

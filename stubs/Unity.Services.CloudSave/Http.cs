@@ -12,12 +12,10 @@ namespace Unity.Services.CloudSave.Internal.Http
     public class HttpClientResponse : Il2CppSystem.Object
     {
         public HttpClientResponse(IntPtr pointer) : base(pointer) { }
-        public HttpClientResponse() { }
     }
 
     public class IDeserializable : Il2CppSystem.Object
     {
         public IDeserializable(IntPtr pointer) : base(pointer) { }
-        public IDeserializable() { }
     }
 }

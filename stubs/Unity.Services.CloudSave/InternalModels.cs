@@ -6,24 +6,20 @@ namespace Unity.Services.CloudSave.Internal.Models
     public class GetItemsResponse : Il2CppSystem.Object
     {
         public GetItemsResponse(IntPtr pointer) : base(pointer) { }
-        public GetItemsResponse() { }
     }
 
     public class SetItemBatchResponse : Il2CppSystem.Object
     {
         public SetItemBatchResponse(IntPtr pointer) : base(pointer) { }
-        public SetItemBatchResponse() { }
     }
 
     public class SetItemBatchBody : Il2CppSystem.Object
     {
         public SetItemBatchBody(IntPtr pointer) : base(pointer) { }
-        public SetItemBatchBody() { }
     }
 
     public class ModifiedMetadata : Il2CppSystem.Object
     {
         public ModifiedMetadata(IntPtr pointer) : base(pointer) { }
-        public ModifiedMetadata() { }
     }
 }

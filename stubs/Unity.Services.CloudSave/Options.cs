@@ -6,12 +6,10 @@ namespace Unity.Services.CloudSave.Models
     public class SaveOptions : WriteLockOptions
     {
         public SaveOptions(IntPtr pointer) : base(pointer) { }
-        public SaveOptions() { }
     }
 
     public class DeleteOptions : WriteLockOptions
     {
         public DeleteOptions(IntPtr pointer) : base(pointer) { }
-        public DeleteOptions() { }
     }
 }

@@ -6,24 +6,20 @@ namespace Unity.Services.CloudSave.Internal.Data
     public class DeleteItemsRequest : Il2CppSystem.Object
     {
         public DeleteItemsRequest(IntPtr pointer) : base(pointer) { }
-        public DeleteItemsRequest() { }
     }
 
     public class DeleteProtectedItemsRequest : Il2CppSystem.Object
     {
         public DeleteProtectedItemsRequest(IntPtr pointer) : base(pointer) { }
-        public DeleteProtectedItemsRequest() { }
     }
 
     public class QueryPrivateCustomDataRequest : Il2CppSystem.Object
     {
         public QueryPrivateCustomDataRequest(IntPtr pointer) : base(pointer) { }
-        public QueryPrivateCustomDataRequest() { }
     }
 
     public class SetPublicItemRequest : Il2CppSystem.Object
     {
         public SetPublicItemRequest(IntPtr pointer) : base(pointer) { }
-        public SetPublicItemRequest() { }
     }
 }

@@ -6,24 +6,20 @@ namespace Unity.Services.CloudSave.Internal
     public class IFilesService : Il2CppSystem.Object
     {
         public IFilesService(IntPtr pointer) : base(pointer) { }
-        public IFilesService() { }
     }
 
     public class IPlayerDataService : Il2CppSystem.Object
     {
         public IPlayerDataService(IntPtr pointer) : base(pointer) { }
-        public IPlayerDataService() { }
     }
 
     public class ICustomDataService : Il2CppSystem.Object
     {
         public ICustomDataService(IntPtr pointer) : base(pointer) { }
-        public ICustomDataService() { }
     }
 
     public class ICloudSaveApiErrorHandlerDepr : Il2CppSystem.Object
     {
         public ICloudSaveApiErrorHandlerDepr(IntPtr pointer) : base(pointer) { }
-        public ICloudSaveApiErrorHandlerDepr() { }
     }
 }

@@ -6,18 +6,15 @@ namespace Unity.Services.Leaderboards.Internal.Http
     public class Configuration : Il2CppSystem.Object
     {
         public Configuration(IntPtr pointer) : base(pointer) { }
-        public Configuration() { }
     }
 
     public class HttpClientResponse : Il2CppSystem.Object
     {
         public HttpClientResponse(IntPtr pointer) : base(pointer) { }
-        public HttpClientResponse() { }
     }
 
     public class IHttpClient : Il2CppSystem.Object
     {
         public IHttpClient(IntPtr pointer) : base(pointer) { }
-        public IHttpClient() { }
     }
 }

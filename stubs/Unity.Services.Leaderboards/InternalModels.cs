@@ -6,36 +6,30 @@ namespace Unity.Services.Leaderboards.Internal.Models
     public class LeaderboardVersion : Il2CppSystem.Object
     {
         public LeaderboardVersion(IntPtr pointer) : base(pointer) { }
-        public LeaderboardVersion() { }
     }
 
     public class LeaderboardScores : Il2CppSystem.Object
     {
         public LeaderboardScores(IntPtr pointer) : base(pointer) { }
-        public LeaderboardScores() { }
     }
 
     public class LeaderboardScoresWithNotFoundPlayerIds : Il2CppSystem.Object
     {
         public LeaderboardScoresWithNotFoundPlayerIds(IntPtr pointer) : base(pointer) { }
-        public LeaderboardScoresWithNotFoundPlayerIds() { }
     }
 
     public class LeaderboardVersionScoresWithNotFoundPlayerIds : Il2CppSystem.Object
     {
         public LeaderboardVersionScoresWithNotFoundPlayerIds(IntPtr pointer) : base(pointer) { }
-        public LeaderboardVersionScoresWithNotFoundPlayerIds() { }
     }
 
     public class LeaderboardPlayerIds : Il2CppSystem.Object
     {
         public LeaderboardPlayerIds(IntPtr pointer) : base(pointer) { }
-        public LeaderboardPlayerIds() { }
     }
 
     public class BasicErrorResponse : Il2CppSystem.Object
     {
         public BasicErrorResponse(IntPtr pointer) : base(pointer) { }
-        public BasicErrorResponse() { }
     }
 }

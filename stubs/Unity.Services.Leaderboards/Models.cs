@@ -6,12 +6,10 @@ namespace Unity.Services.Leaderboards.Models
     public class LeaderboardScoresPage : Il2CppSystem.Object
     {
         public LeaderboardScoresPage(IntPtr pointer) : base(pointer) { }
-        public LeaderboardScoresPage() { }
     }
 
     public class LeaderboardTierScoresPage : Il2CppSystem.Object
     {
         public LeaderboardTierScoresPage(IntPtr pointer) : base(pointer) { }
-        public LeaderboardTierScoresPage() { }
     }
 }

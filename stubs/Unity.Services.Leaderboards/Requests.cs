@@ -12,6 +12,5 @@ namespace Unity.Services.Leaderboards.Internal.Leaderboards
     public class AddLeaderboardPlayerScoreRequest : Il2CppSystem.Object
     {
         public AddLeaderboardPlayerScoreRequest(IntPtr pointer) : base(pointer) { }
-        public AddLeaderboardPlayerScoreRequest() { }
     }
 }

@@ -6,12 +6,10 @@ namespace Unity.Services.Leaderboards.Internal.Http
     public class Response : Il2CppSystem.Object
     {
         public Response(IntPtr pointer) : base(pointer) { }
-        public Response() { }
     }
 
     public class Response<T> : Response
     {
         public Response(IntPtr pointer) : base(pointer) { }
-        public Response() { }
     }
 }
