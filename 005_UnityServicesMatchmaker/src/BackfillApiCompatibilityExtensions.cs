@@ -31,7 +31,7 @@ public static class BackfillApiCompatibilityExtensions
         // wrapper's native pointer goes in that slot.
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)options) };
         // The method is static, so IntPtr.Zero is passed as the instance.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLegacyModel_Internal_Static_CreateBackfillTicketRequest_CreateBackfillTicketOptions_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLegacyModel_Internal_Static_CreateBackfillTicketRequest_CreateBackfillTicketOptions_0, IntPtr.Zero, (void**)ptr, out exc);
         // This must run before the result is used. A native exception leaves the returned pointer
         // meaningless, and it is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,7 +46,7 @@ public static class BackfillApiCompatibilityExtensions
     {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)options) };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLegacyModel_Internal_Static_LegacyBackfillTicket_BackfillTicket_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLegacyModel_Internal_Static_LegacyBackfillTicket_BackfillTicket_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<LegacyBackfillTicket>(intPtr);
     }
@@ -61,7 +61,7 @@ public static class BackfillApiCompatibilityExtensions
     {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)properties) };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLegacyModel_Internal_Static_Dictionary_2_String_Il2CppStructArray_1_Byte_BackfillTicketProperties_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLegacyModel_Internal_Static_Dictionary_2_String_Il2CppStructArray_1_Byte_BackfillTicketProperties_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppStructArray<byte>>>(intPtr);
     }
@@ -75,7 +75,7 @@ public static class BackfillApiCompatibilityExtensions
     {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)legacyTicket) };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCompatibilityModel_Internal_Static_BackfillTicket_LegacyBackfillTicket_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCompatibilityModel_Internal_Static_BackfillTicket_LegacyBackfillTicket_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<BackfillTicket>(intPtr);
     }

@@ -70,7 +70,7 @@ namespace Unity.Services.Matchmaker
                 IntPtr il2cppException;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var parameters = stackalloc IntPtr[1];
-                *(IntPtr*) parameters = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*) parameters = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InternalMatchmakerServiceSdk.NativeMethodInfoPtr_set_TicketsApi_Public_Virtual_Final_New_set_Void_ITicketsApiClient_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
@@ -247,7 +247,7 @@ namespace Unity.Services.Matchmaker
             set
             {
                 var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InternalMatchmakerServiceSdk.NativeFieldInfoPtr__TicketsApi_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InternalMatchmakerServiceSdk.NativeFieldInfoPtr__TicketsApi_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
 

@@ -10,7 +10,7 @@ namespace Unity.Services.Matchmaker
     /// <summary>
     /// Generic response that adds a typed Result; each closed T gets its own set of handles.
     /// </summary>
-    public class Response<T> : Response
+    public partial class Response<T> : Response
     {
         private static readonly IntPtr NativeFieldInfoPtr__Result_k__BackingField;
         private static readonly IntPtr NativeMethodInfoPtr_get_Result_Public_get_T_0;

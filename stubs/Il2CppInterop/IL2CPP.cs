@@ -1,7 +1,7 @@
 // Stand-in for the Il2CppInterop runtime bridge (IL2CPP) over the engine's native runtime, which is not
 // here. Objects are real zeroed memory blocks, each field handle gets its own slot, static fields are kept
 // by handle, strings round-trip. There is no native code: il2cpp_runtime_invoke runs nothing and returns a
-// null result, and unboxing a null result reads zeros.
+// null result (unless a package stand-in supplied that method's body), and unboxing a null result reads zeros.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -27,6 +27,7 @@ namespace Il2CppInterop.Runtime
         private static readonly Dictionary<IntPtr, Il2CppObjectBase> Objects = new Dictionary<IntPtr, Il2CppObjectBase>();
         private static readonly HashSet<IntPtr> Blocks = new HashSet<IntPtr>();
         private static readonly Dictionary<IntPtr, string> Strings = new Dictionary<IntPtr, string>();
+        private static readonly Dictionary<IntPtr, Func<IntPtr, IntPtr>> NativeBodies = new Dictionary<IntPtr, Func<IntPtr, IntPtr>>();
         private static readonly IntPtr ZeroBlock = (IntPtr)NativeMemory.AllocZeroed(4096);
         private static readonly IntPtr StringClass = GetIl2CppClass("mscorlib.dll", "System", "String");
         private static uint nextOffset = HeaderSize;
@@ -111,11 +112,25 @@ namespace Il2CppInterop.Runtime
             return obj;
         }
 
-        /// <summary>No native code stands behind a method handle: nothing runs, the result is null.</summary>
+        /// <summary>
+        /// No native code stands behind a method handle: nothing runs, the result is null, unless a package
+        /// stand-in supplied that method's body (<see cref="SetNativeBody"/>).
+        /// </summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
-            return IntPtr.Zero;
+            Func<IntPtr, IntPtr> body;
+            lock (Sync) NativeBodies.TryGetValue(method, out body);
+            return body?.Invoke(obj) ?? IntPtr.Zero;
+        }
+
+        /// <summary>
+        /// A package stand-in supplies the native body of one of its package's methods that takes no arguments
+        /// (a getter): it gets the instance pointer and returns the result pointer.
+        /// </summary>
+        public static void SetNativeBody(IntPtr method, Func<IntPtr, IntPtr> body)
+        {
+            lock (Sync) NativeBodies[method] = body;
         }
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;

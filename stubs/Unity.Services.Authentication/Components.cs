@@ -9,6 +9,9 @@ namespace Unity.Services.Authentication.Internal
         protected IAccessToken(IntPtr pointer) : base(pointer) { }
         protected IAccessToken() { }
         public abstract string AccessToken { get; }
+
+        /// <summary>The cloud environment the token is for (the default environment's name).</summary>
+        public virtual string CloudEnvironmentId => "production";
     }
 
     public abstract class IPlayerId : Il2CppSystem.Object

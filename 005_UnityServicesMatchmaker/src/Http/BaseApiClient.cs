@@ -44,7 +44,10 @@ namespace Unity.Services.Matchmaker.Http
             ptrshort[0] = IL2CPP.Il2CppObjectBaseToPtr(httpClient);
             var ret = IL2CPP.il2cpp_runtime_invoke(BaseApiClient.NativeMethodInfoPtr__ctor_Public_Void_IHttpClient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrshort, out var exc);
             if (exc != System.IntPtr.Zero) throw new Il2CppException(exc);
+            HttpClient = httpClient;
         }
+
+        protected IHttpClient _httpClient => HttpClient;
         
         private static readonly IntPtr NativeFieldInfoPtr_HttpClient;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IHttpClient_0;

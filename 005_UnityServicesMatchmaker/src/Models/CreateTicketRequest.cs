@@ -14,7 +14,7 @@ namespace Unity.Services.Matchmaker.Models;
 /// Managed proxy over a native CreateTicketRequest holding queue name, attributes, players and
 /// overrides; all state lives in the native object.
 /// </summary>
-public class CreateTicketRequest : Il2CppSystem.Object
+public partial class CreateTicketRequest : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr__QueueName_k__BackingField;
 

@@ -23,7 +23,7 @@ public class IPayloadProxyApiClient : Il2CppObjectBase
         void** ptr = null;
         // The method is abstract, so its implementation is looked up on the object's runtime class
         // before invoking.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetPayloadProxyJwtAsync_Public_Abstract_Virtual_New_Task_1_TokenResponse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetPayloadProxyJwtAsync_Public_Abstract_Virtual_New_Task_1_TokenResponse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<TokenResponse>>(intPtr);
     }

@@ -4,8 +4,6 @@ using Unity.Services.Matchmaker.Tickets.Generated;
 using Unity.Services.Matchmaker.Tickets;
 using System.Linq;
 
-using Configuration = Unity.Services.Matchmaker.Tickets.Configuration;
-using ContentType = Unity.Services.Matchmaker.Tickets.ContentType;
 
 namespace Unity.Services.Matchmaker.Tickets
 {

@@ -151,6 +151,8 @@ namespace Unity.Services.Multiplay.ErrorMitigation
             NativeMethodInfoPtr_HandleException_Public_Abstract_Virtual_New_IRetryPolicy_1_T_Func_2_TException_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRetryPolicy<T>>.NativeClassPtr, 100663644);
             NativeMethodInfoPtr_RunAsync_Public_Abstract_Virtual_New_Task_1_T_RetryPolicyConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRetryPolicy<T>>.NativeClassPtr, 100663645);
         }
+        protected IRetryPolicy() { }
+
         public IRetryPolicy(IntPtr pointer) : base(pointer)
         {
         }

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Newtonsoft.Json;
 namespace Unity.Services.Multiplay.Http;
 
 /// <summary>

@@ -36,7 +36,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint* param_ = null;
 			// The getter has no arguments, so a null argument block is passed. Exceptions come
 			// back through the last out-parameter, not as a managed throw.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ServerConfig_Public_Virtual_Final_New_get_ServerConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr2);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ServerConfig_Public_Virtual_Final_New_get_ServerConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr2);
 			// Converts a native exception pointer into a managed throw. It must run before the
 			// result is read, because the result is meaningless when an exception is set.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -58,7 +58,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			// Targets the private native setter. Outside callers of this managed setter therefore
 			// reach code that the native class itself keeps private.
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ServerConfig_Private_set_Void_ServerConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ServerConfig_Private_set_Void_ServerConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -78,7 +78,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		// and is not rejected on this side.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)serviceSdk);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IMultiplayServiceSdk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IMultiplayServiceSdk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		// If the native constructor throws, the managed wrapper already exists around a half-built
 		// native object; the exception is still raised to the caller.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -95,7 +95,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint intPtr = default(nint);
 		// No parameters, so the argument block is null.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadyServerForPlayersAsync_Public_Virtual_Final_New_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadyServerForPlayersAsync_Public_Virtual_Final_New_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero pointer maps to null, so callers that await the result directly would fail on a
 		// null task rather than on a native error.
@@ -111,7 +111,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint intPtr = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnreadyServerAsync_Public_Virtual_Final_New_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnreadyServerAsync_Public_Virtual_Final_New_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (result == 0) ? null : Il2CppObjectPool.Get<Task>(result);
 	}
@@ -128,7 +128,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		nint intPtr = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callbacks);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeToServerEventsAsync_Public_Virtual_Final_New_Task_1_IServerEvents_MultiplayEventCallbacks_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeToServerEventsAsync_Public_Virtual_Final_New_Task_1_IServerEvents_MultiplayEventCallbacks_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The task result is an interface type. The pool returns a wrapper typed as that
 		// interface, not as the concrete events class.
@@ -145,7 +145,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint intPtr = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPayloadAllocationAsPlainText_Public_Virtual_Final_New_Task_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPayloadAllocationAsPlainText_Public_Virtual_Final_New_Task_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (result == 0) ? null : Il2CppObjectPool.Get<Task<string>>(result);
 	}
@@ -165,7 +165,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callbacks);
 		((nint*)((nint)ptr + (nint)1 * (nint)sizeof(nint)))[0] = IL2CPP.ManagedStringToIl2Cpp(message);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMessageReceived_Private_Void_MultiplayEventCallbacks_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMessageReceived_Private_Void_MultiplayEventCallbacks_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -181,7 +181,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		nint intPtr2 = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)jObject);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMultiplayAllocationFromJson_Private_MultiplayAllocation_JObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMultiplayAllocationFromJson_Private_MultiplayAllocation_JObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// A zero result maps to null, so callers must handle a null allocation as well as a thrown
 		// exception.
@@ -199,7 +199,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		nint intPtr2 = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)jObject);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMultiplayDeallocationFromJson_Private_MultiplayDeallocation_JObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMultiplayDeallocationFromJson_Private_MultiplayDeallocation_JObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<MultiplayDeallocation>(intPtr);
 	}
@@ -345,7 +345,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		{
 			nint intPtr = default(nint);
 			nint* param_ = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -357,7 +357,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint intPtr = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SubscribeToServerEventsAsync_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SubscribeToServerEventsAsync_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -436,7 +436,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint ptr = default(nint);
 			// Value-type methods expect a pointer to the raw fields. Unboxing skips the object
 			// header; passing the boxed pointer would shift every field read.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -448,7 +448,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint ptr = default(nint);
 			nint* param_ = stackalloc nint[1];
 			*param_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -564,7 +564,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint ptr = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -576,7 +576,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint ptr = default(nint);
 			nint* param_ = stackalloc nint[1];
 			*param_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -699,7 +699,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint ptr = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -711,7 +711,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint ptr = default(nint);
 			nint* param_ = stackalloc nint[1];
 			*param_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -819,7 +819,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint ptr = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -831,7 +831,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint ptr = default(nint);
 			nint* param_ = stackalloc nint[1];
 			*param_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1018,7 +1018,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint ptr = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1030,7 +1030,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint ptr = default(nint);
 			nint* param_ = stackalloc nint[1];
 			*param_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1162,7 +1162,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint ptr = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1174,7 +1174,7 @@ public class WrappedMultiplayService : Il2CppSystem.Object
 			nint ptr = default(nint);
 			nint* param_ = stackalloc nint[1];
 			*param_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)param_, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
