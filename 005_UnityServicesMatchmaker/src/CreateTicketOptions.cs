@@ -11,7 +11,7 @@ namespace Unity.Services.Matchmaker
     /// Managed proxy over a native CreateTicketOptions object; every member forwards to the native
     /// runtime, so state lives on the native side, not in this wrapper.
     /// </summary>
-    public class CreateTicketOptions : Il2CppSystem.Object
+    public partial class CreateTicketOptions : Il2CppSystem.Object
     {
         static CreateTicketOptions()
         {

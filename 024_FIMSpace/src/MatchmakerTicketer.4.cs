@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MatchMakerSystem.Tests;
 using Mirror;
 using Unity.Services.Matchmaker;
 using Unity.Services.Matchmaker.Models;

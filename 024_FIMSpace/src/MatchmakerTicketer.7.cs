@@ -40,14 +40,16 @@ public partial class MatchmakerTicketer : MonoBehaviour
     {
 		string strregion = "eu-north";
         CreateTicketResponse response = await MatchmakerService.Instance.CreateTicketAsync(new List<Unity.Services.Matchmaker.Models.Player> { new(AuthenticationService.Instance.PlayerId) },
-            new CreateTicketOptions(QUEUE_NAME, new Dictionary<string, object> { { "strregion", strregion } }));
+            new CreateTicketOptions(QueueName, new Dictionary<string, object> { { "strregion", strregion } }));
         Debug.Log($"Created ticket {response.Id}");
+        ticketId = response.Id;
+        inSearch = true;
     }
 
     async Task StopSearch()
     {
-        await MatchmakerService.Instance.DeleteTicketAsync(_ticketId);
-        _ticketId = null;
+        await MatchmakerService.Instance.DeleteTicketAsync(ticketId);
+        ticketId = null;
         inSearch = false;
     }
 
@@ -57,7 +59,7 @@ public partial class MatchmakerTicketer : MonoBehaviour
         // Timeout keep the loop polling.
         while (inSearch)
         {
-            Task<TicketStatusResponse> statusTask = MatchmakerService.Instance.GetTicketAsync(_ticketId);
+            Task<TicketStatusResponse> statusTask = MatchmakerService.Instance.GetTicketAsync(ticketId);
             // GetTicketAsync runs as a Task, so the coroutine yields each frame until it completes
             // rather than blocking the main thread.
             yield return new WaitUntil(() => statusTask.IsCompleted);
@@ -80,7 +82,7 @@ public partial class MatchmakerTicketer : MonoBehaviour
                             MatchmakerMessage.GamePort = multiplayAssignment.Port;
                             MatchmakerMessage.Join = MatchmakerMessage.MatchmakingType.JustThisCode;
 
-                            MonoBehaviourSingleton<NetworkedNetworkManager>.Instance.StartClient();
+                            Singleton<NetworkedNetworkManager>.GetInstance().StartClient();
                             break;
                         case MultiplayAssignment.StatusOptions.Failed or MultiplayAssignment.StatusOptions.Timeout:
                             Debug.Log("Failure?");

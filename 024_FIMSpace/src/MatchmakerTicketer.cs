@@ -7,27 +7,6 @@ using UnityEngine;
 
 public partial class MatchmakerTicketer : MonoBehaviour
 {
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 377788, RefRangeEnd = 377789, XrefRangeStart = 377780, XrefRangeEnd = 377788, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Task StopSearch()
-	{
-		// Throws on a destroyed or null native object before any native call is made. The result
-		// is discarded, and the pointer is fetched again for the invoke.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
-		IntPtr exception;
-		// The native method takes no arguments, so a null argument array is passed. A null native
-		// Task maps to null here rather than to a wrapper, so callers must check before awaiting.
-		IntPtr c = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopSearch_Private_Task_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
-		// Any exception thrown inside the native method is rethrown here as a managed exception.
-		// Without this call a native failure would be silently ignored.
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-		// Il2CppObjectPool.Get reuses an existing managed wrapper for the same native pointer if
-		// there is one. The null check comes first because the pool is never asked about
-		// IntPtr.Zero.
-		return (c == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task>(c);
-	}
-
 	/// <summary>
 	/// Returns a native enumerator that the caller runs as a coroutine, so starting one does
 	/// nothing until it is yielded or passed to StartCoroutine.
@@ -84,18 +63,6 @@ public partial class MatchmakerTicketer : MonoBehaviour
 		IntPtr* ptr = null;
 		IntPtr exception;
 		IntPtr c = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollTicketStatus_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (c == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(c);
-	}
-
-	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 377807, RefRangeEnd = 377808, XrefRangeStart = 377803, XrefRangeEnd = 377807, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2CppSystem.Collections.IEnumerator TryUntilDone()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
-		IntPtr exception;
-		IntPtr c = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryUntilDone_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (c == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(c);
 	}

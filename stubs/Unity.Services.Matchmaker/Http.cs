@@ -37,7 +37,11 @@ namespace Unity.Services.Matchmaker.Http
         public HttpClient(IntPtr pointer) : base(pointer) { }
         public HttpClient() { }
 
-        public override async Task<HttpClientResponse> RequestJsonAsync(HttpClientRequestSettings settings)
+        /// <summary>
+        /// Sends the request and waits for the answer on the calling thread, so the game's code resumes in the
+        /// frame that sent it (the engine's web requests answer on its main thread).
+        /// </summary>
+        public override Task<HttpClientResponse> RequestJsonAsync(HttpClientRequestSettings settings)
         {
             Uri path = new Uri(settings.Path);
             string url = BaseUrl.TrimEnd('/') + "/" + path.Host + path.PathAndQuery;
@@ -47,12 +51,13 @@ namespace Unity.Services.Matchmaker.Http
             using System.Threading.CancellationTokenSource timeout = new System.Threading.CancellationTokenSource(TimeSpan.FromSeconds(settings.Timeout));
             try
             {
-                using HttpResponseMessage response = await Client.SendAsync(request, timeout.Token);
-                return new HttpClientResponse(url, (long)response.StatusCode, await response.Content.ReadAsStringAsync(), null);
+                using HttpResponseMessage response = Client.Send(request, timeout.Token);
+                string body = new System.IO.StreamReader(response.Content.ReadAsStream()).ReadToEnd();
+                return Task.FromResult(new HttpClientResponse(url, (long)response.StatusCode, body, null));
             }
             catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
             {
-                return new HttpClientResponse(url, 0, null, e.Message);
+                return Task.FromResult(new HttpClientResponse(url, 0, null, e.Message));
             }
         }
     }

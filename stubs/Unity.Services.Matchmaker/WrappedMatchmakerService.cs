@@ -14,6 +14,7 @@ namespace Unity.Services.Matchmaker
     internal class WrappedMatchmakerService : IMatchmakerService
     {
         private readonly ITicketsApiClient ticketsApi;
+        private readonly Dictionary<string, string> queueOfTicket = new Dictionary<string, string>();
 
         public WrappedMatchmakerService(ITicketsApiClient ticketsApi) { this.ticketsApi = ticketsApi; }
 
@@ -23,20 +24,28 @@ namespace Unity.Services.Matchmaker
             request._QueueName_k__BackingField = options?._QueueName_k__BackingField;
             request._Players_k__BackingField = players;
             Response<CreateTicketResponse> response = await ticketsApi.CreateTicketAsync(request);
-            return response._Result_k__BackingField ?? throw Failed("CreateTicket", response);
+            CreateTicketResponse ticket = response._Result_k__BackingField ?? throw Failed("CreateTicket", response);
+            lock (queueOfTicket) queueOfTicket[ticket.Id] = request._QueueName_k__BackingField;
+            return ticket;
         }
 
         public override async Task DeleteTicketAsync(string ticketId)
         {
-            Response response = await ticketsApi.DeleteTicketAsync(new DeleteTicketRequest(ticketId));
+            Response response = await ticketsApi.DeleteTicketAsync(new DeleteTicketRequest(ticketId) { QueueName = QueueOf(ticketId) });
         }
 
         /// <summary>A ticket with no assignment yet is answered with no content: a response without a value.</summary>
         public override async Task<TicketStatusResponse> GetTicketAsync(string ticketId)
         {
-            Response<TicketStatusResponse> response = await ticketsApi.GetTicketStatusAsync(new GetTicketStatusRequest(ticketId));
+            Response<TicketStatusResponse> response = await ticketsApi.GetTicketStatusAsync(new GetTicketStatusRequest(ticketId) { QueueName = QueueOf(ticketId) });
             if (response._Status_k__BackingField >= 300 || response._Status_k__BackingField == 0) throw Failed("GetTicketStatus", response);
             return response._Result_k__BackingField ?? new TicketStatusResponse(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TicketStatusResponse>.NativeClassPtr));
+        }
+
+        /// <summary>The queue the ticket was created in, a segment of its requests' paths.</summary>
+        private string QueueOf(string ticketId)
+        {
+            lock (queueOfTicket) return ticketId != null && queueOfTicket.TryGetValue(ticketId, out string queue) ? queue : "";
         }
 
         private static ApiException Failed(string operation, Response response) =>

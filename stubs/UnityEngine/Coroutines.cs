@@ -36,6 +36,9 @@ namespace UnityEngine
         public WaitForSeconds(IntPtr pointer) : base(pointer) { }
 
         public WaitForSeconds(float seconds) { m_Seconds = seconds; }
+
+        /// <summary>Whole seconds (C# would otherwise bind an int literal to the pointer constructor).</summary>
+        public WaitForSeconds(int seconds) : this((float)seconds) { }
     }
 
     public sealed class WaitForEndOfFrame : YieldInstruction

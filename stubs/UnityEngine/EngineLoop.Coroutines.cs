@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine's coroutine and Invoke scheduling (part of EngineLoop, the stand-in's
 // runner). A coroutine runs to its first yield at once; it resumes after Update when what it yielded is
 // over (null: the next frame; WaitForSeconds: on the stand-in clock; a Coroutine or AsyncOperation: when
-// done; an IEnumerator: runs nested), WaitForEndOfFrame at the end of the frame.
+// done; a CustomYieldInstruction such as WaitUntil: from the next check after Update on, once keepWaiting
+// is false; another IEnumerator: runs nested), WaitForEndOfFrame at the end of the frame.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -51,6 +52,7 @@ namespace UnityEngine
                     WaitForSeconds => !endOfFrame && Time.time >= co.m_ResumeAt,
                     Coroutine other => !endOfFrame && other.m_Done,
                     AsyncOperation op => !endOfFrame && op.isDone,
+                    CustomYieldInstruction custom => !endOfFrame && !custom.keepWaiting,
                     _ => !endOfFrame && co.m_YieldFrame < Time.frameCount
                 };
                 if (ready) Advance(co);
@@ -87,6 +89,8 @@ namespace UnityEngine
                 co.m_Waiting = yielded;
                 co.m_YieldFrame = Time.frameCount;
                 if (yielded is WaitForSeconds wait) co.m_ResumeAt = Time.time + wait.m_Seconds;
+                // A custom yield instruction is asked after Update each frame, as the engine does.
+                if (yielded is CustomYieldInstruction) return;
                 if (yielded is IEnumerator nested)
                 {
                     co.m_Stack.Push(nested);

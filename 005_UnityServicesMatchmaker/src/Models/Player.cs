@@ -12,7 +12,7 @@ using UnityEngine.Scripting;
 namespace Unity.Services.Matchmaker.Models
 {
     // This is a public class.
-    public class Player : Il2CppSystem.Object
+    public partial class Player : Il2CppSystem.Object
     {
         /// <summary>
         /// Native field handles for the auto-property backing fields; filled once in the static
