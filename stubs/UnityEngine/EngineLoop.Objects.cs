@@ -194,7 +194,9 @@ namespace UnityEngine
         {
             GameObject go = target as GameObject ?? (target as Component)?.m_GameObject;
             if (go == null || IsAsset(go)) return;
-            Move(go.transform.root.m_GameObject, DontDestroyOnLoadScene);
+            Transform root = go.transform;
+            while (root.m_Parent != null) root = root.m_Parent;
+            Move(root.m_GameObject, DontDestroyOnLoadScene);
         }
 
         private static void Move(GameObject go, Scene scene)
