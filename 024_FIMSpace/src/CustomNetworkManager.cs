@@ -6,7 +6,7 @@ using UnityEngine;
 /// Mirror network manager that counts connected players, shuts the server down after it stays
 /// nearly empty too long, sets the player limit per game mode and sets up player lists at start.
 /// </summary>
-public class CustomNetworkManager : NetworkManager
+public partial class CustomNetworkManager : NetworkManager
 {
     public PlayerObjectController GamePlayerPrefab;
 
@@ -118,7 +118,7 @@ public class CustomNetworkManager : NetworkManager
         {
             // The self-stop is notified first, with a five second wait before Mirror stops, so
             // that step gets time to run.
-            edgegapSelfStop.OnClosingServer();
+            edgegapSelfStop.Run();
         }
         yield return new WaitForSeconds(5f);
         global::UnityEngine.Debug.Log("Stopping Mirror server...");

@@ -17,7 +17,7 @@ public class EdgegapSelfStop : MonoBehaviour
 
     public void Update()
     {
-        if (!Client.isConnected)
+        if (!Mirror.NetworkClient.isConnected)
         {
             Run();
         }

@@ -28,10 +28,10 @@ public class HostMigration : MonoBehaviour
 		bool flag = this.managerr == null;
 		if (flag)
 		{
-			bool flag2 = CustomNetworkManager.manager != null;
+			bool flag2 = CustomNetworkManager.singleton != null;
 			if (flag2)
 			{
-				this.managerr = CustomNetworkManager.manager;
+				this.managerr = (CustomNetworkManager)CustomNetworkManager.singleton;
 			}
 			else
 			{

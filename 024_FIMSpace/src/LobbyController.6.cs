@@ -347,7 +347,7 @@ public partial class LobbyController : NetworkBehaviour
             IntPtr arg = IntPtr.Zero;
             // Runs the native constructor on the object allocated in the base call. Errors come
             // back through arg rather than being thrown, hence the check that follows.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
 
@@ -359,7 +359,7 @@ public partial class LobbyController : NetworkBehaviour
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
             // Arguments are passed as an array of object pointers. A null x is passed as a zero
             // pointer, because Il2CppObjectBaseToPtr is used rather than the NotNull variant.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__123_0_Internal_Boolean_PlayerObjectController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__123_0_Internal_Boolean_PlayerObjectController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
             // Any managed exception raised inside the native method comes back through arg and is
             // rethrown here, before the return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(arg);

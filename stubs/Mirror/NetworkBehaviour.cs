@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Mirror
 {
     [RequireComponent(typeof(NetworkIdentity))]
-    public class NetworkBehaviour : MonoBehaviour
+    public partial class NetworkBehaviour : MonoBehaviour
     {
         public NetworkBehaviour(IntPtr pointer) : base(pointer) { }
         public NetworkBehaviour() { }

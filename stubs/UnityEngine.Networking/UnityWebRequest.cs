@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine.Networking
 {
-    public class UnityWebRequest : Il2CppSystem.Object, IDisposable
+    public partial class UnityWebRequest : Il2CppSystem.Object, IDisposable
     {
         public enum Result { InProgress, Success, ConnectionError, ProtocolError, DataProcessingError }
 

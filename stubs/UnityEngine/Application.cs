@@ -8,6 +8,10 @@ namespace UnityEngine
 
         public static bool runInBackground { get; set; }
 
+        public static bool isEditor => false;
+
+        public static string persistentDataPath => System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-persistent");
+
         public static void Quit() => EngineLoop.Quit();
     }
 }
