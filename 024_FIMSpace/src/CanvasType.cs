@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class CanvasType : UnityEngine.ScriptableObject
+public partial class CanvasType : UnityEngine.ScriptableObject
 {
 	private static readonly IntPtr NativeFieldInfoPtr_title;
 

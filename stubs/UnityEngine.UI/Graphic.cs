@@ -16,6 +16,8 @@ namespace UnityEngine.UI
 
         public virtual Material material { get; set; }
 
+        public bool raycastTarget { get; set; } = true;
+
         public RectTransform rectTransform => transform as RectTransform;
     }
 

@@ -8,5 +8,9 @@ namespace UnityEngine.UI
         public Text(IntPtr pointer) : base(pointer) { }
 
         public Text() { }
+
+        public string text { get; set; } = "";
+
+        public bool supportRichText { get; set; } = true;
     }
 }

@@ -40,6 +40,13 @@ namespace UnityEngine
 
         public bool activeSelf => m_ActiveSelf;
 
+        /// <summary>The engine's older name for activeSelf/SetActive.</summary>
+        public bool active
+        {
+            get => m_ActiveSelf;
+            set => SetActive(value);
+        }
+
         public bool activeInHierarchy => m_ActiveSelf && !m_Destroyed && (transform?.parent == null || transform.parent.m_GameObject.activeInHierarchy);
 
         public void SetActive(bool value)

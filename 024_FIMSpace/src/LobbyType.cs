@@ -1,0 +1,6 @@
+/// <summary>Who may find a lobby in the browser, as written in its "LobbyType" data.</summary>
+public enum LobbyType
+{
+    Public,
+    Private
+}
