@@ -1,0 +1,60 @@
+// Stand-in for the HTTP servers the game calls (a host): an HttpListener on 127.0.0.1 at a free port that keeps
+// each request it was sent (method, path and query, body) and answers through the server's own Answer.
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace Servers
+{
+    public abstract class StandInHttpServer
+    {
+        public readonly List<(string Method, string PathAndQuery, string Body)> Received = new List<(string, string, string)>();
+        private readonly HttpListener listener = new HttpListener();
+
+        protected StandInHttpServer()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Url = $"http://127.0.0.1:{port}/";
+            listener.Prefixes.Add(Url);
+            listener.Start();
+            Task.Run(Serve);
+        }
+
+        /// <summary>The address of this server on this machine.</summary>
+        public string Url { get; }
+
+        /// <summary>The status and body that answer a request.</summary>
+        protected abstract (int Status, string Body) Answer(string method, HttpListenerRequest request, string body);
+
+        private async Task Serve()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = await listener.GetContextAsync(); }
+                catch (HttpListenerException) { return; }
+                catch (System.ObjectDisposedException) { return; }
+                string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                (int status, string answer) reply;
+                lock (Received)
+                {
+                    Received.Add((context.Request.HttpMethod, context.Request.Url.PathAndQuery, body));
+                    reply = Answer(context.Request.HttpMethod, context.Request, body);
+                }
+                byte[] bytes = Encoding.UTF8.GetBytes(reply.answer);
+                context.Response.StatusCode = reply.status;
+                context.Response.ContentType = "application/json";
+                await context.Response.OutputStream.WriteAsync(bytes);
+                context.Response.Close();
+            }
+        }
+
+        public void Stop() => listener.Close();
+    }
+}
