@@ -16,7 +16,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-internal static class LobbyScene
+public static class LobbyScene
 {
     public static Servers.StatsServer Stats;
     public static Servers.EdgegapServer Edgegap;

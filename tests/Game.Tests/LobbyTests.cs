@@ -1,0 +1,139 @@
+// Jobs of the lobby scene: hosting per mode, joining, chat, the empty-server timeout, leaving, the lobby browser,
+// host migration, the player's MMR on the stats server stand-in, the self-stop DELETE on the Edgegap stand-in.
+using System;
+using System.Diagnostics;
+using System.Linq;
+using Mirror;
+using Newtonsoft.Json.Linq;
+using Steamworks;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class LobbyTests : EngineTest
+    {
+        private static CustomNetworkManager StartLobby(string press = null)
+        {
+            Player.Start("lobby");
+            EngineLoop.Run(2);
+            if (press != null) Player.Click(press);
+            EngineLoop.Run(2);
+            return GameObject.Find("LobbyController").GetComponent<CustomNetworkManager>();
+        }
+
+        /// <summary>Runs frames while real time passes, until done holds (HTTP replies come on other threads).</summary>
+        private static void RunUntil(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 10000) EngineLoop.Run(1);
+            Assert.True(done());
+        }
+
+        [Fact]
+        public void HostingEachModeSetsItsPlayerCap()
+        {
+            foreach (var (mode, cap) in new[] { ("Deck", 6), ("Dice", 6), ("Poker", 6), ("Chaos", 4), ("Velvet", 8), ("Texas", 8), ("Spin", 8), ("HallOfFame", 8) })
+            {
+                EngineLoop.Reset();
+                CustomNetworkManager manager = StartLobby("Host" + mode);
+                Assert.Equal(cap, manager.maxConnections);
+                Assert.True(NetworkServer.activeHost);
+            }
+        }
+
+        [Fact]
+        public void AJoiningPlayerIsListed()
+        {
+            CustomNetworkManager manager = StartLobby("HostDeck");
+            Player.Click("Join");
+            EngineLoop.Run(2);
+            Assert.Equal(2, manager.currrentcount);
+            Assert.Equal(2, manager.lobbyController.playercount);
+            Assert.Equal("Lobby (2/6)", manager.lobbyController.LobbyNameText.text);
+            Assert.NotNull(GameObject.Find("LocalGamePlayer"));
+        }
+
+        [Fact]
+        public void AChatLineGoesThroughCommandAndRpcAndIsShown()
+        {
+            StartLobby("HostDeck");
+            Player.Click("SendChat");
+            ChatNetwork chat = GameObject.Find("LocalGamePlayer").GetComponent<ChatNetwork>();
+            Assert.EndsWith("\nhello everyone", chat.chatText.text);
+            Assert.Equal("", chat.inputField.text);
+            Assert.Equal("you xx me, xx", chat.Sansur("you DM me, ban"));
+        }
+
+        [Fact]
+        public void AnEmptyServerStopsAfter300SecondsAndASecondPlayerResetsTheTimer()
+        {
+            LobbyScene.Edgegap.Received.Clear();
+            StartLobby("HostSpin");
+            Player.Click("Join");
+            RunSeconds(310f);
+            Assert.True(NetworkServer.active);
+            EngineLoop.Reset();
+            StartLobby("HostSpin");
+            RunSeconds(299f);
+            Assert.True(NetworkServer.active);
+            RunSeconds(8f);
+            Assert.False(NetworkServer.active);
+            RunUntil(() => LobbyScene.Edgegap.Received.Any(r => r.Method == "DELETE"));
+        }
+
+        [Fact]
+        public void LeavingTheGameStopsTheHost()
+        {
+            StartLobby("HostDice");
+            Player.Click("Leave");
+            Assert.False(NetworkServer.active);
+            Assert.False(NetworkClient.active);
+            Player.Click("Leave");
+            Assert.False(NetworkServer.active);
+        }
+
+        [Fact]
+        public void TheBrowserListsSteamLobbiesWithTheMatchingModeFirst()
+        {
+            StartLobby("Browse");
+            LobbyListManager browser = UnityEngine.Object.FindObjectOfType<LobbyListManager>();
+            Assert.Equal(new[] { "Friday cards - Owner of Friday cards", "Dice night - Owner of Dice night" },
+                browser.listOfLobbies.Select(x => x.GetComponent<LobbyData>().LobbyName));
+            Assert.Contains("#00FF00", browser.listOfLobbies[0].GetComponent<LobbyData>().GamemodeStatus.text);
+        }
+
+        [Fact]
+        public void TheNewHostLeavesTheSteamLobbyAndHostsAgain()
+        {
+            StartLobby("HostDeck");
+            Assert.NotEqual(0UL, SteamLobby.instance.LobbyID);
+            Player.Click("Migrate");
+            Assert.False(NetworkServer.active);
+            RunSeconds(2f);
+            Assert.True(NetworkServer.activeHost);
+            Assert.Equal(0UL, SteamLobby.instance.LobbyID);
+        }
+
+        [Fact]
+        public void ThePlayersMmrIsMadeOnTheStatsServerAndAWinRaisesIt()
+        {
+            LobbyScene.Stats.Blobs.Clear();
+            StartLobby("StatsGet");
+            string id = SteamUser.GetSteamID().ToString();
+            RunUntil(() => LobbyScene.Stats.Blobs.ContainsKey(id));
+            Assert.Equal(1000, (int)JObject.Parse(LobbyScene.Stats.Blobs[id])["DeckMMR4"]);
+            Player.Click("StatsWin");
+            RunUntil(() => (int)JObject.Parse(LobbyScene.Stats.Blobs[id])["WinCountDeck4"] == 1);
+        }
+
+        [Fact]
+        public void SelfStopSendsAnAuthorizedDeleteToEdgegap()
+        {
+            LobbyScene.Edgegap.Received.Clear();
+            StartLobby("SelfStop");
+            RunUntil(() => LobbyScene.Edgegap.Received.Count == 1);
+            Assert.Equal(("DELETE", "/v1/self/stop/deployment"), (LobbyScene.Edgegap.Received[0].Method, LobbyScene.Edgegap.Received[0].PathAndQuery));
+        }
+    }
+}
