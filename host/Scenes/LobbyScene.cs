@@ -23,7 +23,10 @@ public static class LobbyScene
     private static int nextClient = 1;
 
     [Scene("lobby", Order = 2)]
-    private static void Build()
+    private static void Build() => Objects(true);
+
+    /// <summary>The lobby's objects; the menu scene holds them too, as a client (no server timeout).</summary>
+    public static void Objects(bool server)
     {
         Stats ??= new Servers.StatsServer();
         Edgegap ??= new Servers.EdgegapServer();
@@ -34,7 +37,7 @@ public static class LobbyScene
 
         var go = new GameObject("LobbyController");
         var manager = go.AddComponent<CustomNetworkManager>();
-        manager.Server = true;
+        manager.Server = server;
         manager.LobbyName = "Lobby";
         manager.playerPrefab = PlayerPrefab(prefabs.transform);
         Own(manager, "GamePlayerPrefab", manager.playerPrefab.GetComponent<PlayerObjectController>());

@@ -44,6 +44,7 @@ internal static class MenuScene
             typeof(DynamicRenderTexture), typeof(PrepareVideo), typeof(InitializationExample) })
             screens.AddComponent(screen);
         new GameObject("TextWatch").AddComponent<TextWatch>();
+        LobbyScene.Objects(false);
     }
 
     /// <summary>The project's locales (one per Lang) and the "ComputerUI" table the settings read.</summary>
