@@ -277,12 +277,27 @@ namespace UnityEngine
 
         private static Object Blank(Type type, string name, GameObject owner)
         {
-            if (type.IsAbstract || type.ContainsGenericParameters) return null;
+            if (type.IsAbstract) type = OnlyConcrete(type);
+            if (type == null || type.ContainsGenericParameters) return null;
             if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type)) return BlankAsset(type, name);
             var go = new GameObject(name);
             go.transform.SetParent(owner.transform, false);
             if (type == typeof(GameObject)) return go;
             return go.AddComponent(type);
+        }
+
+        private static readonly Dictionary<Type, Type> concrete = new Dictionary<Type, Type>();
+
+        /// <summary>The one class that a scene could have put in a field of an abstract type (e.g. a
+        /// TextMeshProUGUI for a TMP_Text), or null when there is none or more than one.</summary>
+        private static Type OnlyConcrete(Type type)
+        {
+            if (!concrete.TryGetValue(type, out Type only))
+            {
+                Type[] found = typeof(EngineLoop).Assembly.GetTypes().Where(t => !t.IsAbstract && !t.ContainsGenericParameters && type.IsAssignableFrom(t)).Take(2).ToArray();
+                concrete[type] = only = found.Length == 1 ? found[0] : null;
+            }
+            return only;
         }
     }
 }
