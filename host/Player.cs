@@ -30,6 +30,8 @@ public static class Player
 
     public static void Run(string scene, params string[] presses)
     {
+        if (!Scenes.Names().Contains(scene))
+            throw new ArgumentException($"unknown scene '{scene}'; scenes: {string.Join(", ", Scenes.Names())}");
         foreach (string press in presses) Parse(press);
         Start(scene);
         int frames = 0;
