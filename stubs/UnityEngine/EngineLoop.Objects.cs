@@ -262,7 +262,7 @@ namespace UnityEngine
                 {
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
-                        if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0 || (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)) continue;
+                        if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false) || (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)) continue;
                         if (!typeof(Object).IsAssignableFrom(f.FieldType) || f.GetValue(component) != null) continue;
                         Object blank = Blank(f.FieldType, f.Name, component.m_GameObject);
                         if (blank != null) f.SetValue(component, blank);
