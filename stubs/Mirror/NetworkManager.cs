@@ -12,6 +12,7 @@ namespace Mirror
     {
         public static NetworkManager singleton;
 
+        public bool dontDestroyOnLoad = true;
         public string networkAddress = "localhost";
         public int maxConnections = 100;
         public bool autoCreatePlayer = true;
@@ -22,13 +23,34 @@ namespace Mirror
         public NetworkManager(IntPtr pointer) : base(pointer) { }
         public NetworkManager() { }
 
-        /// <summary>The first manager is the singleton.</summary>
+        /// <summary>The manager is the singleton; one kept across scene loads makes a later duplicate go.</summary>
         public virtual void Awake()
         {
-            if (singleton == null) singleton = this;
+            if (singleton == this) return;
+            if (dontDestroyOnLoad)
+            {
+                if (singleton != null)
+                {
+                    Debug.LogWarning("Multiple NetworkManagers detected in the scene. Only one NetworkManager can exist at a time. The duplicate NetworkManager will be destroyed.");
+                    Destroy(gameObject);
+                    return;
+                }
+                singleton = this;
+                DontDestroyOnLoad(gameObject);
+            }
+            else singleton = this;
         }
 
         public virtual void Start() { }
+
+        /// <summary>A fresh start of the player forgets the server, client and singleton of the last one.</summary>
+        [RuntimeInitializeOnLoadMethod(RuntimeInitializeLoadType.SubsystemRegistration)]
+        private static void ResetStatics()
+        {
+            NetworkServer.Shutdown();
+            NetworkClient.Shutdown();
+            singleton = null;
+        }
 
         public void StartServer()
         {
@@ -37,9 +59,22 @@ namespace Mirror
                 Debug.LogWarning("Server already started.");
                 return;
             }
-            NetworkServer.Listen(maxConnections);
-            OnStartServer();
+            SetupServer();
             NetworkServer.SpawnObjects();
+        }
+
+        private void SetupServer()
+        {
+            NetworkServer.Listen(maxConnections);
+            NetworkServer.OnConnectedEvent = OnServerConnectInternal;
+            NetworkServer.OnDisconnectedEvent = OnServerDisconnect;
+            OnStartServer();
+        }
+
+        private void OnServerConnectInternal(NetworkConnectionToClient conn)
+        {
+            OnServerConnect(conn);
+            if (autoCreatePlayer) OnServerAddPlayer(conn);
         }
 
         public void StartHost()
@@ -49,8 +84,7 @@ namespace Mirror
                 Debug.LogWarning("Server or Client already started.");
                 return;
             }
-            NetworkServer.Listen(maxConnections);
-            OnStartServer();
+            SetupServer();
             NetworkClient.active = true;
             OnStartHost();
             OnStartClient();
@@ -82,8 +116,7 @@ namespace Mirror
             }
             NetworkClient.connection = conn;
             NetworkClient.isConnected = true;
-            OnServerConnect(conn);
-            if (autoCreatePlayer) OnServerAddPlayer(conn);
+            OnServerConnectInternal(conn);
         }
 
         public void StopHost()
@@ -116,6 +149,9 @@ namespace Mirror
         public virtual void OnStartClient() { }
         public virtual void OnStopClient() { }
         public virtual void OnServerConnect(NetworkConnectionToClient conn) { }
+
+        /// <summary>A client left: its player goes.</summary>
+        public virtual void OnServerDisconnect(NetworkConnectionToClient conn) => NetworkServer.DestroyPlayerForConnection(conn);
 
         /// <summary>Makes the player object from playerPrefab and gives it to conn.</summary>
         public virtual void OnServerAddPlayer(NetworkConnectionToClient conn)

@@ -47,7 +47,6 @@ public class NetworkTests : EngineTest
     {
         var manager = new GameObject("NetworkManager").AddComponent<RecordingManager>();
         manager.playerPrefab = new GameObject("Player");
-        manager.playerPrefab.AddComponent<NetworkIdentity>();
         manager.playerPrefab.AddComponent<Player>();
         manager.StartHost();
         EngineLoop.Run(1);
@@ -61,6 +60,26 @@ public class NetworkTests : EngineTest
         manager.StopHost();
         Assert.False(NetworkServer.active || NetworkClient.active);
         Assert.Empty(NetworkServer.connections);
+    }
+
+    [Fact]
+    public void Server_TakesClientsUpToMaxConnectionsAndDropsTheLeaversPlayer()
+    {
+        var manager = new GameObject("NetworkManager").AddComponent<RecordingManager>();
+        manager.playerPrefab = new GameObject("Player");
+        manager.playerPrefab.AddComponent<Player>();
+        manager.maxConnections = 2;
+        manager.StartHost();
+        NetworkServer.OnTransportConnected(1);
+        NetworkServer.OnTransportConnected(2);
+        Assert.Equal(new[] { 0, 1 }, NetworkServer.connections.Keys);
+        Assert.Equal(new[] { "OnServerConnect 2", "OnServerAddPlayer 1" }, manager.Calls.GetRange(4, 2));
+
+        NetworkServer.OnTransportDisconnected(1);
+        EngineLoop.Run(1);
+        Assert.Null(GameObject.Find("Player [connId=1]"));
+        Assert.NotNull(GameObject.Find("Player [connId=0]"));
+        manager.StopHost();
     }
 
     private static FizzySteamworks Transport(List<string> events) => new FizzySteamworks
@@ -171,6 +190,9 @@ public class NetworkTests : EngineTest
         var writer = new NetworkWriter();
         writer.Reset();
         Assert.Null(NetworkWriterPool.Get());
+        var server = new LegacyServer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LegacyServer>.NativeClassPtr));
+        server.FlushData();
+        server.Shutdown();
         Assert.Equal(0, new MagnificentSendPipe(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MagnificentSendPipe>.NativeClassPtr)).Count);
         Assert.Equal(0, NetworkMessages.GetId<NetworkPingMessage>());
     }
