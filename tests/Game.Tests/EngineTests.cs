@@ -1,4 +1,4 @@
-// Jobs of the engine parts and the start: the intro moving on, the arena head turn, Burst's SSE2 zero.
+// Jobs of the engine parts and the start: the intro moving on, the arena head turn and head meshes, Burst's SSE2 zero.
 using Unity.Burst.Intrinsics;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -33,6 +33,22 @@ namespace Game.Tests
             RunSeconds(0.5f);
             EngineLoop.Press(KeyCode.Space);
             EngineLoop.Run(3);
+            Assert.Equal("menu", SceneManager.GetActiveScene().name);
+        }
+
+        [Fact]
+        public void IntroWithoutAPlayerLoadsTheMenuAtOnce()
+        {
+            Player.Start("intro");
+            EngineLoop.RegisterScene("menu", () => new GameObject("Menu"));
+            EngineLoop.RegisterScene("intro without player", () =>
+            {
+                var intro = new GameObject("Intro").AddComponent<Intro>();
+                intro.sceneToLoad = "menu";
+                intro.player = null;
+            });
+            EngineLoop.Start("intro without player");
+            EngineLoop.Run(1);
             Assert.Equal("menu", SceneManager.GetActiveScene().name);
         }
 
@@ -72,6 +88,21 @@ namespace Game.Tests
             arena._yaw = yaw;
             EngineLoop.Run(1);
             Assert.Equal(expected, arena._yaw, 3);
+        }
+
+        [Fact]
+        public void ArenaHidesAndShowsItsHeadMeshes()
+        {
+            ArenaGameplay arena = Arena();
+            var head = new GameObject("Head");
+            arena.HeadMeshes = new Il2CppSystem.Collections.Generic.List<GameObject>();
+            arena.HeadMeshes.Add(head);
+            arena.HideHeadMeshes = true;
+            EngineLoop.Run(1);
+            Assert.False(head.activeSelf);
+            arena.HideHeadMeshes = false;
+            EngineLoop.Run(1);
+            Assert.True(head.activeSelf);
         }
 
         [Fact]
