@@ -56,7 +56,7 @@ namespace UnityEngine
                 else existing.MoveTo(t);
             }
             else go.m_Components.Add(component);
-            if (component is MonoBehaviour mb) behaviours.Add(mb);
+            if (component is MonoBehaviour mb && !IsAsset(go)) behaviours.Add(mb);
             if (filling > 0) Fill(component);
             Refresh(go);
             return component;
@@ -199,7 +199,7 @@ namespace UnityEngine
             Move(root.m_GameObject, DontDestroyOnLoadScene);
         }
 
-        private static void Move(GameObject go, Scene scene)
+        internal static void Move(GameObject go, Scene scene)
         {
             go.m_Scene = scene;
             foreach (Transform child in go.transform.m_Children) Move(child.m_GameObject, scene);

@@ -40,7 +40,7 @@ namespace UnityEngine
             m_Parent?.m_Children.Remove(this);
             m_Parent = parent;
             parent?.m_Children.Add(this);
-            if (parent != null) m_GameObject.m_Scene = parent.m_GameObject.m_Scene;
+            if (parent != null) EngineLoop.Move(m_GameObject, parent.m_GameObject.m_Scene);
             if (worldPositionStays)
             {
                 position = pos;
