@@ -76,7 +76,11 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Instantiate((Object)original, position, rotation, parent);
 
-        public static Object FindObjectOfType(Type type) => EngineLoop.FindObjects(type, false).Length > 0 ? EngineLoop.FindObjects(type, false)[0] : null;
+        public static Object FindObjectOfType(Type type)
+        {
+            Object[] found = EngineLoop.FindObjects(type, false);
+            return found.Length > 0 ? found[0] : null;
+        }
 
         public static T FindObjectOfType<T>() where T : Object => (T)FindObjectOfType(typeof(T));
 
