@@ -53,7 +53,7 @@ namespace FIMSpace.FEditor
 			// declaration order, so the slot order must match the native signature.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(root);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchForParentWithAnimator_Public_Static_Component_GameObject_0, IntPtr.Zero, (void**)intPtr, ref ex);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchForParentWithAnimator_Public_Static_Component_GameObject_0, IntPtr.Zero, (void**)intPtr, out ex);
 			// Rethrows a native exception as a managed one before the result is touched, since the
 			// return pointer is meaningless when ex is set.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -70,7 +70,7 @@ namespace FIMSpace.FEditor
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(root);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoneSearchArray_Public_Static_SkinnedMeshRenderer_Transform_0, IntPtr.Zero, (void**)intPtr, ref ex);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoneSearchArray_Public_Static_SkinnedMeshRenderer_Transform_0, IntPtr.Zero, (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<SkinnedMeshRenderer>(intPtr2) : null;
 		}
@@ -85,7 +85,7 @@ namespace FIMSpace.FEditor
 			// The second slot holds rootParent; swapping it with child would ask the reverse
 			// question.
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(rootParent);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsChildOf_Public_Static_Boolean_Transform_Transform_0, IntPtr.Zero, (void**)intPtr, ref ex);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsChildOf_Public_Static_Boolean_Transform_Transform_0, IntPtr.Zero, (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native method returns its bool boxed, so the result is unboxed and read in
 			// place; a null return here would be dereferenced, as there is no zero check unlike
@@ -100,7 +100,7 @@ namespace FIMSpace.FEditor
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(rootParent);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastChild_Public_Static_Transform_Transform_0, IntPtr.Zero, (void**)intPtr, ref ex);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastChild_Public_Static_Transform_Transform_0, IntPtr.Zero, (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Transform>(intPtr2) : null;
 		}
@@ -113,7 +113,7 @@ namespace FIMSpace.FEditor
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(child);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(itsRoot);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRightOrLeft_Public_Static_Nullable_1_Boolean_Transform_Transform_0, IntPtr.Zero, (void**)intPtr, ref ex);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRightOrLeft_Public_Static_Nullable_1_Boolean_Transform_Transform_0, IntPtr.Zero, (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The nullable comes back boxed and is wrapped by pointer rather than unboxed, so
 			// callers can tell "neither side" (no value) apart from true or false.
@@ -128,7 +128,7 @@ namespace FIMSpace.FEditor
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(keys);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HaveKey_Public_Static_Boolean_String_Il2CppStringArray_0, IntPtr.Zero, (void**)intPtr, ref ex);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HaveKey_Public_Static_Boolean_String_Il2CppStringArray_0, IntPtr.Zero, (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
