@@ -20,6 +20,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EffectSettingsLiveInTheirRuntimeObject()
+        {
+            var hit = new GameObject("Hit").AddComponent<Blood_Hit>();
+            var fx = new GameObject("FX");
+            hit.explodeFX = fx;
+            hit.explodeCheck = true;
+            Assert.Same(fx, hit.explodeFX);
+            Assert.True(hit.explodeCheck);
+            hit.explodeFX = null;
+            Assert.Null(hit.explodeFX);
+        }
+
+        [Fact]
         public void SavedUpdateClockNumbersSelectTheirSteps()
         {
             Assert.Equal(EFUpdateClock.Update, default(EFUpdateClock));
