@@ -1,5 +1,5 @@
-// Stand-in for Edgegap's API (a host) behind EdgegapSelfStop: a DELETE of a deployment by a caller with a token
-// is accepted; one without the Authorization header is refused.
+// Stand-in for Edgegap's API (a host) behind EdgegapSelfStop: a DELETE of a deployment with an
+// "Authorization: token <token>" header is accepted; one without a token is refused (401).
 using System.Net;
 
 namespace Servers
@@ -9,7 +9,8 @@ namespace Servers
         protected override (int Status, string Body) Answer(string method, HttpListenerRequest request, string body)
         {
             if (method != "DELETE") return (405, "{\"message\":\"method not allowed\"}");
-            if (string.IsNullOrEmpty(request.Headers["Authorization"])) return (401, "{\"message\":\"unauthorized\"}");
+            string authorization = request.Headers["Authorization"] ?? "";
+            if (!authorization.StartsWith("token ") || authorization.Trim() == "token") return (401, "{\"message\":\"unauthorized\"}");
             return (200, "{\"message\":\"Deployment stopping\"}");
         }
     }

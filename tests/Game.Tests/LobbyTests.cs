@@ -3,6 +3,7 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using Microsoft.Data.Sqlite;
 using Mirror;
 using Newtonsoft.Json.Linq;
 using Steamworks;
@@ -134,6 +135,39 @@ namespace Game.Tests
             StartLobby("SelfStop");
             RunUntil(() => LobbyScene.Edgegap.Received.Count == 1);
             Assert.Equal(("DELETE", "/v1/self/stop/deployment"), (LobbyScene.Edgegap.Received[0].Method, LobbyScene.Edgegap.Received[0].PathAndQuery));
+        }
+    
+
+        [Fact]
+        public void SelfStopTriesOnceMoreWhenTheApiRefusesIt()
+        {
+            LobbyScene.Edgegap.Received.Clear();
+            CustomNetworkManager manager = StartLobby();
+            manager.stopper.token = "";
+            Player.Click("SelfStop");
+            RunUntil(() => LobbyScene.Edgegap.Received.Count == 2);
+            RunSeconds(1f);
+            Assert.Equal(2, LobbyScene.Edgegap.Received.Count);
+        }
+
+        [Fact]
+        public void ARequiredModMarkedInTheLobbyTableIsReportedAndItsMarkRemoved()
+        {
+            CustomNetworkManager manager = StartLobby();
+            manager.LobbyMods = "Cool.Mod";
+            StartupMods.SQLite db = StartupMods.SQLite.Singleplayer;
+            using (var connection = new SqliteConnection("Data Source=" + System.IO.Path.Combine(Application.persistentDataPath, "singleplayer.db")))
+            {
+                connection.Open();
+                var insert = new SqliteCommand("INSERT OR REPLACE INTO LOBBY (option, value) VALUES ($option, $value)", connection);
+                insert.Parameters.AddWithValue("$option", "MOD_Cool-Mod");
+                insert.Parameters.AddWithValue("$value", "YES");
+                insert.ExecuteNonQuery();
+            }
+            Player.Click("HostDeck");
+            EngineLoop.Run(2);
+            Assert.StartsWith("Required mod not found : Cool.Mod", manager.ModNotFounf.text);
+            Assert.False(db.query("SELECT value from LOBBY where option = 'MOD_Cool-Mod' LIMIT 1", out _));
         }
     }
 }
