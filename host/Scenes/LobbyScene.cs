@@ -178,7 +178,7 @@ public static class LobbyScene
 
     /// <summary>Lets real time pass with the frames (1 ms each), as the engine's frames take time, so that replies
     /// of the HTTP stand-ins arrive within the frames the host runs.</summary>
-    private sealed class FramePace : MonoBehaviour
+    public sealed class FramePace : MonoBehaviour
     {
         private void Update() => System.Threading.Thread.Sleep(1);
     }

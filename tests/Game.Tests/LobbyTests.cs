@@ -70,12 +70,12 @@ namespace Game.Tests
         public void AnEmptyServerStopsAfter300SecondsAndASecondPlayerResetsTheTimer()
         {
             LobbyScene.Edgegap.Received.Clear();
-            StartLobby("HostSpin");
+            StartLobby("HostSpin").GetComponent<LobbyScene.FramePace>().enabled = false;
             Player.Click("Join");
             RunSeconds(310f);
             Assert.True(NetworkServer.active);
             EngineLoop.Reset();
-            StartLobby("HostSpin");
+            StartLobby("HostSpin").GetComponent<LobbyScene.FramePace>().enabled = false;
             RunSeconds(299f);
             Assert.True(NetworkServer.active);
             RunSeconds(8f);
