@@ -21,7 +21,6 @@ public static class Program
         catch (ArgumentException e)
         {
             Console.WriteLine("host: " + e.Message);
-            if (Environment.GetEnvironmentVariable("HOST_TRACE") != null) Console.WriteLine(e);
             return 2;
         }
         return 0;

@@ -42,6 +42,9 @@ public static class LobbyScene
         manager.playerPrefab = PlayerPrefab(prefabs.transform);
         Own(manager, "GamePlayerPrefab", manager.playerPrefab.GetComponent<PlayerObjectController>());
         manager.VisualNetworkman = new GameObject("VisualNetworkman").transform;
+        var slots = new LobbyExtension.LobbyScene { Lobbyname = "Lobby" };
+        for (int i = 1; i <= 8; i++) slots.SlotNumbers.Add(new SceneSlot { Lobbyname = "Lobby", SlotName = "Slot" + i, Desc = "Slot " + i });
+        manager.LobbyScenes.Add(slots);
         Own(manager, "stopper", go.AddComponent<EdgegapSelfStop>());
         manager.stopper.url = Edgegap.Url + "v1/self/stop/deployment";
         manager.stopper.token = "self-stop-token";
@@ -131,7 +134,7 @@ public static class LobbyScene
         card.transform.SetParent(player.transform, false);
         for (int i = 0; i < 3; i++) Text(card, "Line" + i);
         player.AddComponent<NetworkIdentity>();
-        player.AddComponent<PlayerObjectController>();
+        player.AddComponent<PlayerObjectController>().LobbyScene = "Lobby";
         player.AddComponent<PlayerStats>();
         player.AddComponent<ChatNetwork>();
         return player;

@@ -87,6 +87,7 @@ namespace Game.Tests
         public void LeavingTheGameStopsTheHost()
         {
             StartLobby("HostDice");
+            Player.Click("Join");
             Player.Click("Leave");
             Assert.False(NetworkServer.active);
             Assert.False(NetworkClient.active);
