@@ -41,7 +41,7 @@ internal static class MenuScene
         foreach (System.Type screen in new[] { typeof(Options), typeof(Qualitytext), typeof(LanguageHolder), typeof(HintManager),
             typeof(DialogUI), typeof(TableStories), typeof(NameRowUI), typeof(Slot), typeof(WaitingAnim), typeof(TextAnim),
             typeof(KeyAnim), typeof(DpadKeyAnimBridge), typeof(cursor), typeof(refreshbutton), typeof(RotateWithMouse),
-            typeof(DynamicRenderTexture), typeof(PrepareVideo), typeof(InitializationExample) })
+            typeof(DynamicRenderTexture), typeof(PrepareVideo), typeof(InitializationExample), typeof(UIInputManager) })
             screens.AddComponent(screen);
         new GameObject("TextWatch").AddComponent<TextWatch>();
     }
