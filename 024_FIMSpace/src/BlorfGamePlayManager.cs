@@ -115,7 +115,7 @@ public partial class BlorfGamePlayManager : NetworkBehaviour
 
 	public GameObject Card4;
 
-	public LobbyManagerBlorf manager;
+	public Manager manager;
 
 	public GameObject RoundCardMesh;
 
@@ -125,13 +125,13 @@ public partial class BlorfGamePlayManager : NetworkBehaviour
 
 	public ParticleSystem[] MasaCards;
 
-	public BlorfAnimation LastBlorf;
+	public GameObject LastBlorf;
 
-	public BlorfUI BlorfUI;
+	public GameObject BlorfUI;
 
-	public BlorfUI BlorfUI2;
+	public GameObject BlorfUI2;
 
-	public BlorfReset Reset;
+	public GameObject Reset;
 
 	public GameObject BlorfGAME;
 

@@ -25,7 +25,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		// travels as the first argument instead. Each wrapped object is handed over by its native
 		// pointer, so a null managed argument reaches native code as a null slot rather than
 		// failing here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_StartRevolverProcesses__NetworkConnectionToClient__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_StartRevolverProcesses__NetworkConnectionToClient__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// The native call reports failure only through intPtr, which starts as zero; this turns a
 		// non-zero result into a managed exception, so callers see native errors as thrown
 		// exceptions, never as silent failures.
@@ -48,7 +48,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		// The native method takes no parameters, so a null argument array is passed rather than an
 		// empty stackalloc block.
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_playcmdsesdevil_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_playcmdsesdevil_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -65,7 +65,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playcmdsesdevil_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playcmdsesdevil_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -82,7 +82,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playrpcsesdevil__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playrpcsesdevil__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -96,7 +96,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_playcmdses_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_playcmdses_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -113,7 +113,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playcmdses_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playcmdses_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -130,7 +130,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playrpcses__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playrpcses__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -144,7 +144,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_PlayDeadSfx_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_PlayDeadSfx_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -161,7 +161,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_PlayDeadSfx_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_PlayDeadSfx_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -175,7 +175,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_updaterevolver_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_updaterevolver_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -192,7 +192,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_updaterevolver_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_updaterevolver_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -206,7 +206,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_playcmdafterempty_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_playcmdafterempty_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -222,7 +222,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playcmdafterempty_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playcmdafterempty_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -239,7 +239,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playrpcafterempty__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playrpcafterempty__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -253,7 +253,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_playthreecardsVoiceCMD_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_playthreecardsVoiceCMD_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -269,7 +269,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playthreecardsVoiceCMD_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playthreecardsVoiceCMD_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -286,7 +286,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playthreecardsVoiceRPC__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_playthreecardsVoiceRPC__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -300,7 +300,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_CommandBeDead_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserCode_CommandBeDead_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -317,7 +317,7 @@ public partial class BlorfGamePlayMatchMaking : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_CommandBeDead_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_CommandBeDead_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
-public class BlorfGamePlayMatchMaking : CharController
+public partial class BlorfGamePlayMatchMaking : CharController
 {
 	/// <summary>
 	/// Wraps the native state machine behind the wait for a session to become ready. The proxy
@@ -300,7 +300,7 @@ public class BlorfGamePlayMatchMaking : CharController
 	/// and advance are exposed here.
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("BlorfGamePlayMatchMaking/<WaitforThreeCardsPlayUI>d__63")]
-	public sealed class _WaitforThreeCardsPlayUI_d__63 : Il2CppSystem.Object
+	public sealed partial class _WaitforThreeCardsPlayUI_d__63 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr___1__state;
 

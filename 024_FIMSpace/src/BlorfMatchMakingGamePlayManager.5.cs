@@ -15,7 +15,7 @@ using UnityEngine;
 /// Managed bridge over the native round manager. Every member forwards to native code through
 /// pointers resolved once in the static constructors, so nothing here holds game state of its own.
 /// </summary>
-public class BlorfMatchMakingGamePlayManager : NetworkBehaviour
+public partial class BlorfMatchMakingGamePlayManager : NetworkBehaviour
 {
 	[ObfuscatedName("BlorfMatchMakingGamePlayManager/<>c")]
 	[Serializable]

@@ -161,11 +161,11 @@ public partial class ChaosGamePlayManager : NetworkBehaviour
 			}
 			if (!NetworkServer.active)
 			{
-				base.StartCoroutine(this.waitforcloseopencards());
+				this.closeopencards = base.StartCoroutine(this.waitforcloseopencards());
 				return;
 			}
-			base.StopCoroutine(this.waitforcloseopencards());
-			for (int i = 0; i < this.OpenCards.Length; i++)
+			if (this.closeopencards != null) base.StopCoroutine(this.closeopencards);
+			for (int i = 0; i < this.OpenCards.Count; i++)
 			{
 				this.OpenCards[i].SetActive(false);
 			}
@@ -180,8 +180,8 @@ public partial class ChaosGamePlayManager : NetworkBehaviour
 			}
 			if (NetworkClient.active)
 			{
-				base.StopCoroutine(this.waitforcloseopencards());
-				for (int j = 0; j < this.OpenCards.Length; j++)
+				if (this.closeopencards != null) base.StopCoroutine(this.closeopencards);
+				for (int j = 0; j < this.OpenCards.Count; j++)
 				{
 					this.OpenCards[j].SetActive(false);
 				}
@@ -190,9 +190,15 @@ public partial class ChaosGamePlayManager : NetworkBehaviour
 		}
 	}
 
+	private Coroutine closeopencards;
+
 	private IEnumerator waitforcloseopencards()
 	{
-		yield break;
+		yield return null;
+		for (int i = 0; i < this.OpenCards.Count; i++)
+		{
+			this.OpenCards[i].SetActive(false);
+		}
 	}
 
 	[Server]
@@ -215,22 +221,22 @@ public partial class ChaosGamePlayManager : NetworkBehaviour
 		// Runs only on a server without a local client. Each CardN equal to 0 reveals a pair of
 		// open cards: Card1 reveals indices 0 and 1, Card4 reveals 6 and 7, so OpenCards needs at
 		// least eight entries.
-		if (this.Card1 == 0)
+		if (this.Card1 == null)
 		{
 			this.OpenCards[0].SetActive(true);
 			this.OpenCards[1].SetActive(true);
 		}
-		if (this.Card2 == 0)
+		if (this.Card2 == null)
 		{
 			this.OpenCards[2].SetActive(true);
 			this.OpenCards[3].SetActive(true);
 		}
-		if (this.Card3 == 0)
+		if (this.Card3 == null)
 		{
 			this.OpenCards[4].SetActive(true);
 			this.OpenCards[5].SetActive(true);
 		}
-		if (this.Card4 == 0)
+		if (this.Card4 == null)
 		{
 			this.OpenCards[6].SetActive(true);
 			this.OpenCards[7].SetActive(true);

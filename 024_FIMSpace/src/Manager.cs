@@ -29,7 +29,7 @@ using TMPro;
     public Transform[] Slots;
 
     [SyncVar]
-    public GameMode mode;
+    public CustomNetworkManager.GameMode mode;
 
     public GameObject DiceGame;
     public GameObject RouletteGame;
@@ -208,6 +208,20 @@ using TMPro;
     public static bool migrated = false;
 
 
+    private void Awake()
+    {
+        Instance = this;
+        manager = this;
+    }
+
+    /// <summary>
+    /// The server takes the game mode the lobby chose; clients receive it as a SyncVar.
+    /// </summary>
+    public override void OnStartServer()
+    {
+        mode = ((CustomNetworkManager)NetworkManager.singleton).Mode;
+    }
+
     public void UpdateEmotes()
     {
 
@@ -229,11 +243,11 @@ using TMPro;
 
     public PlayerStats GetLocalPlayer()
     {
-        // Returns the first entry whose IsLocal is set, or null when the local player is not in
+        // Returns the first entry that is the local player, or null when the local player is not in
         // the list yet, so callers must handle null during loading.
         foreach (var VRCPlayerManager in Loader.ControllPlayerList())
         {
-            if (VRCPlayerManager.IsLocal) return VRCPlayerManager;
+            if (VRCPlayerManager.isLocalPlayer) return VRCPlayerManager;
         }
         return null;
     }

@@ -10,5 +10,9 @@ namespace UnityEngine
         public Animator() { }
 
         public void SetTrigger(string name) { }
+
+        public void SetBool(string name, bool value) { }
+
+        public void SetInteger(string name, int value) { }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine.AudioSource): no sound plays here.
+// Stand-in for the Unity engine (UnityEngine.AudioSource): no sound plays here; the settings and the playing
+// state are kept.
 using System;
 
 namespace UnityEngine
@@ -15,8 +16,17 @@ namespace UnityEngine
 
         public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
 
-        public void Play() { }
+        public float volume { get; set; } = 1f;
 
-        public void Stop() { }
+        public bool loop { get; set; }
+
+        /// <summary>Kept as the calls leave it: Play and UnPause set it, Stop clears it.</summary>
+        public bool isPlaying { get; private set; }
+
+        public void Play() => isPlaying = true;
+
+        public void UnPause() => isPlaying = true;
+
+        public void Stop() => isPlaying = false;
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 
-namespace Il2CppLiveCards
-{
   public partial class BlorfGamePlay : CharController
   {
     public sealed partial class _WaitForEndAudio_d__75 : Il2CppSystem.Object
@@ -15,7 +13,7 @@ namespace Il2CppLiveCards
           // Reads the raw owner pointer at the field's native offset. Zero maps to null; any other
           // value is wrapped through the object pool so the same native object yields the same
           // managed wrapper.
-          nint ptr = Unsafe.Read<nint>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForEndAudio_d__75.NativeFieldInfoPtr___4__this));
+          nint ptr = Unsafe.Read<nint>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForEndAudio_d__75.NativeFieldInfoPtr___4__this));
           return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BlorfGamePlay>(ptr);
         }
         set
@@ -25,7 +23,7 @@ namespace Il2CppLiveCards
           // the native garbage collector sees the new reference; a plain Unsafe.Write here could
           // let the collector free or move the referenced object. A null value is stored as a zero
           // pointer.
-          Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForEndAudio_d__75.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForEndAudio_d__75.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
       }
 
@@ -35,13 +33,13 @@ namespace Il2CppLiveCards
         {
           // The counter is a plain int stored inline in the native object, so it is read directly
           // at the field offset with no invoke and no exception check.
-          return Unsafe.Read<int>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForEndAudio_d__75.NativeFieldInfoPtr_count));
+          return Unsafe.Read<int>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForEndAudio_d__75.NativeFieldInfoPtr_count));
         }
         set
         {
           // Value fields need no write barrier because they hold no object reference; the int is
           // written in place.
-          Unsafe.Write<int>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForEndAudio_d__75.NativeFieldInfoPtr_count), value);
+          Unsafe.Write<int>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForEndAudio_d__75.NativeFieldInfoPtr_count), value);
         }
       }
     }
@@ -77,7 +75,7 @@ namespace Il2CppLiveCards
         nint exception;
         // Dispose takes no arguments, so the argument array is null. Any managed-side exception
         // thrown natively comes back through the out parameter rather than unwinding.
-        IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
         // Turns a non-zero native exception pointer into a managed exception; without this a
         // failure inside the native routine would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -89,7 +87,7 @@ namespace Il2CppLiveCards
       {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         nint exception;
-        nint num = IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+        nint num = IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native invoke returns the bool boxed as a native object, so the result must be
         // unboxed before reading; reading the returned pointer directly would interpret the box
@@ -105,7 +103,7 @@ namespace Il2CppLiveCards
         {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
           nint exception;
-          nint num = IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+          nint num = IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           // A zero result means the routine currently yields nothing, and null is returned rather
           // than a wrapper around a zero pointer.
@@ -121,7 +119,7 @@ namespace Il2CppLiveCards
         nint exception;
         // Reset is forwarded to the native routine as is; whatever it does, including throwing,
         // surfaces through the exception check below.
-        IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -133,7 +131,7 @@ namespace Il2CppLiveCards
         {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
           nint exception;
-          nint num = IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+          nint num = IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
         }
@@ -148,18 +146,18 @@ namespace Il2CppLiveCards
         // Runs the native static initializer before any field or method pointer is used, so calls
         // made through this wrapper never reach an uninitialized class.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr);
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, "<>1__state");
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, "<>2__current");
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, "<>4__this");
+        BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, "<>1__state");
+        BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, "<>2__current");
+        BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, "<>4__this");
         // Method pointers are resolved by metadata token rather than by name; the tokens here are
         // consecutive, one per member, and must stay in step with the native metadata or calls
         // will hit the wrong method.
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664813);
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664814);
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664815);
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664816);
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664817);
-        Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664818);
+        BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664813);
+        BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664814);
+        BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664815);
+        BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664816);
+        BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664817);
+        BlorfGamePlay._WaitForText_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForText_d__74>.NativeClassPtr, 100664818);
       }
 
       /// <summary>
@@ -177,13 +175,13 @@ namespace Il2CppLiveCards
         {
           // The state field is read directly from native memory; its meaning per value is defined
           // by the native MoveNext, and writing it changes which step MoveNext runs next.
-          return Unsafe.Read<int>((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___1__state));
+          return Unsafe.Read<int>((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___1__state));
         }
         set
         {
           // Writing the state bypasses MoveNext's own bookkeeping, so a value the native routine
           // does not expect may skip or repeat steps.
-          Unsafe.Write<int>((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___1__state), value);
+          Unsafe.Write<int>((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___1__state), value);
         }
       }
 
@@ -191,7 +189,7 @@ namespace Il2CppLiveCards
       {
         get
         {
-          nint ptr = Unsafe.Read<nint>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___2__current));
+          nint ptr = Unsafe.Read<nint>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___2__current));
           // A zero pointer means nothing is currently yielded and is returned as null.
           return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
         }
@@ -201,7 +199,7 @@ namespace Il2CppLiveCards
           // Reference fields must be written with the GC write barrier; storing the pointer
           // directly would hide the new reference from the native collector. Passing null stores
           // zero, which the getter then maps back to null.
-          Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
       }
 
@@ -209,7 +207,7 @@ namespace Il2CppLiveCards
       {
         get
         {
-          nint ptr = Unsafe.Read<nint>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___4__this));
+          nint ptr = Unsafe.Read<nint>((byte*) (nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___4__this));
           // Zero maps to null; otherwise the owning game object is returned through the object
           // pool.
           return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BlorfGamePlay>(ptr);
@@ -219,7 +217,7 @@ namespace Il2CppLiveCards
           nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
           // Same write-barrier rule as the other reference setters: the owner pointer must be
           // published through il2cpp_gc_wbarrier_set_field so the native collector tracks it.
-          Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForText_d__74.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
       }
     }
@@ -253,7 +251,7 @@ namespace Il2CppLiveCards
         nint exception;
         // Dispose has no arguments, hence the null argument array; native exceptions are collected
         // through the out parameter and raised on the next line.
-        IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -263,7 +261,7 @@ namespace Il2CppLiveCards
       {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         nint exception;
-        nint num = IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+        nint num = IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boolean comes back boxed from il2cpp_runtime_invoke; unbox first, then read one byte
         // as bool. True means the routine yielded a new current value, false means it has
@@ -279,7 +277,7 @@ namespace Il2CppLiveCards
         {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
           nint exception;
-          nint num = IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+          nint num = IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           // Zero means no current value and gives null instead of a wrapper.
           return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
@@ -294,7 +292,7 @@ namespace Il2CppLiveCards
         nint exception;
         // Reset is passed straight to the native routine, and any exception it raises is rethrown
         // as managed.
-        IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -306,7 +304,7 @@ namespace Il2CppLiveCards
         {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
           nint exception;
-          nint num = IL2CPP.il2cpp_runtime_invoke(Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+          nint num = IL2CPP.il2cpp_runtime_invoke(BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
         }
@@ -318,17 +316,17 @@ namespace Il2CppLiveCards
         // the nested name must match the native name exactly.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay>.NativeClassPtr, "<WaitForTurn>d__79");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr);
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, "<>1__state");
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, "<>2__current");
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, "<>4__this");
+        BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, "<>1__state");
+        BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, "<>2__current");
+        BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, "<>4__this");
         // Tokens are consecutive and follow straight after the other routine's range; each must
         // correspond to the member named on the left.
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664819);
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664820);
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664821);
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664822);
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664823);
-        Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664824);
+        BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664819);
+        BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664820);
+        BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664821);
+        BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664822);
+        BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664823);
+        BlorfGamePlay._WaitForTurn_d__79.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlorfGamePlay._WaitForTurn_d__79>.NativeClassPtr, 100664824);
       }
 
       /// <summary>
@@ -346,15 +344,14 @@ namespace Il2CppLiveCards
         {
           // Direct read of the native state integer; it decides which step the native MoveNext
           // resumes at.
-          return Unsafe.Read<int>((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___1__state));
+          return Unsafe.Read<int>((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___1__state));
         }
         set
         {
           // Writing the state skips MoveNext's own transitions, so only values the native routine
           // uses keep it consistent.
-          Unsafe.Write<int>((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Il2CppLiveCards.BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___1__state), value);
+          Unsafe.Write<int>((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BlorfGamePlay._WaitForTurn_d__79.NativeFieldInfoPtr___1__state), value);
         }
       }
     }
   }
-}
