@@ -1,0 +1,14 @@
+// Scene "deck": the deck mode's table (BlorfGamePlayManager, players with BlorfGamePlay), started as host.
+internal static class DeckScene
+{
+    [Scene("deck")]
+    private static void Build()
+    {
+        GameTable.Build<BlorfGamePlayManager>(CustomNetworkManager.GameMode.LiarsDeck, typeof(BlorfGamePlay), "BlorfGame", (game, manager) =>
+        {
+            game.manager = manager;
+            manager.BlorfGame = game.gameObject;
+            game.RoundCardMesh.AddComponent<UnityEngine.MeshRenderer>();
+        });
+    }
+}
