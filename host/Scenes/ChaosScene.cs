@@ -1,5 +1,5 @@
 // Scene "chaos": the chaos mode's table (ChaosGamePlayManager with its eight open cards, players with
-// ChaosGamePlay), started as host.
+// ChaosGamePlay), with its revolver, started as host.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -12,6 +12,7 @@ internal static class ChaosScene
         {
             game.manager = manager;
             manager.ChaosGame = game.gameObject;
+            GameTable.Revolver(game.transform);
             game.OpenCards = new List<GameObject>();
             for (int i = 0; i < 8; i++)
             {

@@ -1,5 +1,5 @@
 // Scene "deckmatchmaking": the matchmaking deck mode's table (BlorfMatchMakingGamePlayManager, players with
-// BlorfGamePlayMatchMaking), started as host.
+// BlorfGamePlayMatchMaking), with its revolver, started as host.
 internal static class DeckMatchMakingScene
 {
     [Scene("deckmatchmaking")]
@@ -9,6 +9,7 @@ internal static class DeckMatchMakingScene
         {
             game.manager = manager;
             manager.BlorfGameMatchMaking = game.gameObject;
+            GameTable.Revolver(game.transform);
         });
     }
 }

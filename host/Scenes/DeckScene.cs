@@ -1,4 +1,5 @@
-// Scene "deck": the deck mode's table (BlorfGamePlayManager, players with BlorfGamePlay), started as host.
+// Scene "deck": the deck mode's table (BlorfGamePlayManager, players with BlorfGamePlay), with its revolver,
+// started as host.
 internal static class DeckScene
 {
     [Scene("deck")]
@@ -8,6 +9,7 @@ internal static class DeckScene
         {
             game.manager = manager;
             manager.BlorfGame = game.gameObject;
+            GameTable.Revolver(game.transform);
             game.RoundCardMesh.AddComponent<UnityEngine.MeshRenderer>();
         });
     }

@@ -1,4 +1,5 @@
-// Scene "dice": the dice mode's table (DiceGamePlayManager, players with DiceGamePlay), started as host.
+// Scene "dice": the dice mode's table (DiceGamePlayManager, its dice with their animation and panel events,
+// players with DiceGamePlay), started as host.
 internal static class DiceScene
 {
     [Scene("dice")]
@@ -8,6 +9,11 @@ internal static class DiceScene
         {
             game.manager = manager;
             manager.DiceGame = game.gameObject;
+            var dice = new UnityEngine.GameObject("Dice");
+            dice.transform.SetParent(game.transform, false);
+            dice.AddComponent<Dice>();
+            dice.AddComponent<DiceEvent>();
+            dice.AddComponent<DicePanelEvent>();
         });
     }
 }

@@ -42,6 +42,15 @@ public static class GameTable
         return manager;
     }
 
+    /// <summary>The table's revolver with its bullet events (native: their Start and Update reach the runtime).</summary>
+    public static void Revolver(Transform table)
+    {
+        var revolver = new GameObject("Revolver");
+        revolver.transform.SetParent(table, false);
+        revolver.AddComponent<global::Revolver>();
+        revolver.AddComponent<BulletEvents>();
+    }
+
     /// <summary>Once the scene's objects are awake, the table is hosted (the lobby did this before it loaded the
     /// table) and a second player joins.</summary>
     private class Host : MonoBehaviour
