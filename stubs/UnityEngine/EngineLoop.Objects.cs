@@ -56,7 +56,7 @@ namespace UnityEngine
                 else existing.MoveTo(t);
             }
             else go.m_Components.Add(component);
-            if (component is MonoBehaviour mb) behaviours.Add(mb);
+            if (component is MonoBehaviour mb && !IsAsset(go)) behaviours.Add(mb);
             if (filling > 0) Fill(component);
             Refresh(go);
             return component;
@@ -199,7 +199,7 @@ namespace UnityEngine
             Move(root.m_GameObject, DontDestroyOnLoadScene);
         }
 
-        private static void Move(GameObject go, Scene scene)
+        internal static void Move(GameObject go, Scene scene)
         {
             go.m_Scene = scene;
             foreach (Transform child in go.transform.m_Children) Move(child.m_GameObject, scene);
@@ -262,7 +262,7 @@ namespace UnityEngine
                 {
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
-                        if (f.IsInitOnly || f.IsNotSerialized || (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)) continue;
+                        if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false) || (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)) continue;
                         if (!typeof(Object).IsAssignableFrom(f.FieldType) || f.GetValue(component) != null) continue;
                         Object blank = Blank(f.FieldType, f.Name, component.m_GameObject);
                         if (blank != null) f.SetValue(component, blank);
@@ -277,12 +277,27 @@ namespace UnityEngine
 
         private static Object Blank(Type type, string name, GameObject owner)
         {
-            if (type.IsAbstract || type.ContainsGenericParameters) return null;
+            if (type.IsAbstract) type = OnlyConcrete(type);
+            if (type == null || type.ContainsGenericParameters) return null;
             if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type)) return BlankAsset(type, name);
             var go = new GameObject(name);
             go.transform.SetParent(owner.transform, false);
             if (type == typeof(GameObject)) return go;
             return go.AddComponent(type);
+        }
+
+        private static readonly Dictionary<Type, Type> concrete = new Dictionary<Type, Type>();
+
+        /// <summary>The one class that a scene could have put in a field of an abstract type (e.g. a
+        /// TextMeshProUGUI for a TMP_Text), or null when there is none or more than one.</summary>
+        private static Type OnlyConcrete(Type type)
+        {
+            if (!concrete.TryGetValue(type, out Type only))
+            {
+                Type[] found = typeof(EngineLoop).Assembly.GetTypes().Where(t => !t.IsAbstract && !t.ContainsGenericParameters && type.IsAssignableFrom(t)).Take(2).ToArray();
+                concrete[type] = only = found.Length == 1 ? found[0] : null;
+            }
+            return only;
         }
     }
 }
