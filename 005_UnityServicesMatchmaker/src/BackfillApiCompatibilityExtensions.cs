@@ -12,7 +12,7 @@ namespace Unity.Services.Matchmaker;
 /// Extension wrappers over native static methods that convert backfill data between the legacy and
 /// current models. Each call passes one argument, and a null native result comes back as null.
 /// </summary>
-public static class BackfillApiCompatibilityExtensions
+public static partial class BackfillApiCompatibilityExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetLegacyModel_Internal_Static_CreateBackfillTicketRequest_CreateBackfillTicketOptions_0;
 
