@@ -17,8 +17,15 @@ using Xunit;
 
 namespace Game.Tests
 {
-    public class MatchmakingTests : EngineTest
+    public class MatchmakingTests : EngineTest, IDisposable
     {
+        /// <summary>A matched client stops with its test, as the next test's engine is not started afresh.</summary>
+        public new void Dispose()
+        {
+            UnityEngine.Object.FindObjectOfType<NetworkedNetworkManager>()?.StopClient();
+            base.Dispose();
+        }
+
         /// <summary>Starts the matchmaking scene with the server answering as asked; returns the log of its frames.</summary>
         private static string RunMatchmaking(string outcome, string message = null, int frames = 70)
         {
