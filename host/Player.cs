@@ -3,8 +3,10 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Threading;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 
 public static class Player
@@ -49,7 +51,12 @@ public static class Player
     private static int RunFrames(int frames)
     {
         int start = Time.frameCount;
-        EngineLoop.Run(frames);
+        for (int i = 0; i < frames; i++)
+        {
+            // An engine frame takes real time: while a web request is out, each frame lets it pass, so replies come in.
+            if (UnityWebRequest.InFlight > 0) Thread.Sleep(TimeSpan.FromSeconds(Time.frameStep));
+            EngineLoop.Run(1);
+        }
         return Time.frameCount - start;
     }
 

@@ -218,7 +218,7 @@ public partial class ChaosGamePlayManager : NetworkBehaviour
 		{
 			return;
 		}
-		// Runs only on a server without a local client. Each CardN equal to 0 reveals a pair of
+		// Runs only on a server without a local client. Each missing (null) CardN reveals a pair of
 		// open cards: Card1 reveals indices 0 and 1, Card4 reveals 6 and 7, so OpenCards needs at
 		// least eight entries.
 		if (this.Card1 == null)

@@ -13,7 +13,10 @@ namespace Unity.Services.CloudCode
         public abstract Task<TResult> CallModuleEndpointAsync<TResult>(string module, string function, Dictionary<string, object> args = null);
     }
 
-    public class CallModuleEndpointException : Exception { }
+    public class CallModuleEndpointException : Exception
+    {
+        public CallModuleEndpointException(string message) : base(message) { }
+    }
 }
 
 namespace Unity.Services.CloudCode.Subscriptions

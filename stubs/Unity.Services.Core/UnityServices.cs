@@ -25,6 +25,7 @@ namespace Unity.Services.Core
             // The sign-in stand-in's components come first: the packages read them while initializing.
             AuthenticationService.Register(registry);
             RegisterCoreComponents(registry);
+            registry.RegisterServiceComponent<Configuration.Internal.ICloudProjectId>(new Configuration.Internal.CloudProjectId());
             foreach (IInitializablePackage package in CorePackageInitializerRegistry.Instance.Initializers)
             {
                 await package.Initialize(registry);

@@ -42,9 +42,14 @@ namespace UnityEngine.Networking
 
         public Dictionary<string, string> GetResponseHeaders() => responseHeaders;
 
+        /// <summary>Requests sent and not yet done (the host lets real time pass while there are any).</summary>
+        public static int InFlight => inFlight;
+        private static int inFlight;
+
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
             var operation = new UnityWebRequestAsyncOperation(this);
+            Interlocked.Increment(ref inFlight);
             _ = Send(operation);
             return operation;
         }
@@ -79,6 +84,7 @@ namespace UnityEngine.Networking
             }
             isDone = true;
             operation.Finish();
+            Interlocked.Decrement(ref inFlight);
         }
 
         /// <summary>The sections as a multipart/form-data body with this boundary.</summary>

@@ -137,7 +137,6 @@ namespace Game.Tests
             RunUntil(() => LobbyScene.Edgegap.Received.Count == 1);
             Assert.Equal(("DELETE", "/v1/self/stop/deployment"), (LobbyScene.Edgegap.Received[0].Method, LobbyScene.Edgegap.Received[0].PathAndQuery));
         }
-    
 
         [Fact]
         public void SelfStopTriesOnceMoreWhenTheApiRefusesIt()
@@ -156,7 +155,7 @@ namespace Game.Tests
         {
             CustomNetworkManager manager = StartLobby();
             manager.LobbyMods = "Cool.Mod";
-            StartupMods.SQLite db = StartupMods.SQLite.Singleplayer;
+            _ = StartupMods.SQLite.Singleplayer; // the game's database, with its LOBBY table
             using (var connection = new SqliteConnection("Data Source=" + System.IO.Path.Combine(Application.persistentDataPath, "singleplayer.db")))
             {
                 connection.Open();
@@ -168,7 +167,13 @@ namespace Game.Tests
             Player.Click("HostDeck");
             EngineLoop.Run(2);
             Assert.StartsWith("Required mod not found : Cool.Mod", manager.ModNotFounf.text);
-            Assert.False(db.query("SELECT value from LOBBY where option = 'MOD_Cool-Mod' LIMIT 1", out _));
+            using (var connection = new SqliteConnection("Data Source=" + System.IO.Path.Combine(Application.persistentDataPath, "singleplayer.db")))
+            {
+                connection.Open();
+                var check = new SqliteCommand("SELECT value FROM LOBBY WHERE option = $option LIMIT 1", connection);
+                check.Parameters.AddWithValue("$option", "MOD_Cool-Mod");
+                Assert.Null(check.ExecuteScalar());
+            }
         }
     }
 }

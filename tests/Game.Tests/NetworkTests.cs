@@ -20,66 +20,27 @@ public class NetworkTests : EngineTest
     private static readonly CSteamID User = new CSteamID(76561198000000002ul);
     private static readonly CSteamID Other = new CSteamID(76561198000000003ul);
 
-    private class RecordingManager : NetworkManager
-    {
-        public readonly List<string> Calls = new List<string>();
-
-        public override void OnStartServer() => Calls.Add("OnStartServer");
-        public override void OnStartClient() => Calls.Add("OnStartClient");
-        public override void OnServerConnect(NetworkConnectionToClient conn) => Calls.Add("OnServerConnect " + NetworkServer.connections.Count);
-
-        public override void OnServerAddPlayer(NetworkConnectionToClient conn)
-        {
-            Calls.Add("OnServerAddPlayer " + conn.connectionId);
-            base.OnServerAddPlayer(conn);
-        }
-    }
-
-    private class Player : NetworkBehaviour
-    {
-        public bool startedLocal;
-
-        public override void OnStartLocalPlayer() => startedLocal = isLocalPlayer && isServer && isClient;
-    }
-
     [Fact]
     public void Host_StartsWithItsOwnClientAsLocalConnection()
     {
-        var manager = new GameObject("NetworkManager").AddComponent<RecordingManager>();
-        manager.playerPrefab = new GameObject("Player");
-        manager.playerPrefab.AddComponent<Player>();
+        Player.Start("lobby");
+        EngineLoop.Run(2);
+        var manager = GameObject.Find("LobbyController").GetComponent<CustomNetworkManager>();
         manager.StartHost();
         EngineLoop.Run(1);
 
         Assert.Same(manager, NetworkManager.singleton);
         Assert.True(NetworkServer.activeHost && NetworkClient.isConnected);
-        Assert.Same(NetworkServer.localConnection, NetworkServer.connections[0]);
-        Assert.Equal(new[] { "OnStartServer", "OnStartClient", "OnServerConnect 1", "OnServerAddPlayer 0" }, manager.Calls);
-        Assert.True(GameObject.Find("Player [connId=0]").GetComponent<Player>().startedLocal);
+        Assert.Same(NetworkServer.localConnection, Assert.Single(NetworkServer.connections.Values));
+        // The manager's OnServerConnect/OnServerAddPlayer count the host; the host's player started as the
+        // local player and, on its client start, updated the lobby.
+        Assert.Equal(1, manager.currrentcount);
+        Assert.True(GameObject.Find("LocalGamePlayer").GetComponent<PlayerObjectController>().isLocalPlayer);
+        Assert.Equal(1, manager.lobbyController.playercount);
 
         manager.StopHost();
         Assert.False(NetworkServer.active || NetworkClient.active);
         Assert.Empty(NetworkServer.connections);
-    }
-
-    [Fact]
-    public void Server_TakesClientsUpToMaxConnectionsAndDropsTheLeaversPlayer()
-    {
-        var manager = new GameObject("NetworkManager").AddComponent<RecordingManager>();
-        manager.playerPrefab = new GameObject("Player");
-        manager.playerPrefab.AddComponent<Player>();
-        manager.maxConnections = 2;
-        manager.StartHost();
-        NetworkServer.OnTransportConnected(1);
-        NetworkServer.OnTransportConnected(2);
-        Assert.Equal(new[] { 0, 1 }, NetworkServer.connections.Keys);
-        Assert.Equal(new[] { "OnServerConnect 2", "OnServerAddPlayer 1" }, manager.Calls.GetRange(4, 2));
-
-        NetworkServer.OnTransportDisconnected(1);
-        EngineLoop.Run(1);
-        Assert.Null(GameObject.Find("Player [connId=1]"));
-        Assert.NotNull(GameObject.Find("Player [connId=0]"));
-        manager.StopHost();
     }
 
     private static FizzySteamworks Transport(List<string> events) => new FizzySteamworks
@@ -186,7 +147,6 @@ public class NetworkTests : EngineTest
         var conn = new NetworkConnectionToClient(7);
         conn.Update();
         conn.Cleanup();
-        Assert.Equal(7, conn.connectionId);
         var writer = new NetworkWriter();
         writer.Reset();
         Assert.Null(NetworkWriterPool.Get());

@@ -20,27 +20,46 @@ namespace Game.Tests
 {
     public class ServicesTests : EngineTest
     {
-        [Fact]
-        public void CloudCodeSceneSignsInAndLogsTheModuleCall()
+        private static string RunLogged(string scene, params string[] presses)
         {
             var log = new StringWriter();
             TextWriter console = Console.Out;
             Console.SetOut(log);
             try
             {
-                Player.Start("cloudcode");
-                EngineLoop.Run(2);
-                Assert.True(AuthenticationService.Instance.IsSignedIn);
-                Player.Click("Button");
-                EngineLoop.Run(2);
+                Player.Run(scene, presses);
             }
             finally
             {
                 Console.SetOut(console);
             }
-            // No native service stands behind CloudCodeService.Instance: the call fails and the error is logged.
-            Assert.Contains("Calling the HelloCloudCodeMethod()", log.ToString());
-            Assert.Contains("Exception: ", log.ToString());
+            return log.ToString();
+        }
+
+        [Fact]
+        public void CloudCodeSceneSendsTheFieldsTextAndLogsTheModulesReply()
+        {
+            string log = RunLogged("cloudcode", "click:Button");
+            Assert.True(AuthenticationService.Instance.IsSignedIn);
+            // The stand-in server's deployed function answers with the parameters it was called with.
+            Assert.Contains("Module endpoint returned with value: {\"name\":\"player\"}", log);
+        }
+
+        [Fact]
+        public void CloudCodeCallToAFunctionNotDeployedLogsTheError()
+        {
+            Player.Start("cloudcode");
+            CloudCodeScene.Server.Deployed.Clear();
+            try
+            {
+                string log = RunLogged("cloudcode", "click:Button");
+                Assert.Contains("CallModuleEndpointException: Calling HelloCloud-CodeModules/HelloCloudCloudMethod failed (404)", log);
+                Assert.DoesNotContain("Module endpoint returned", log);
+            }
+            finally
+            {
+                CloudCodeScene.Server.Deployed.Add("HelloCloud-CodeModules/HelloCloudCloudMethod");
+            }
         }
 
         [Fact]
@@ -55,7 +74,7 @@ namespace Game.Tests
         public void WrapperCallsReachTheRuntimeAndComeBackEmpty()
         {
             // No native code stands behind the wrappers: each call reaches the runtime stand-in and returns nothing.
-            Assert.Null(CloudCodeService.Instance);
+            Assert.Null(Unity.Services.CloudCode.Internal.CloudCodeService.Instance);
             Assert.Null(new ProjectConfiguration(null, null).GetString("environment-id"));
             var observer = new ServiceObserver<ICloudCodeService>();
             observer.AssignService();

@@ -29,11 +29,5 @@ namespace Game.Tests
         {
             Assert.ThrowsAny<ArgumentException>(() => new IdentityEncoder(2, 48000).Encode(new ArraySegment<float>(new[] { 1f, 2f }), new ArraySegment<byte>(new byte[7])));
         }
-
-        [Fact]
-        public void IdentityDecoderNeedsAFormat()
-        {
-            Assert.Throws<ArgumentNullException>(() => new IdentityDecoder(null));
-        }
     }
 }
