@@ -83,8 +83,8 @@ namespace UnityEngine.Networking
                 error = e.Message;
             }
             isDone = true;
-            operation.Finish();
-            Interlocked.Decrement(ref inFlight);
+            try { operation.Finish(); }
+            finally { Interlocked.Decrement(ref inFlight); }
         }
 
         /// <summary>The sections as a multipart/form-data body with this boundary.</summary>
