@@ -40,7 +40,7 @@ public class LeaderBoardDataSpin : NetworkBehaviour
         }
         if (this.playerNameText != null && stats != null)
         {
-            this.playerNameText.text = stats._playerName + " (" + stats.rank + ")";
+            this.playerNameText.text = stats.PlayerName + " (" + stats.rank + ")";
 
 
         }
@@ -51,7 +51,7 @@ public class LeaderBoardDataSpin : NetworkBehaviour
             PlayerStatus playerStatus = PlayerStatus._instance;
             if (playerStatus != null)
             {
-                if (stats.isDead || stats.gameObject.GetComponent<PlayerMovement>().dead)
+                if (stats.Dead || stats.gameObject.GetComponent<PlayerMovement>().dead)
                 {
                     color = deadColor;
                     // Swaps in the dead icon's texture. Nothing here switches it back if the
@@ -70,7 +70,7 @@ public class LeaderBoardDataSpin : NetworkBehaviour
                 {
                     color = FoldedColor;
                 }
-                else if (playerStatus._playerName == stats._playerName)
+                else if (playerStatus._playerName == stats.PlayerName)
                 {
                     color = this.ourColor;
                 }
@@ -108,10 +108,10 @@ public class LeaderBoardDataSpin : NetworkBehaviour
             if (this._lastPlayerObj != stats.gameObject)
             {
                 this._deltaText.text = "";
-                this._deltaAnimator._setTargetToVisible(false);
+                this._deltaAnimator.GetComponent<UIHoverAnimator>()._setTargetToVisible(false);
                 this._lastPlayerObj = stats.gameObject;
             }
-            if (stats.turnObject != null && stats.turnObject.active == true)
+            if (stats.turnLight != null && stats.turnLight.active == true)
             {
                 this.TurnObject.active = true;
             }
@@ -138,7 +138,7 @@ public class LeaderBoardDataSpin : NetworkBehaviour
         if (this._shownSpinPoint != this._lastSpinPoint)
         {
             this._deltaText.text = "";
-            this._deltaAnimator._setTargetToVisible(false);
+            this._deltaAnimator.GetComponent<UIHoverAnimator>()._setTargetToVisible(false);
         }
     }
 

@@ -7,7 +7,7 @@ using TMPro;
 /// Mirror pushes each change to every client, while the remaining fields stay local to each
 /// instance.
 /// </summary>
-public class PlayerStats : NetworkBehaviour
+public partial class PlayerStats : NetworkBehaviour
 {
     /// <summary>
     /// A change to a SyncVar made on a client is not sent to the server and is overwritten by the

@@ -1,5 +1,6 @@
 // Jobs of Cloud Save, Leaderboards and the stats screens: the leaderboards scene signing in and sending
-// each request, Cloud Save's instance after the services start, the stats panel, and the tier request.
+// each request, Cloud Save's instance after the services start, the stats panel, the spin leaderboard's
+// row, and the tier request.
 using System;
 using System.IO;
 using System.Linq;
@@ -66,6 +67,36 @@ namespace Game.Tests
             Transform rank = GameObject.Find("Rank").transform;
             Assert.Equal(new[] { true, true, false, false },
                 Enumerable.Range(0, rank.childCount).Select(i => rank.GetChild(i).gameObject.activeSelf));
+        }
+
+        [Fact]
+        public void SpinRowShowsNameRankPointsAndBadgeAndColoursTheLocalPlayersRow()
+        {
+            LeaderBoardDataSpin row = null;
+            var ours = new Color(0f, 1f, 0f, 1f);
+            var badges = new Il2CppSystem.Collections.Generic.List<Sprite>();
+            badges.Add(new Sprite());
+            badges.Add(new Sprite());
+            EngineLoop.RegisterScene("spin", () =>
+            {
+                new GameObject("Status").AddComponent<PlayerStatus>()._playerName = "Ann";
+                new GameObject("Chat").AddComponent<ChatManager>();
+                var player = new GameObject("Player");
+                var stats = player.AddComponent<PlayerStats>();
+                (stats.PlayerName, stats.rank, stats._uiRank, stats.spinPoint) = ("Ann", 2, 1, 5);
+                player.AddComponent<PlayerMovement>();
+                row = new GameObject("Row").AddComponent<LeaderBoardDataSpin>();
+                (row.player, row.ourColor, row.Ranks) = (player, ours, badges);
+            });
+            EngineLoop.Start("spin");
+            GameObject.Find("Player").GetComponent<PlayerStats>().turnLight.SetActive(false);
+            EngineLoop.Run(2);
+
+            Assert.Equal("Ann (2)", row.playerNameText.text);
+            Assert.Equal("5", row.playerPointText.text);
+            Assert.Equal(ours, row.bg.color);
+            Assert.Same(badges[1], row.CurrentRankImage.sprite);
+            Assert.False(row.TurnObject.activeSelf);
         }
 
         [Fact]
