@@ -119,5 +119,8 @@ public class PlayerStats : NetworkBehaviour
 
     public int _levelIcon;
 
+    [SyncVar]
+    public int level;
+
     public TMP_FontAsset cjkNameFont;
 }

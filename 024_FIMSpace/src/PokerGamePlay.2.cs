@@ -53,7 +53,7 @@ public partial class PokerGamePlay : CharController
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		// Static target, so the instance argument is IntPtr.Zero. The argument slots must stay in
 		// the native parameter order: behaviour, reader, then connection.
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_ChangeHaveCards__NetworkConnectionToClient__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_ChangeHaveCards__NetworkConnectionToClient__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native exception is handed back through exc rather than thrown, so this line is what
 		// turns it into a managed exception. Removing it would let a failed call pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ public partial class PokerGamePlay : CharController
 		void** ptr = null;
 		// The target is this object's native pointer, so the method runs as an instance call on
 		// the native side.
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_ShowAutoInfo_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_ShowAutoInfo_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -89,7 +89,7 @@ public partial class PokerGamePlay : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_ShowAutoInfo_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_ShowAutoInfo_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -104,7 +104,7 @@ public partial class PokerGamePlay : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_ShowAutoInfoRPC_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_ShowAutoInfoRPC_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +117,7 @@ public partial class PokerGamePlay : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_ShowAutoInfoRPC_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_ShowAutoInfoRPC_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -132,7 +132,7 @@ public partial class PokerGamePlay : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_HitTargetCmd_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_HitTargetCmd_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -149,7 +149,7 @@ public partial class PokerGamePlay : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_HitTargetCmd_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_HitTargetCmd_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -167,7 +167,7 @@ public partial class PokerGamePlay : CharController
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(cn);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_SetDeadAnim__NetworkConnectionToClient__GameObject_Protected_Void_NetworkConnectionToClient_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_SetDeadAnim__NetworkConnectionToClient__GameObject_Protected_Void_NetworkConnectionToClient_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -184,7 +184,7 @@ public partial class PokerGamePlay : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_SetDeadAnim__NetworkConnectionToClient__GameObject_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_SetDeadAnim__NetworkConnectionToClient__GameObject_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -199,7 +199,7 @@ public partial class PokerGamePlay : CharController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_NextRound_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_UserCode_NextRound_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -216,7 +216,7 @@ public partial class PokerGamePlay : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_NextRound_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_NextRound_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -233,7 +233,7 @@ public partial class PokerGamePlay : CharController
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
-		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_TakeAimCommand__NetworkConnectionToClient__Boolean__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PokerGamePlay.NativeMethodInfoPtr_InvokeUserCode_TakeAimCommand__NetworkConnectionToClient__Boolean__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -35,16 +35,4 @@ public partial class RouletteGamePlay : CharController
 
     public GameObject RevolverText;
 
-    public TMP_Text Claim;
-
-    [SyncVar]
-    public bool HasInfo;
-
-    public RawImage GunIcon;
-
-    public RawImage EyeIcon;
-
-    public AudioSource voiceSource;
-
-    public List<AudioClip> VoiceClips = new List<AudioClip>();
 }

@@ -8,25 +8,6 @@ using UnityEngine;
 public partial class TexasGamePlay : CharController
 {
     /// <summary>
-    /// The member order fixes the stored integers, with None at 0 and HighCard at 10, so reordering
-    /// would change how stored ranks are read.
-    /// </summary>
-    public enum Ranking
-    {
-        None,
-        RoyalFlush,
-        StraightFlush,
-        FourOfAKind,
-        FullHouse,
-        Flush,
-        Straight,
-        ThreeOfAKind,
-        TwoPairs,
-        OnePair,
-        HighCard,
-    }
-
-    /// <summary>
     /// The wrapper is built around an existing native object pointer; it never allocates a new game
     /// object.
     /// </summary>

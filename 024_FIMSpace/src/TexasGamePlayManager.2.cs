@@ -17,7 +17,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		// The native call writes any managed exception it raises into this slot; it must start as
 		// zero so the next line rethrows only a real failure.
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_WaitforResetRound_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_WaitforResetRound_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A null native result maps to null instead of a wrapper, so callers starting this as a
 		// coroutine must handle null.
@@ -29,7 +29,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator WaitforNextRoundMigration()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_WaitforNextRoundMigration_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_WaitforNextRoundMigration_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
@@ -39,7 +39,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator WaitforNextRound()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_WaitforNextRound_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_WaitforNextRound_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
@@ -51,7 +51,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		// The native object is allocated by the chained constructor first; this call then runs the
 		// native constructor body on it.
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -62,7 +62,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// The method is looked up virtually on the object's runtime class, so an override in a
 		// derived native type is the one invoked.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TexasGamePlayManager.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TexasGamePlayManager.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool; unboxing assumes a non-null result, which a thrown
 		// exception would already have prevented.
@@ -77,7 +77,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 			IntPtr exception = IntPtr.Zero;
 			// Each synced-value getter goes through the native property getter rather than reading
 			// a field, so any logic the native getter applies is preserved.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkSlotLock_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkSlotLock_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -91,7 +91,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 			IntPtr exception = IntPtr.Zero;
 			// The round number is returned as a boxed int and unboxed here; a thrown exception
 			// stops before the unbox.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkTexasRound_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkTexasRound_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -104,7 +104,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		{
 			IntPtr exception = IntPtr.Zero;
 			// The all-in countdown is a float, unboxed the same way as the other synced values.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkCountDownAllIn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkCountDownAllIn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -116,7 +116,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkAllInMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkAllInMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -128,7 +128,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkShowdownActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_get_NetworkShowdownActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -139,7 +139,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 	public unsafe void UserCode_SetOpenCards()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_UserCode_SetOpenCards_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_UserCode_SetOpenCards_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -158,7 +158,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Passing zero as the instance is required for a static native method; the behaviour is
 		// already in the argument array.
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_SetOpenCards_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_SetOpenCards_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -173,7 +173,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_OpenRoundAnim__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_OpenRoundAnim__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -187,7 +187,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_setAllInCountDownImage__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_setAllInCountDownImage__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -200,7 +200,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_setAllInCountDownText__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_setAllInCountDownText__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -211,7 +211,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// This runs the body of the stop-music-and-shadow call on this instance directly; the
 		// static handler below is the path Mirror uses when the call arrives over the network.
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_UserCode_StopMusicAndShadown_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_UserCode_StopMusicAndShadown_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -224,7 +224,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_StopMusicAndShadown_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_StopMusicAndShadown_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -233,7 +233,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 	public unsafe void UserCode_StopShadown()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_UserCode_StopShadown_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_UserCode_StopShadown_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -246,7 +246,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_StopShadown_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_StopShadown_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -261,7 +261,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_OnOffVersusMenu__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_OnOffVersusMenu__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -276,7 +276,7 @@ public partial class TexasGamePlayManager : NetworkBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_SetVersusMenu__GameObject__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_InvokeUserCode_SetVersusMenu__GameObject__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

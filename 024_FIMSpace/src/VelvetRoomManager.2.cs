@@ -72,7 +72,7 @@ public partial class VelvetRoomManager : NetworkBehaviour
     [SyncVar]
     public bool GameStarted = false;
 
-    public TestComposed managerr;
+    public CustomNetworkManager managerr;
 
     public List<GameObject> velvetRoomCharactersList = new ();
   

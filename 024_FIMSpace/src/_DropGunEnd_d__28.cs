@@ -108,7 +108,7 @@ public partial class RouletteGamePlay : CharController
 			nint num = default(nint);
 			// Dispose takes no arguments, so the argument array is null; a native exception lands
 			// in num instead of unwinding.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			// Rethrows a captured native exception as a managed one; without this, failures would
 			// pass unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -121,7 +121,7 @@ public partial class RouletteGamePlay : CharController
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// The native call returns a boxed bool, not a raw value.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Unboxes the native result; this is only reached when no exception was raised, so
 			// num2 holds a valid box.
@@ -137,7 +137,7 @@ public partial class RouletteGamePlay : CharController
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
 				// Calls the native getter rather than reading the field, so any logic in it runs.
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				Il2CppSystem.Object result;
@@ -162,7 +162,7 @@ public partial class RouletteGamePlay : CharController
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// Passes the native Reset through unchanged, including any exception it raises.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -175,7 +175,7 @@ public partial class RouletteGamePlay : CharController
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
 				// Same path as the generic Current, through the non-generic interface slot.
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				Il2CppSystem.Object result;

@@ -155,7 +155,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			{
 				// The native object is allocated in the constructor chain above, and only then is
 				// the native constructor run on it.
-				IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// A native exception is turned into a managed one here, so a failed constructor
 				// never returns a half-built wrapper silently.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -186,7 +186,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
 			// The return value comes back as a boxed native bool and is only valid when no
 			// exception was reported.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__GiveCardPlayer_b__58_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__GiveCardPlayer_b__58_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// The exception check must come before unboxing, since after a native failure the
 			// returned pointer cannot be relied on.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -205,7 +205,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaVersus_b__67_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaVersus_b__67_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -220,7 +220,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaVersus_b__67_1_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaVersus_b__67_1_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -235,7 +235,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaOverall_b__68_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaOverall_b__68_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -248,7 +248,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaOverall_b__68_1_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaOverall_b__68_1_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -261,7 +261,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaOverall_b__68_2_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforKartAcilmaOverall_b__68_2_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -275,7 +275,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__Update_b__69_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__Update_b__69_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -287,7 +287,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__Update_b__69_1_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__Update_b__69_1_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -299,7 +299,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__Update_b__69_2_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__Update_b__69_2_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -312,7 +312,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__Update_b__69_3_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__Update_b__69_3_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -326,7 +326,7 @@ public partial class PokerGamePlayManager : Mirror.NetworkBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforNextRoundMigration_b__72_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(global::PokerGamePlayManager.__c.NativeMethodInfoPtr__WaitforNextRoundMigration_b__72_0_Internal_Boolean_PlayerStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}

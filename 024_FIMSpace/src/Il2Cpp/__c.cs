@@ -24,8 +24,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2Cpp;
-
 public partial class PokerGamePlay : CharController
 {
 	// Nested Types

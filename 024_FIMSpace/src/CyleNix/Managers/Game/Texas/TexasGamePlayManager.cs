@@ -8,8 +8,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace CyleNix.Managers.Game.Texas;
-
 public partial class TexasGamePlayManager(IntPtr ptr) : NetworkBehaviour(ptr)
 {
     /// <summary>

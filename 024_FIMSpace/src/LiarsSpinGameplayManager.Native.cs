@@ -1,0 +1,181 @@
+using System;
+using Il2CppInterop.Runtime;
+
+/// <summary>
+/// Native handles of LiarsSpinGameplayManager that its wrapper members use and no file declared, resolved once by name.
+/// </summary>
+public partial class LiarsSpinGameplayManager
+{
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_ClearSpinText_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CloseDeadSpinUi_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_DeadSpinAnimOpen_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_DeadSpinReveal__String__GameObject_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_LiarUi__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RPC_ResetRoundUi_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_ResetDeadSpinUi_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_ResetLastPlayer_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_ResetTableUi_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RevealCardOpen__Int32__Int32__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_Rpc_BidVoice__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_Rpc_OnPlayerSpin__GameObject_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_Rpc_PlayPenalty__UInt32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SetCurrentTable__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SetDeadSpinText__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SetSlotOk__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SlotOkAnimationPlay__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SpinUiStatus__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_TableUiOpen_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetRpc_InformResultToBettor__NetworkConnection__String__Int32__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_ClearSpinText_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_CloseDeadSpinUi_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_DeadSpinAnimOpen_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_DeadSpinReveal__String__GameObject_Protected_Void_String_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_LiarUi__String_Protected_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_RPC_ResetRoundUi_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_ResetDeadSpinUi_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_ResetLastPlayer_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_ResetTableUi_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_Rpc_OnPlayerSpin__GameObject_Protected_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_SetDeadSpinText__String_Protected_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_TableUiOpen_Protected_Void_0;
+
+	static LiarsSpinGameplayManager()
+	{
+		Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LiarsSpinGameplayManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr);
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_TabMenuSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "TabMenuSfx");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr____LastBetPlayerNetId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "___LastBetPlayerNetId");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr__startWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "_startWatcher");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_bidVoice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "bidVoice");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_burnSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "burnSound");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_currentPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "currentPlayer");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_currentRoundCriterion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "currentRoundCriterion");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_currentRoundCriterionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "currentRoundCriterionId");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_deadSpinResolveDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "deadSpinResolveDelay");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_deadSpinRevealDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "deadSpinRevealDelay");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_deadSpinSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "deadSpinSound");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isCallingLiar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isCallingLiar");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isGameStarted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isGameStarted");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isLieStatus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isLieStatus");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_resetSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "resetSound");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_revealSprites = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "revealSprites");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_ClearSpinText_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_ClearSpinText", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_CloseDeadSpinUi_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_CloseDeadSpinUi", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_DeadSpinAnimOpen_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_DeadSpinAnimOpen", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_DeadSpinReveal__String__GameObject_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_DeadSpinReveal__String__GameObject", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_LiarUi__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_LiarUi__String", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_RPC_ResetRoundUi_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_RPC_ResetRoundUi", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_ResetDeadSpinUi_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_ResetDeadSpinUi", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_ResetLastPlayer_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_ResetLastPlayer", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_ResetTableUi_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_ResetTableUi", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_RevealCardOpen__Int32__Int32__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_RevealCardOpen__Int32__Int32__String", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_Rpc_BidVoice__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_Rpc_BidVoice__Int32", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_Rpc_OnPlayerSpin__GameObject_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_Rpc_OnPlayerSpin__GameObject", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_Rpc_PlayPenalty__UInt32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_Rpc_PlayPenalty__UInt32", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_SetCurrentTable__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_SetCurrentTable__Int32", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_SetDeadSpinText__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_SetDeadSpinText__String", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_SetSlotOk__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_SetSlotOk__Int32", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_SlotOkAnimationPlay__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_SlotOkAnimationPlay__Int32", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_SpinUiStatus__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_SpinUiStatus__Boolean", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_TableUiOpen_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_TableUiOpen", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_InvokeUserCode_TargetRpc_InformResultToBettor__NetworkConnection__String__Int32__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "InvokeUserCode_TargetRpc_InformResultToBettor__NetworkConnection__String__Int32__Boolean", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_ClearSpinText_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_ClearSpinText", "System.Void");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_CloseDeadSpinUi_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_CloseDeadSpinUi", "System.Void");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_DeadSpinAnimOpen_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_DeadSpinAnimOpen", "System.Void");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_DeadSpinReveal__String__GameObject_Protected_Void_String_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_DeadSpinReveal__String__GameObject", "System.Void", "System.String", "UnityEngine.GameObject");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_LiarUi__String_Protected_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_LiarUi__String", "System.Void", "System.String");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_RPC_ResetRoundUi_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_RPC_ResetRoundUi", "System.Void");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_ResetDeadSpinUi_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_ResetDeadSpinUi", "System.Void");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_ResetLastPlayer_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_ResetLastPlayer", "System.Void");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_ResetTableUi_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_ResetTableUi", "System.Void");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_Rpc_OnPlayerSpin__GameObject_Protected_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_Rpc_OnPlayerSpin__GameObject", "System.Void", "UnityEngine.GameObject");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_SetDeadSpinText__String_Protected_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_SetDeadSpinText__String", "System.Void", "System.String");
+		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_TableUiOpen_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_TableUiOpen", "System.Void");
+	}
+
+	public sealed partial class _WaitforNextRoundMigration_d__105
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_playerset;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+	}
+
+	public sealed partial class __c
+	{
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static __c()
+		{
+			Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr);
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9");
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9__103_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9__103_0");
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9__103_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9__103_1");
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9__104_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9__104_0");
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9__104_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9__104_1");
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9__74_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9__74_0");
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9__74_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9__74_1");
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9__93_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9__93_2");
+			LiarsSpinGameplayManager.__c.NativeFieldInfoPtr___9__93_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, "<>9__93_3");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__CoDoSpinRoulette_b__93_2_Internal_Boolean_PlayerStats_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, "<CoDoSpinRoulette>b__93_2", "System.Boolean", "PlayerStats");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__CoDoSpinRoulette_b__93_3_Internal_Boolean_PlayerStats_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, "<CoDoSpinRoulette>b__93_3", "System.Boolean", "PlayerStats");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__GetNextTurnPlayer_b__74_0_Internal_Boolean_PlayerStats_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, "<GetNextTurnPlayer>b__74_0", "System.Boolean", "PlayerStats");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__GetNextTurnPlayer_b__74_1_Internal_Int32_PlayerStats_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, "<GetNextTurnPlayer>b__74_1", "System.Int32", "PlayerStats");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__KillLastPlayer_b__103_0_Internal_Boolean_PlayerStats_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, "<KillLastPlayer>b__103_0", "System.Boolean", "PlayerStats");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__KillLastPlayer_b__103_1_Internal_Int32_PlayerStats_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, "<KillLastPlayer>b__103_1", "System.Int32", "PlayerStats");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__KillProcessEnd_b__104_0_Internal_Boolean_PlayerStats_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, "<KillProcessEnd>b__104_0", "System.Boolean", "PlayerStats");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__KillProcessEnd_b__104_1_Internal_Boolean_PlayerStats_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, "<KillProcessEnd>b__104_1", "System.Boolean", "PlayerStats");
+			LiarsSpinGameplayManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+	}
+}

@@ -1,0 +1,478 @@
+using System;
+using Il2CppInterop.Runtime;
+
+/// <summary>
+/// Native handles of TexasGamePlayManager that its wrapper members use and no file declared, resolved once by name.
+/// </summary>
+public partial class TexasGamePlayManager
+{
+	private static readonly IntPtr NativeFieldInfoPtr_AllInCountDownImage;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AllInCountDownImageSingle;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AllInCountDownText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AllInKey;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AllInMode;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AllInMusic;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AllTableCards;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BlurMaterial;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BulletUI;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CardMaterials;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CardSprites;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CardSpritesSwitch;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CountDownAllIn;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Deste;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DonerAnimator;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DonerCards;
+
+	private static readonly IntPtr NativeFieldInfoPtr_FoldButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GodSaved;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GodSavedLight;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GodSavedNameText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GodSavedSfx;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HintTable;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Info;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LastInfo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LastInfoPlayerName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LastTurnText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OpenCards;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OpenCardsParent;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OpenTableCards;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PokerTableAnimator;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PokerTableItems;
+
+	private static readonly IntPtr NativeFieldInfoPtr_RankSprites;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ResetAnim;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ResetCards;
+
+	private static readonly IntPtr NativeFieldInfoPtr_RoundAnim;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ShowdownActive;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ShowdownMusic;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SlotLock;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SlotOkAnimator;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SwitchCardSelectSfx;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SwitchCardSfx;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SwitchCardsImages;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SwitchCardsMenu;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SwitchKey;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TabMenuSfx;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TexasGame;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TexasGamePlayUI;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TexasGameUI;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TexasRound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TurnText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VersusMenu;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VersusRoundCards;
+
+	private static readonly IntPtr NativeFieldInfoPtr_WinStats;
+
+	private static readonly IntPtr NativeFieldInfoPtr_WinnerSprites;
+
+	private static readonly IntPtr NativeFieldInfoPtr_YouAreIn;
+
+	private static readonly IntPtr NativeFieldInfoPtr_YouAreOut;
+
+	private static readonly IntPtr NativeFieldInfoPtr_YourTurnUI;
+
+	private static readonly IntPtr NativeFieldInfoPtr_allinfnished;
+
+	private static readonly IntPtr NativeFieldInfoPtr_clips;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentplayer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_gamestart;
+
+	private static readonly IntPtr NativeFieldInfoPtr_manager;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reseted;
+
+	private static readonly IntPtr NativeFieldInfoPtr_winstatslot;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AllInEnd_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckAllIn_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CompareEqualRankHands_Private_Int32_TexasGamePlay_TexasGamePlay_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CompareFlush_Private_Int32_List_1_TexasCard_List_1_TexasCard_type_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CompareFullHouse_Private_Int32_List_1_TexasCard_List_1_TexasCard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CompareGroupThenKickers_Private_Int32_List_1_IGrouping_2_Int32_TexasCard_List_1_IGrouping_2_Int32_TexasCard_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CompareGroup_Private_Int32_List_1_IGrouping_2_Int32_TexasCard_List_1_IGrouping_2_Int32_TexasCard_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CompareHighCards_Private_Int32_List_1_TexasCard_List_1_TexasCard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CompareStraight_Private_Int32_List_1_TexasCard_List_1_TexasCard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBestFullHouse_Private_ValueTuple_2_Int32_Int32_List_1_TexasCard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetBestStraightHighCard_Private_Int32_List_1_TexasCard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetFlushSuitFromBoardAndHand_Private_type_List_1_TexasCard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPairValue_Private_Int32_List_1_TexasCard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GiveCardPlayer_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GiveTurnTexas_Public_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GiveTurn_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_ClientRpc;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_OnOffVersusMenu__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_OpenRoundAnim__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_PauseMusic_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_PlayResetAnim__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_ResetObject__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_ResetOpenCardOpen_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SetOpenCardOpenALL_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SetOpenCardOpen__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SetOpenCards_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_SetVersusMenu__GameObject__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_StopMusicAndShadown_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_StopShadown_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_UnPauseMusic_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_setAllInCountDownImage__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_setAllInCountDownText__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_setOk__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnOffVersusMenu_Private_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OpenRoundAnim_Private_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PauseMusic_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PlayResetAnim_Private_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResetObject_Private_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResetOpenCardOpen_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResetRound_Public_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SerializeSyncVars_Public_Virtual_Void_NetworkWriter_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetOpenAllCards_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetOpenCardOpenALL_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetOpenCardOpen_Private_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetOpenCards_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetVersusMenu_Private_Void_GameObject_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetWinnersMenu_Private_Void_PlayerStats_List_1_PlayerStats_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShuffleDeste_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StartVersus_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StopMusicAndShadown_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StopShadown_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UnPauseMusic_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_ClientRpc;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_OnOffVersusMenu__Boolean_Protected_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_OpenRoundAnim__Int32_Protected_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_PauseMusic_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_PlayResetAnim__Int32_Protected_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_ResetObject__Boolean_Protected_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_ResetOpenCardOpen_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_SetOpenCardOpenALL_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_SetOpenCardOpen__Int32_Protected_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_SetOpenCards_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_SetVersusMenu__GameObject__Int32__Int32__Int32_Protected_Void_GameObject_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_StopMusicAndShadown_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_StopShadown_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_UnPauseMusic_Protected_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_setAllInCountDownImage__Boolean_Protected_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_setAllInCountDownText__Boolean_Protected_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UserCode_setOk__Int32_Protected_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitAnimAndGiving_Private_IEnumerator_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitForFolds_Private_IEnumerator_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitForMusicUnpause_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforCardOpenFirst_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforCardOpen_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforCompare_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforGiveTurn_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforNextRoundMigration_Public_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforNextRound_Public_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforNextRoundd_Private_IEnumerator_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforReload_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforResetAnim_Private_IEnumerator_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforResetClose_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforResetRound_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforRoundAnimFirst_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforShuffle_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WaitforVersus_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_NetworkAllInMode_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_NetworkCountDownAllIn_Public_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_NetworkShowdownActive_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_NetworkSlotLock_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_NetworkTexasRound_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_setAllInCountDownImage_Private_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_setAllInCountDownText_Private_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_setOk_Private_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_NetworkAllInMode_Public_set_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_NetworkCountDownAllIn_Public_set_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_NetworkShowdownActive_Public_set_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_NetworkSlotLock_Public_set_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_NetworkTexasRound_Public_set_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waiforallincloose_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforAllInMode_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforDonerAnim_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforHaveCards_Private_IEnumerator_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforNoLook_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforOpenCards_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforReset_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforRoundAnim_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforShow_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforStopMusic_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforVersusMenu_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforVersusOff_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforcardcloose_Private_IEnumerator_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_waitforresetround_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_watiforGiveCard_Private_IEnumerator_0;
+
+	public sealed partial class _WaitAnimAndGiving_d__122
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr_player;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+	}
+
+	public sealed partial class _WaitForMusicUnpause_d__124
+	{
+		static _WaitForMusicUnpause_d__124()
+		{
+			Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TexasGamePlayManager>.NativeClassPtr, "<WaitForMusicUnpause>d__124");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr);
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, "<>1__state");
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, "<>2__current");
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, "<>4__this");
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			TexasGamePlayManager._WaitForMusicUnpause_d__124.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitForMusicUnpause_d__124>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+		}
+	}
+
+	public sealed partial class _WaitforCardOpenFirst_d__107
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+	}
+
+	public sealed partial class _WaitforNextRoundd_d__105
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_shortt;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+	}
+
+	public sealed partial class _WaitforResetAnim_d__71
+	{
+		static _WaitforResetAnim_d__71()
+		{
+			Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TexasGamePlayManager>.NativeClassPtr, "<WaitforResetAnim>d__71");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr);
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, "<>1__state");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, "<>2__current");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, "<>4__this");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeFieldInfoPtr_first = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, "first");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			TexasGamePlayManager._WaitforResetAnim_d__71.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TexasGamePlayManager._WaitforResetAnim_d__71>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+		}
+	}
+}
