@@ -23,7 +23,10 @@ public static class LobbyScene
     private static int nextClient = 1;
 
     [Scene("lobby", Order = 2)]
-    private static void Build()
+    private static void Build() => Objects(true);
+
+    /// <summary>The lobby's objects; the menu scene holds them too, as a client (no server timeout).</summary>
+    public static void Objects(bool server)
     {
         Stats ??= new Servers.StatsServer();
         Edgegap ??= new Servers.EdgegapServer();
@@ -34,11 +37,14 @@ public static class LobbyScene
 
         var go = new GameObject("LobbyController");
         var manager = go.AddComponent<CustomNetworkManager>();
-        manager.Server = true;
+        manager.Server = server;
         manager.LobbyName = "Lobby";
         manager.playerPrefab = PlayerPrefab(prefabs.transform);
         Own(manager, "GamePlayerPrefab", manager.playerPrefab.GetComponent<PlayerObjectController>());
         manager.VisualNetworkman = new GameObject("VisualNetworkman").transform;
+        var slots = new LobbyExtension.LobbyScene { Lobbyname = "Lobby" };
+        for (int i = 1; i <= 8; i++) slots.SlotNumbers.Add(new SceneSlot { Lobbyname = "Lobby", SlotName = "Slot" + i, Desc = "Slot " + i });
+        manager.LobbyScenes.Add(slots);
         Own(manager, "stopper", go.AddComponent<EdgegapSelfStop>());
         manager.stopper.url = Edgegap.Url + "v1/self/stop/deployment";
         manager.stopper.token = "self-stop-token";
@@ -128,7 +134,7 @@ public static class LobbyScene
         card.transform.SetParent(player.transform, false);
         for (int i = 0; i < 3; i++) Text(card, "Line" + i);
         player.AddComponent<NetworkIdentity>();
-        player.AddComponent<PlayerObjectController>();
+        player.AddComponent<PlayerObjectController>().LobbyScene = "Lobby";
         player.AddComponent<PlayerStats>();
         player.AddComponent<ChatNetwork>();
         return player;
@@ -175,7 +181,7 @@ public static class LobbyScene
 
     /// <summary>Lets real time pass with the frames (1 ms each), as the engine's frames take time, so that replies
     /// of the HTTP stand-ins arrive within the frames the host runs.</summary>
-    private sealed class FramePace : MonoBehaviour
+    public sealed class FramePace : MonoBehaviour
     {
         private void Update() => System.Threading.Thread.Sleep(1);
     }
