@@ -158,4 +158,9 @@ public partial class VelvetRoomManager : NetworkBehaviour
     bool rankedempty;
 
     int currentspawnslot;
+
+    private void Awake()
+    {
+        Instance = this;
+    }
 }

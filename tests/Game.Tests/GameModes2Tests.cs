@@ -1,0 +1,71 @@
+// Jobs of the game-mode scenes (part two): the poker, Texas, spin and roulette tables start as host with their
+// native classes; the velvet room's head-look and level.
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class GameModes2Tests : EngineTest
+    {
+        private static VelvetGamePlay LocalVelvetPlayer()
+        {
+            Player.Start("velvet");
+            EngineLoop.Run(2);
+            return Manager.Instance.GetLocalPlayer().GetComponent<VelvetGamePlay>();
+        }
+
+        [Fact]
+        public void WrapperTablesAreHostedWithTheirPlayersAndRunWithoutErrors()
+        {
+            var log = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(log);
+            try
+            {
+                foreach (var (scene, mode, player) in new[] { ("poker", CustomNetworkManager.GameMode.LiarsPoker, typeof(PokerGamePlay)),
+                    ("texas", CustomNetworkManager.GameMode.LiarsTexas, typeof(TexasGamePlay)),
+                    ("spin", CustomNetworkManager.GameMode.LiarsSpin, typeof(SpinGamePlay)),
+                    ("roulette", CustomNetworkManager.GameMode.VelvetRoom, typeof(RouletteGamePlay)) })
+                {
+                    EngineLoop.Reset();
+                    Player.Start(scene);
+                    EngineLoop.Run(10);
+                    Assert.Equal(mode, Manager.Instance.mode);
+                    Assert.NotNull(Manager.Instance.GetLocalPlayer().GetComponent(player));
+                }
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.DoesNotContain("Exception:", log.ToString());
+        }
+
+        [Fact]
+        public void VelvetHeadTurnsWithTheMouseAndStopsAtItsLimit()
+        {
+            VelvetGamePlay look = LocalVelvetPlayer();
+            EngineLoop.SetAxis("Mouse X", 2f);
+            EngineLoop.SetAxis("Mouse Y", -1f);
+            EngineLoop.Run(5);
+            Assert.Equal(10f, look._cinemachineTargetYaw);
+            Assert.Equal(5f, look._cinemachineTargetPitch);
+
+            EngineLoop.Run(100);
+            Assert.Equal(look.MaxY + 2f, look._cinemachineTargetYaw);
+            Assert.Equal(look.MaxX + 1f, look._cinemachineTargetPitch);
+            Assert.Equal(Quaternion.Euler(look.MaxX + 1f, look.MaxY + 2f, 0f), look.HeadPivot.rotation);
+        }
+
+        [Fact]
+        public void VelvetTakesThePlayersLevelThroughSetLevel()
+        {
+            VelvetGamePlay look = LocalVelvetPlayer();
+            look.playerStats.level = 7;
+            EngineLoop.Run(1);
+            Assert.Equal(7, look.level);
+        }
+    }
+}
