@@ -2,10 +2,26 @@ using System;
 using Il2CppInterop.Runtime;
 
 /// <summary>
-/// Native handles of SpinGamePlay that its wrapper members use and no file declared, resolved once by name.
+/// Native handles of SpinGamePlay that its wrapper members use: declared here where no file declared them, and
+/// resolved once by name where no static constructor resolved them (the code holds no token for them).
 /// </summary>
 public partial class SpinGamePlay
 {
+	/// <summary>
+	/// Wraps a native player (the constructor the left-out copy SpinGamePlay.4 held).
+	/// </summary>
+	public SpinGamePlay(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// A player made in managed code (a scene's component); its native block comes with first use.
+	/// </summary>
+	public SpinGamePlay()
+	{
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_BidVoice__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CallLiar_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;

@@ -2,7 +2,8 @@ using System;
 using Il2CppInterop.Runtime;
 
 /// <summary>
-/// Native handles of TexasGamePlay that its wrapper members use and no file declared, resolved once by name.
+/// Native handles of TexasGamePlay that its wrapper members use: declared here where no file declared them, and
+/// resolved once by name where no static constructor resolved them (the code holds no token for them).
 /// </summary>
 public partial class TexasGamePlay
 {

@@ -2,10 +2,14 @@ using System;
 using Il2CppInterop.Runtime;
 
 /// <summary>
-/// Native handles of VelvetRoomManager that its wrapper members use and no file declared, resolved once by name.
+/// Native handles of VelvetRoomManager that its wrapper members use: declared here where no file declared them, and
+/// resolved once by name where no static constructor resolved them (the code holds no token for them).
 /// </summary>
 public partial class VelvetRoomManager
 {
+	/// <summary>
+	/// Wraps a native room (the constructor the left-out copy VelvetRoomManager.3 held).
+	/// </summary>
 	public VelvetRoomManager(IntPtr pointer)
 		: base(pointer)
 	{
