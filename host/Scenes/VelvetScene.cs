@@ -21,7 +21,9 @@ internal static class VelvetScene
         look.customNetworkManager = room.managerr;
         look.HeadPivot = new GameObject("Head").transform;
         look.HeadPivot.SetParent(look.transform, false);
-        look.HeadMeshes = new List<GameObject> { look.HeadPivot.gameObject };
+        var mesh = new GameObject("HeadMesh");
+        mesh.transform.SetParent(look.HeadPivot, false);
+        look.HeadMeshes = new List<GameObject> { mesh };
         look.LookSensivty = 1f;
         look.MinY = -60f;
         look.MaxY = 60f;

@@ -60,6 +60,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void VelvetShowsTheVrCameraInsteadOfTheHeadWhileTheHeadIsOff()
+        {
+            VelvetGamePlay look = LocalVelvetPlayer();
+            Assert.False(look.VRCamera.activeSelf);
+            Assert.True(look.HeadMeshes[0].activeSelf);
+
+            look.HeadPivot.gameObject.SetActive(false);
+            EngineLoop.Run(1);
+            Assert.True(look.VRCamera.activeSelf);
+            Assert.False(look.HeadMeshes[0].activeSelf);
+        }
+
+        [Fact]
         public void VelvetTakesThePlayersLevelThroughSetLevel()
         {
             VelvetGamePlay look = LocalVelvetPlayer();
