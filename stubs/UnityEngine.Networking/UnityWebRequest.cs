@@ -42,9 +42,14 @@ namespace UnityEngine.Networking
 
         public Dictionary<string, string> GetResponseHeaders() => responseHeaders;
 
+        /// <summary>Requests sent and not yet done (the host lets real time pass while there are any).</summary>
+        public static int InFlight => inFlight;
+        private static int inFlight;
+
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
             var operation = new UnityWebRequestAsyncOperation(this);
+            Interlocked.Increment(ref inFlight);
             _ = Send(operation);
             return operation;
         }
@@ -78,7 +83,8 @@ namespace UnityEngine.Networking
                 error = e.Message;
             }
             isDone = true;
-            operation.Finish();
+            try { operation.Finish(); }
+            finally { Interlocked.Decrement(ref inFlight); }
         }
 
         /// <summary>The sections as a multipart/form-data body with this boundary.</summary>
