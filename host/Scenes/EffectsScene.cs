@@ -17,7 +17,7 @@ public static class EffectsScene
         typeof(PlayAudioEnable), typeof(PlayingAudioLogger), typeof(RandomAudioClipPlayer), typeof(RandomSfx),
         typeof(SovietCardChanger), typeof(SpriteFlipbook), typeof(UIImageSequencePlayer),
         typeof(Joystick), typeof(MobileControlRig), typeof(InputAxisScrollbar),
-        typeof(ThirdPersonUserControl), typeof(AICharacterControl), typeof(DancerManager),
+        typeof(ThirdPersonUserControl), typeof(AICharacterControl), typeof(DancerManager), typeof(BetAnimEvent),
     };
 
     [Scene("effects")]
