@@ -6,6 +6,9 @@ using System.Linq;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
+using UnityEngine.InputSystem.Controls;
+using UnityEngine.InputSystem.XInput;
 using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 
@@ -17,7 +20,7 @@ public static class Player
     public const int FramesPerPress = 10;
 
     public const string PressHelp = "key:KEYCODE (e.g. key:Space), click:OBJECT (pointer click on the active object of that name), " +
-        "axis:NAME=VALUE (e.g. axis:Mouse X=2), wait:SECONDS";
+        "axis:NAME=VALUE (e.g. axis:Mouse X=2), pad:BUTTON (a gamepad button for one frame, e.g. pad:DpadRight), wait:SECONDS";
 
     /// <summary>A fresh engine with the host's scenes registered and the scene started.</summary>
     public static void Start(string scene)
@@ -73,6 +76,8 @@ public static class Player
                 string[] axis = arg.Split('=', 2);
                 EngineLoop.SetAxis(axis[0], float.Parse(axis[1], CultureInfo.InvariantCulture));
                 return 0;
+            case "pad":
+                return PadPress(Enum.Parse<GamepadButtonEffect.GamepadButtonType>(arg, true));
             case "wait":
                 return RunFrames((int)Math.Ceiling(float.Parse(arg, CultureInfo.InvariantCulture) / Time.frameStep));
             default:
@@ -95,6 +100,32 @@ public static class Player
         foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>()) handler.OnPointerClick(data);
     }
 
+    /// <summary>A gamepad button down for one frame, as the Input System reports it, on the current pad (an
+    /// XInput pad is plugged in on first use); returns the frame it ran.</summary>
+    private static int PadPress(GamepadButtonEffect.GamepadButtonType button)
+    {
+        var pad = Gamepad.current ?? InputSystem.AddDevice<XInputController>();
+        ButtonControl control = button switch
+        {
+            GamepadButtonEffect.GamepadButtonType.A => pad.aButton,
+            GamepadButtonEffect.GamepadButtonType.B => pad.bButton,
+            GamepadButtonEffect.GamepadButtonType.X => pad.xButton,
+            GamepadButtonEffect.GamepadButtonType.Y => pad.yButton,
+            GamepadButtonEffect.GamepadButtonType.LB => pad.leftShoulder,
+            GamepadButtonEffect.GamepadButtonType.RB => pad.rightShoulder,
+            GamepadButtonEffect.GamepadButtonType.RT => pad.rightTrigger,
+            GamepadButtonEffect.GamepadButtonType.LT => pad.leftTrigger,
+            GamepadButtonEffect.GamepadButtonType.DpadRight => pad.dpad.right,
+            GamepadButtonEffect.GamepadButtonType.DpadLeft => pad.dpad.left,
+            GamepadButtonEffect.GamepadButtonType.DpadDown => pad.dpad.down,
+            _ => pad.dpad.up
+        };
+        control.Press();
+        int frames = RunFrames(1);
+        control.Release();
+        return frames;
+    }
+
     private static (string Kind, string Arg) Parse(string press)
     {
         string[] parts = press.Split(':', 2);
@@ -102,6 +133,7 @@ public static class Player
         {
             "key" => Enum.TryParse<KeyCode>(parts[1], true, out _),
             "axis" => parts[1].Split('=').Length == 2 && float.TryParse(parts[1].Split('=')[1], NumberStyles.Float, CultureInfo.InvariantCulture, out _),
+            "pad" => Enum.TryParse<GamepadButtonEffect.GamepadButtonType>(parts[1], true, out _),
             "wait" => float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out _),
             "click" => true,
             _ => false

@@ -1,8 +1,9 @@
 // Scene "menu", the main menu the intro loads: settings (the settings manager and screen, the FPS, quality
-// and language selectors, a settings switch), the skin carousel, the music player and the menu's other
-// screens, as the scene file would hold them. Presses: click:FpsLeft/FpsRight, QualityLeft/QualityRight,
-// LanguageLeft/LanguageRight, SkinLeft/SkinRight, MusicPlayStop, SaveSettings; key:A/D step the skins
-// once the store is selected. Shown texts are printed when they change.
+// and language selectors, a settings switch), the skin carousel, the music player, the gamepad hub with a
+// button hint and the menu's other screens, as the scene file would hold them. Presses: click:FpsLeft/
+// FpsRight, QualityLeft/QualityRight, LanguageLeft/LanguageRight, SkinLeft/SkinRight, MusicPlayStop,
+// SaveSettings; pad:DpadRight (the hint under the settings flashes); key:A/D step the skins once the store
+// is selected. Shown texts are printed when they change.
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
@@ -34,9 +35,14 @@ internal static class MenuScene
         var fullScreen = new GameObject("FullScreenSwitch");
         fullScreen.transform.SetParent(settings.transform, false);
         fullScreen.AddComponent<SwitchHandler>().toggle.isOn = true;
-        Skins();
+        SkinManager skins = Skins();
         var music = new GameObject("Music").AddComponent<MusicManager>();
         Button(music.gameObject, "MusicPlayStop").onClick.AddListener(music.PlayStop);
+        var pad = new GameObject("GamepadManager").AddComponent<GamepadManager>();
+        pad.musicManager = music;
+        pad.skinManager = skins;
+        pad.ChangeSettings = change;
+        Picture(settings, "PadRightHint").gameObject.AddComponent<GamepadButtonEffect>().buttonType = GamepadButtonEffect.GamepadButtonType.DpadRight;
         var screens = new GameObject("MenuScreens");
         foreach (System.Type screen in new[] { typeof(Options), typeof(Qualitytext), typeof(LanguageHolder), typeof(HintManager),
             typeof(DialogUI), typeof(TableStories), typeof(NameRowUI), typeof(Slot), typeof(WaitingAnim), typeof(TextAnim),
@@ -91,7 +97,7 @@ internal static class MenuScene
 
     /// <summary>The store's carousel: one picture, name and voice per character, and one unlocked skin
     /// (named "0") for each.</summary>
-    private static void Skins()
+    private static SkinManager Skins()
     {
         var go = new GameObject("SkinStore");
         go.AddComponent<AudioSource>();
@@ -149,6 +155,7 @@ internal static class MenuScene
         skins.rightButton.onClick.AddListener(skins.ChangeSkinRight);
         skins.leftButton = Button(go, "SkinLeft");
         skins.leftButton.onClick.AddListener(skins.ChangeSkinLeft);
+        return skins;
     }
 
     private static Il2CppSystem.Collections.Generic.List<GameObject> SkinList(GameObject parent, string character,

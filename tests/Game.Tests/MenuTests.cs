@@ -1,4 +1,5 @@
-// Jobs of the menu scene: the FPS selector (and its other modes), the language selector, the skin carousel.
+// Jobs of the menu scene: the FPS selector (and its other modes), the language selector, the gamepad
+// button effect, the skin carousel.
 using UnityEngine;
 using UnityEngine.Localization.Settings;
 using UnityEngine.SceneManagement;
@@ -64,6 +65,19 @@ namespace Game.Tests
             Player.Click("LanguageLeft");
             Assert.Equal("Low", Shown("QualitySelector"));
             Assert.Equal("YES", indicator.text);
+        }
+
+        [Fact]
+        public void GamepadButtonEffectFlashesOnItsButtonOnly()
+        {
+            StartMenu();
+            var hint = GameObject.Find("PadRightHint").GetComponent<UnityEngine.UI.Image>();
+            Player.Deliver("pad:DpadLeft");
+            Assert.Equal(1f, hint.color.a);
+            Player.Deliver("pad:DpadRight");
+            Assert.Equal(0.5f, hint.color.a);
+            RunSeconds(0.4f);
+            Assert.Equal(1f, hint.color.a);
         }
 
         [Fact]
