@@ -1,10 +1,10 @@
 // Scene "menu", the main menu the intro loads: settings (the settings manager and screen, the FPS, quality
 // and language selectors, a settings switch), the skin carousel, the music player, the gamepad hub with a
 // button hint, the menu's other screens and the lobby's objects (LobbyScene.Objects, as a client), as the
-// scene file would hold them. Presses: click:FpsLeft/
-// FpsRight, QualityLeft/QualityRight, LanguageLeft/LanguageRight, SkinLeft/SkinRight, MusicPlayStop,
-// SaveSettings; pad:DpadRight (the hint under the settings flashes); key:A/D step the skins once the store
-// is selected. Shown texts are printed when they change.
+// scene file would hold them. Presses: click:FpsLeft/FpsRight, QualityLeft/QualityRight, LanguageLeft/
+// LanguageRight, SkinLeft/SkinRight, MusicPlayStop, SaveSettings; pad:DpadRight (the hint under the
+// settings flashes); key:A/D step the skins once the store is selected. Shown texts are printed when they
+// change.
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
