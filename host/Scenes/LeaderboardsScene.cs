@@ -1,19 +1,25 @@
 // Scene "leaderboards": the Leaderboards sample with one button a request, wired to its methods as the
 // scene's button events are, the leaderboard data screen (LeaderBoardDataSetter) and the stats panels
-// (Statsui, and Statsuimini with its rank label, stars and XP text).
+// (Statsui, and Statsuimini with its rank label, stars and XP text). The Leaderboards server runs on this
+// machine.
 using Crewmate;
 using TMPro;
+using Unity.Services.Leaderboards;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 
-internal static class LeaderboardsScene
+public static class LeaderboardsScene
 {
     public const int Stars = 4;
+
+    public static Servers.LeaderboardsServer Server;
 
     [Scene("leaderboards")]
     private static void Build()
     {
+        Server ??= new Servers.LeaderboardsServer();
+        LeaderboardsServiceInternal.BasePath = Server.Url;
         var sample = new GameObject("LeaderboardsSample").AddComponent<LeaderboardsSample>();
         AddButton("AddScore", sample.AddScore);
         AddButton("GetScores", sample.GetScores);

@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Unity.Services.Authentication;
 using Unity.Services.CloudSave;
 using Unity.Services.Leaderboards.Internal.Leaderboards;
@@ -31,17 +32,21 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SampleSignsInAndEachRequestReachesTheServiceOrLogsItsError()
+        public void SampleSignsInAddsAScoreAndAsksForScoresAndVersionsLoggingTheErrors()
         {
             string[] requests = { "AddScore", "GetScores", "GetPaginatedScores", "GetPlayerScore", "GetPlayerRange",
                 "GetScoresByPlayerIds", "GetVersions", "GetVersionScores", "GetPaginatedVersionScores", "GetPlayerVersionScore" };
             string log = RunLeaderboards(requests.Select(r => "click:" + r).ToArray());
 
             Assert.True(AuthenticationService.Instance.IsSignedIn);
-            // The runtime holds no Leaderboards service object, so LeaderboardsService.Instance is null: the
-            // requests the sample guards end quietly, the other five log their error.
-            Assert.Equal(5, log.Split('\n').Count(l => l.Contains("Exception: System.NullReferenceException")));
-            Assert.Contains("ran 600 frames", log);
+            // The requests go out over HTTP as the frames run; the last may still be on its way.
+            SpinWait.SpinUntil(() => { lock (LeaderboardsScene.Server.Received) return LeaderboardsScene.Server.Received.Count >= 10; }, 5000);
+            Assert.Equal(5.0, LeaderboardsScene.Server.Scores[LeaderboardsSample.LeaderboardId][AuthenticationService.Instance.PlayerId]);
+            var sent = LeaderboardsScene.Server.Received.Select(r => r.Method + " " + r.PathAndQuery.Split("/leaderboards/")[1]).ToList();
+            Assert.Contains($"GET ABCLEADERBOARD/scores/players/{AuthenticationService.Instance.PlayerId}/range?rangeLimit=3", sent);
+            Assert.Equal(10, sent.Count);
+            // No version was ever archived: the version requests are not found; the sample guards all three.
+            Assert.DoesNotContain("Exception", log);
         }
 
         [Fact]

@@ -1,0 +1,59 @@
+// Stand-in for Unity's Leaderboards service (a host) behind the Leaderboards SDK: it keeps each player's
+// latest score per leaderboard and answers the score, range, by-player-ids and version requests from
+// them; a leaderboard has no archived versions, so a version's scores are not found, and a request
+// without a player token is unauthorized.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Servers
+{
+    public sealed class LeaderboardsServer : StandInHttpServer
+    {
+        public readonly Dictionary<string, Dictionary<string, double>> Scores = new Dictionary<string, Dictionary<string, double>>();
+
+        protected override (int Status, string Body) Answer(string method, HttpListenerRequest request, string body)
+        {
+            if (request.Headers["Authorization"]?.StartsWith("Bearer ") != true) return Problem(401, "a player token is required");
+            string[] path = request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray();
+            int at = Array.IndexOf(path, "leaderboards");
+            if (at < 0 || at + 2 >= path.Length) return Problem(404, "no such endpoint");
+            if (!Scores.TryGetValue(path[at + 1], out var board)) Scores[path[at + 1]] = board = new Dictionary<string, double>();
+            string[] rest = path.Skip(at + 2).ToArray();
+            var ranked = board.OrderByDescending(s => s.Value).Select((s, i) => new { playerId = s.Key, rank = i, score = s.Value }).ToList();
+            switch (rest)
+            {
+                case ["scores"] when method == "GET":
+                    int offset = int.TryParse(request.QueryString["offset"], out int o) ? o : 0;
+                    int limit = int.TryParse(request.QueryString["limit"], out int l) ? l : 10;
+                    return (200, JsonConvert.SerializeObject(new { offset, limit, total = ranked.Count, results = ranked.Skip(offset).Take(limit) }));
+                case ["scores", "players", var player] when method == "POST":
+                    board[player] = (double)JObject.Parse(body)["score"];
+                    return (200, JsonConvert.SerializeObject(new { playerId = player, score = board[player] }));
+                case ["scores", "players", var player] when method == "GET":
+                    var entry = ranked.FirstOrDefault(e => e.playerId == player);
+                    return entry == null ? Problem(404, "the player has no score") : (200, JsonConvert.SerializeObject(entry));
+                case ["scores", "players", var player, "range"] when method == "GET":
+                    int index = ranked.FindIndex(e => e.playerId == player);
+                    if (index < 0) return Problem(404, "the player has no score");
+                    int around = int.TryParse(request.QueryString["rangeLimit"], out int r) ? r : 5;
+                    return (200, JsonConvert.SerializeObject(new { results = ranked.Skip(Math.Max(0, index - around)).Take(2 * around + 1) }));
+                case ["scores", "player-ids"] when method == "POST":
+                    var ids = JObject.Parse(body)["playerIds"]?.ToObject<List<string>>() ?? new List<string>();
+                    return (200, JsonConvert.SerializeObject(new { results = ranked.Where(e => ids.Contains(e.playerId)),
+                        playerIdsNotFound = ids.Where(id => !board.ContainsKey(id)) }));
+                case ["versions"] when method == "GET":
+                    return (200, JsonConvert.SerializeObject(new { results = Array.Empty<object>() }));
+                case ["versions", ..]:
+                    return Problem(404, "the leaderboard has no such version");
+                default:
+                    return Problem(404, "no such endpoint");
+            }
+        }
+
+        private static (int, string) Problem(int status, string detail) => (status, JsonConvert.SerializeObject(new { status, detail }));
+    }
+}
