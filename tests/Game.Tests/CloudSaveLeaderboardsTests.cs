@@ -5,8 +5,10 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Unity.Services.Authentication;
 using Unity.Services.CloudSave;
+using Unity.Services.CloudSave.Internal;
 using Unity.Services.Leaderboards.Internal.Leaderboards;
 using UnityEngine;
 using Xunit;
@@ -50,12 +52,26 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void CloudSaveInstanceIsSetOnceServicesInitialiseAndReachesTheRuntime()
+        public async Task CloudSaveSavesListsLoadsAndDeletesThePlayersItemsOnItsServer()
         {
             RunLeaderboards();
+            var server = new Servers.CloudSaveServer();
+            DataServiceInternal.BasePath = server.Url;
+            IDataService data = CloudSaveService.Instance.Data;
+            var items = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            items.Add("coins", "5");
+            items.Add("level", "3");
 
-            Assert.NotNull(CloudSaveService.Instance);
-            Assert.Null(CloudSaveService.Instance.Data);
+            await data.ForceSaveAsync(items);
+            await data.ForceDeleteAsync("level");
+            var keys = await data.RetrieveAllKeysAsync();
+            var loaded = await data.LoadAllAsync();
+            server.Stop();
+
+            Assert.Equal(new[] { "coins" }, Enumerable.Range(0, keys.Count).Select(i => keys[i]));
+            Assert.Equal("5", loaded["coins"]);
+            Assert.False(loaded.ContainsKey("level"));
+            Assert.Equal("5", server.Items[AuthenticationService.Instance.PlayerId]["coins"]);
             Assert.Null(CloudSaveService.Instance.Files);
         }
 
