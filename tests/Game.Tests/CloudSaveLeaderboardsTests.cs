@@ -4,8 +4,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Unity.Services.Authentication;
 using Unity.Services.CloudSave;
+using Unity.Services.CloudSave.Internal;
 using Unity.Services.Leaderboards.Internal.Leaderboards;
 using UnityEngine;
 using Xunit;
@@ -31,26 +34,44 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SampleSignsInAndEachRequestReachesTheServiceOrLogsItsError()
+        public void SampleSignsInAddsAScoreAndAsksForScoresAndVersionsLoggingTheErrors()
         {
             string[] requests = { "AddScore", "GetScores", "GetPaginatedScores", "GetPlayerScore", "GetPlayerRange",
                 "GetScoresByPlayerIds", "GetVersions", "GetVersionScores", "GetPaginatedVersionScores", "GetPlayerVersionScore" };
             string log = RunLeaderboards(requests.Select(r => "click:" + r).ToArray());
 
             Assert.True(AuthenticationService.Instance.IsSignedIn);
-            // The runtime holds no Leaderboards service object, so LeaderboardsService.Instance is null: the
-            // requests the sample guards end quietly, the other five log their error.
-            Assert.Equal(5, log.Split('\n').Count(l => l.Contains("Exception: System.NullReferenceException")));
-            Assert.Contains("ran 600 frames", log);
+            // The requests go out over HTTP as the frames run; the last may still be on its way.
+            SpinWait.SpinUntil(() => { lock (LeaderboardsScene.Server.Received) return LeaderboardsScene.Server.Received.Count >= 10; }, 5000);
+            Assert.Equal(5.0, LeaderboardsScene.Server.Scores[LeaderboardsSample.LeaderboardId][AuthenticationService.Instance.PlayerId]);
+            var sent = LeaderboardsScene.Server.Received.Select(r => r.Method + " " + r.PathAndQuery.Split("/leaderboards/")[1]).ToList();
+            Assert.Contains($"GET ABCLEADERBOARD/scores/players/{AuthenticationService.Instance.PlayerId}/range?rangeLimit=3", sent);
+            Assert.Equal(10, sent.Count);
+            // No version was ever archived: the version requests are not found; the sample guards all three.
+            Assert.DoesNotContain("Exception", log);
         }
 
         [Fact]
-        public void CloudSaveInstanceIsSetOnceServicesInitialiseAndReachesTheRuntime()
+        public async Task CloudSaveSavesListsLoadsAndDeletesThePlayersItemsOnItsServer()
         {
             RunLeaderboards();
+            var server = new Servers.CloudSaveServer();
+            DataServiceInternal.BasePath = server.Url;
+            IDataService data = CloudSaveService.Instance.Data;
+            var items = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+            items.Add("coins", "5");
+            items.Add("level", "3");
 
-            Assert.NotNull(CloudSaveService.Instance);
-            Assert.Null(CloudSaveService.Instance.Data);
+            await data.ForceSaveAsync(items);
+            await data.ForceDeleteAsync("level");
+            var keys = await data.RetrieveAllKeysAsync();
+            var loaded = await data.LoadAllAsync();
+            server.Stop();
+
+            Assert.Equal(new[] { "coins" }, Enumerable.Range(0, keys.Count).Select(i => keys[i]));
+            Assert.Equal("5", loaded["coins"]);
+            Assert.False(loaded.ContainsKey("level"));
+            Assert.Equal("5", server.Items[AuthenticationService.Instance.PlayerId]["coins"]);
             Assert.Null(CloudSaveService.Instance.Files);
         }
 
