@@ -71,6 +71,56 @@ public partial class LiarsSpinGameplayManager
 
 	private static readonly IntPtr NativeMethodInfoPtr_UserCode_TableUiOpen_Protected_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_BurnInfo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CanGiveBid;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DeadSpinAnim;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GiveAllRedPenalty;
+
+	private static readonly IntPtr NativeFieldInfoPtr_InitialCountdown;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LastBetPlayer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LastBidAnim;
+
+	private static readonly IntPtr NativeFieldInfoPtr_RevealUi;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SpinLeaderboard;
+
+	private static readonly IntPtr NativeFieldInfoPtr_bidPlusUi;
+
+	private static readonly IntPtr NativeFieldInfoPtr_deadSpinText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isButtonClicked;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isDeadSpin;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isRevealAnimEnd;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isSlideAnimEnd;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isSpinUi;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isTableSet;
+
+	private static readonly IntPtr NativeFieldInfoPtr_liarButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_liarCalledText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_lookButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_resetRoundAnim;
+
+	private static readonly IntPtr NativeFieldInfoPtr_revealCard;
+
+	private static readonly IntPtr NativeFieldInfoPtr_riseButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spinButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_waitingForBidUi;
+
 	static LiarsSpinGameplayManager()
 	{
 		Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LiarsSpinGameplayManager");
@@ -123,6 +173,31 @@ public partial class LiarsSpinGameplayManager
 		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_Rpc_OnPlayerSpin__GameObject_Protected_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_Rpc_OnPlayerSpin__GameObject", "System.Void", "UnityEngine.GameObject");
 		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_SetDeadSpinText__String_Protected_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_SetDeadSpinText__String", "System.Void", "System.String");
 		LiarsSpinGameplayManager.NativeMethodInfoPtr_UserCode_TableUiOpen_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, false, "UserCode_TableUiOpen", "System.Void");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_BurnInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "BurnInfo");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_CanGiveBid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "CanGiveBid");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_DeadSpinAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "DeadSpinAnim");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_GiveAllRedPenalty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "GiveAllRedPenalty");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_InitialCountdown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "InitialCountdown");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_LastBetPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "LastBetPlayer");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_LastBidAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "LastBidAnim");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_RevealUi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "RevealUi");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_SpinLeaderboard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "SpinLeaderboard");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_bidPlusUi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "bidPlusUi");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_deadSpinText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "deadSpinText");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isButtonClicked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isButtonClicked");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isDeadSpin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isDeadSpin");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isRevealAnimEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isRevealAnimEnd");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isSlideAnimEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isSlideAnimEnd");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isSpinUi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isSpinUi");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_isTableSet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "isTableSet");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_liarButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "liarButton");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_liarCalledText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "liarCalledText");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_lookButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "lookButton");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_resetRoundAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "resetRoundAnim");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_revealCard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "revealCard");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_riseButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "riseButton");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_spinButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "spinButton");
+		LiarsSpinGameplayManager.NativeFieldInfoPtr_waitingForBidUi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LiarsSpinGameplayManager>.NativeClassPtr, "waitingForBidUi");
 	}
 
 	public sealed partial class _WaitforNextRoundMigration_d__105
