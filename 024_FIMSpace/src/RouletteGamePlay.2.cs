@@ -34,5 +34,4 @@ public partial class RouletteGamePlay : CharController
     public bool justfired;
 
     public GameObject RevolverText;
-
 }
