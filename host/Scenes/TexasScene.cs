@@ -1,5 +1,5 @@
-// Scene "texas": the Texas hold'em table (TexasGamePlayManager with its five table cards, players with
-// TexasGamePlay), with its revolver, started as host. Dealing, betting and hand ranking are native.
+// Scene "texas": the Texas hold'em table (TexasGamePlayManager with its five table cards and gamepad UI changer,
+// players with TexasGamePlay), with its revolver, started as host. Dealing, betting and hand ranking are native.
 using UnityEngine;
 
 internal static class TexasScene
@@ -12,6 +12,7 @@ internal static class TexasScene
             game.manager = manager;
             manager.TexasGame = game.gameObject;
             GameTable.Revolver(game.transform);
+            game.gameObject.AddComponent<TexasUiChangerGamepad>();
             for (int i = 0; i < 5; i++)
             {
                 var card = new GameObject("TableCard" + i);
