@@ -102,5 +102,24 @@ namespace Game.Tests
             Assert.True(skins.Chars[1].activeSelf);
             Assert.False(skins.Chars[0].activeSelf);
         }
+
+        [Fact]
+        public void AddPowerGivesChestsWithoutASpecialRewardOneAndKeepsTheOthers()
+        {
+            var plain = new GameObject("PlainChest");
+            plain.AddComponent<Chest>();
+            var plainLoot = plain.AddComponent<LootSystem>();
+            var special = new GameObject("SpecialChest");
+            special.AddComponent<Chest>();
+            var specialLoot = special.AddComponent<LootSystem>();
+            specialLoot.chestLoot.specialWeight = 5;
+            MapNav.currentSceneType = MapNav.SceneType.Game;
+            new GameObject("Power").AddComponent<AddPower>();
+            EngineLoop.Run(1);
+            Assert.Equal(599999, plainLoot.chestLoot.specialWeight);
+            Assert.NotNull(plainLoot.chestLoot.specialObject);
+            Assert.Equal(5, specialLoot.chestLoot.specialWeight);
+            Assert.Null(specialLoot.chestLoot.specialObject);
+        }
     }
 }
