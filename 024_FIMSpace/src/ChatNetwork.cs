@@ -35,7 +35,6 @@ public class ChatNetwork : NetworkBehaviour
         int i;
 
         currentLine = message.Split();
-        chatText.text = currentLine[0] + " " + currentLine[1];
         forbiddenWords = new string[] { "DM", "am", "ban"};
         for (i = 0; i < currentLine.Length; i++)
         {
@@ -66,7 +65,7 @@ public class ChatNetwork : NetworkBehaviour
 
     public void Send()
     {
-        CmdSendMessage(inputField.text);
+        CmdSendMessage(Sansur(inputField.text));
         inputField.text = string.Empty;
     }
 

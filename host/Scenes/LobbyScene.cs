@@ -96,7 +96,7 @@ public static class LobbyScene
         Button(go, "SendChat").onClick.AddListener(() =>
         {
             ChatNetwork chat = GameObject.Find("LocalGamePlayer").GetComponent<ChatNetwork>();
-            chat.inputField.text = "hello everyone";
+            chat.inputField.text = "hello everyone, DM me";
             chat.Send();
             Debug.Log("Chat shows: " + chat.chatText.text);
         });

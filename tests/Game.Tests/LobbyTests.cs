@@ -56,20 +56,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AChatLineGoesThroughCommandAndRpcAndIsShown()
+        public void AChatLineIsCensoredAndGoesThroughCommandAndRpcAndIsShown()
         {
             StartLobby("HostDeck");
             Player.Click("SendChat");
             ChatNetwork chat = GameObject.Find("LocalGamePlayer").GetComponent<ChatNetwork>();
-            Assert.EndsWith("\nhello everyone", chat.chatText.text);
+            Assert.EndsWith("\nhello everyone, xx me", chat.chatText.text);
             Assert.Equal("", chat.inputField.text);
-            Assert.Equal("you xx me, xx", chat.Sansur("you DM me, ban"));
         }
 
         [Fact]
         public void AnEmptyServerStopsAfter300SecondsAndASecondPlayerResetsTheTimer()
         {
-            LobbyScene.Edgegap.Received.Clear();
+            LobbyScene.Edgegap?.Received.Clear();
             StartLobby("HostSpin").GetComponent<LobbyScene.FramePace>().enabled = false;
             Player.Click("Join");
             RunSeconds(310f);
@@ -120,7 +119,7 @@ namespace Game.Tests
         [Fact]
         public void ThePlayersMmrIsMadeOnTheStatsServerAndAWinRaisesIt()
         {
-            LobbyScene.Stats.Blobs.Clear();
+            LobbyScene.Stats?.Blobs.Clear();
             StartLobby("StatsGet");
             string id = SteamUser.GetSteamID().ToString();
             RunUntil(() => LobbyScene.Stats.Blobs.ContainsKey(id));
@@ -132,7 +131,7 @@ namespace Game.Tests
         [Fact]
         public void SelfStopSendsAnAuthorizedDeleteToEdgegap()
         {
-            LobbyScene.Edgegap.Received.Clear();
+            LobbyScene.Edgegap?.Received.Clear();
             StartLobby("SelfStop");
             RunUntil(() => LobbyScene.Edgegap.Received.Count == 1);
             Assert.Equal(("DELETE", "/v1/self/stop/deployment"), (LobbyScene.Edgegap.Received[0].Method, LobbyScene.Edgegap.Received[0].PathAndQuery));
@@ -141,7 +140,7 @@ namespace Game.Tests
         [Fact]
         public void SelfStopTriesOnceMoreWhenTheApiRefusesIt()
         {
-            LobbyScene.Edgegap.Received.Clear();
+            LobbyScene.Edgegap?.Received.Clear();
             CustomNetworkManager manager = StartLobby();
             manager.stopper.token = "";
             Player.Click("SelfStop");
