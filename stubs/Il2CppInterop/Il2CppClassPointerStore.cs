@@ -6,6 +6,5 @@ namespace Il2CppInterop.Runtime
     public static class Il2CppClassPointerStore<T>
     {
         public static IntPtr NativeClassPtr = IL2CPP.ClassFor(typeof(T).FullName);
-        public static Type CreatedTypeRedirect;
     }
 }

@@ -6,8 +6,6 @@ namespace Il2CppInterop.Runtime.Injection
 {
     public static class ClassInjector
     {
-        public static void RegisterTypeInIl2Cpp<T>() where T : class { }
-
         public static IntPtr DerivedConstructorPointer<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
         public static void DerivedConstructorBody(Il2CppObjectBase objectBase) { }

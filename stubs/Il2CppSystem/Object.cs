@@ -11,8 +11,6 @@ namespace Il2CppSystem
 
         public Object() { }
 
-        public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
-
         public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
 
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;

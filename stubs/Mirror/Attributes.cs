@@ -23,6 +23,5 @@ namespace Mirror
     public class ClientRpcAttribute : Attribute
     {
         public int channel;
-        public bool includeOwner = true;
     }
 }

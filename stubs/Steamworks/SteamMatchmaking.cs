@@ -126,11 +126,6 @@ namespace Steamworks
             lock (Lobbies) return Lobbies.TryGetValue(steamIDLobby, out Lobby lobby) ? lobby.Members.Count : 0;
         }
 
-        public static CSteamID GetLobbyMemberByIndex(CSteamID steamIDLobby, int iMember)
-        {
-            lock (Lobbies) return Lobbies.TryGetValue(steamIDLobby, out Lobby lobby) && iMember >= 0 && iMember < lobby.Members.Count ? lobby.Members[iMember] : CSteamID.Nil;
-        }
-
         public static int GetLobbyMemberLimit(CSteamID steamIDLobby)
         {
             lock (Lobbies) return Lobbies.TryGetValue(steamIDLobby, out Lobby lobby) ? lobby.Limit : 0;

@@ -21,7 +21,6 @@ namespace Steamworks
     public struct P2PSessionConnectFail_t
     {
         public CSteamID m_steamIDRemote;
-        public byte m_eP2PSessionError;
     }
 
     public static class SteamNetworking
@@ -76,11 +75,6 @@ namespace Steamworks
         {
             lock (Queues) Sessions.Add((SteamUser.GetSteamID(), steamIDRemote));
             return true;
-        }
-
-        public static bool CloseP2PSessionWithUser(CSteamID steamIDRemote)
-        {
-            lock (Queues) return Sessions.Remove((SteamUser.GetSteamID(), steamIDRemote));
         }
     }
 }

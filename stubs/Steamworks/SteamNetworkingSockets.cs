@@ -25,8 +25,6 @@ namespace Steamworks
     public struct HSteamListenSocket
     {
         public static readonly HSteamListenSocket Invalid = new HSteamListenSocket();
-
-        public uint m_HSteamListenSocket;
     }
 
     public enum ESteamNetworkingConnectionState
@@ -50,8 +48,6 @@ namespace Steamworks
 
     public struct SteamNetworkingConfigValue_t
     {
-        public int m_eValue;
-        public long m_int64;
     }
 
     public struct SteamNetConnectionInfo_t
@@ -67,7 +63,6 @@ namespace Steamworks
     {
         public HSteamNetConnection m_hConn;
         public SteamNetConnectionInfo_t m_info;
-        public ESteamNetworkingConnectionState m_eOldState;
     }
 
     [StructLayout(LayoutKind.Sequential)]

@@ -7,7 +7,6 @@ namespace Unity.Services.Core
     public class IUnityServices : Il2CppSystem.Object
     {
         public IUnityServices(IntPtr pointer) : base(pointer) { }
-        public IUnityServices() { }
     }
 }
 
@@ -16,13 +15,11 @@ namespace Unity.Services.Core.Internal
     public class IAsyncOperation : Il2CppSystem.Object
     {
         public IAsyncOperation(IntPtr pointer) : base(pointer) { }
-        public IAsyncOperation() { }
     }
 
     public class IAsyncOperation<T> : Il2CppSystem.Object
     {
         public IAsyncOperation(IntPtr pointer) : base(pointer) { }
-        public IAsyncOperation() { }
     }
 }
 
@@ -31,7 +28,6 @@ namespace Unity.Services.Core.Internal.Serialization
     public class IJsonSerializer : Il2CppSystem.Object
     {
         public IJsonSerializer(IntPtr pointer) : base(pointer) { }
-        public IJsonSerializer() { }
     }
 }
 
@@ -40,7 +36,6 @@ namespace Unity.Services.Core.Configuration
     public class ConfigurationEntry : Il2CppSystem.Object
     {
         public ConfigurationEntry(IntPtr pointer) : base(pointer) { }
-        public ConfigurationEntry() { }
     }
 }
 
@@ -59,7 +54,6 @@ namespace Unity.Services.Core.Threading.Internal
     public class IUnityThreadUtils : Il2CppSystem.Object
     {
         public IUnityThreadUtils(IntPtr pointer) : base(pointer) { }
-        public IUnityThreadUtils() { }
     }
 }
 
@@ -68,7 +62,6 @@ namespace Unity.Services.Vivox.Internal
     public class IVivoxTokenProviderInternal : Il2CppSystem.Object
     {
         public IVivoxTokenProviderInternal(IntPtr pointer) : base(pointer) { }
-        public IVivoxTokenProviderInternal() { }
     }
 }
 

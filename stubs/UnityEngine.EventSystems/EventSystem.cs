@@ -12,12 +12,8 @@ namespace UnityEngine.EventSystems
 
         public static EventSystem current { get; set; }
 
-        public GameObject currentSelectedGameObject { get; private set; }
-
         /// <summary>The input module on the event system's object.</summary>
         public BaseInputModule currentInputModule => GetComponent<BaseInputModule>();
-
-        public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
 
         protected void OnEnable()
         {

@@ -4,7 +4,5 @@ namespace UnityEngine.InputSystem.Utilities
 {
     public struct InternedString
     {
-        private readonly string m_StringOriginalCase;
-        private readonly string m_StringLowerCase;
     }
 }

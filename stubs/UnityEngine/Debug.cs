@@ -17,8 +17,6 @@ namespace UnityEngine
         public static void LogException(Exception exception) => Write("Exception", exception);
         public static void LogException(Exception exception, Object context) => Write("Exception", exception);
         public static void LogFormat(string format, params object[] args) => Write("Log", string.Format(format, args));
-        public static void LogWarningFormat(string format, params object[] args) => Write("Warning", string.Format(format, args));
-        public static void LogErrorFormat(string format, params object[] args) => Write("Error", string.Format(format, args));
 
         public static ILogger unityLogger { get; } = new Logger(new DebugLogHandler());
 
@@ -26,8 +24,5 @@ namespace UnityEngine
         {
             if (!condition) Write("Assert", message);
         }
-
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
     }
 }

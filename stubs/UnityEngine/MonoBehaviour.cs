@@ -21,11 +21,7 @@ namespace UnityEngine
 
         public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutine(this, null, routine);
 
-        public void StopAllCoroutines() => EngineLoop.StopCoroutine(this, null, null);
-
         public void Invoke(string methodName, float time) => EngineLoop.Invoke(this, methodName, time, -1f);
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineLoop.Invoke(this, methodName, time, repeatRate);
 
         public void CancelInvoke() => EngineLoop.CancelInvoke(this, null);
 

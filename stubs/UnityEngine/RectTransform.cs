@@ -11,7 +11,5 @@ namespace UnityEngine
         public RectTransform() { }
 
         public Vector2 anchoredPosition { get; set; }
-
-        public Vector2 sizeDelta { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the engine runtime's base library (Il2CppSystem): the non-generic collection interfaces.
 // Collections.IEnumerator is also the engine's coroutine type: one made from a managed iterator
-// (`new IEnumerator(iterator)` or `iterator.WrapToIl2Cpp()`) steps it; one over a runtime pointer steps
+// (`new IEnumerator(iterator)`) steps it; one over a runtime pointer steps
 // the object registered for that pointer. Both are System.Collections.IEnumerator for the frame loop, and
 // their managed Current is the yielded object itself.
 using System;
@@ -41,14 +41,5 @@ namespace Il2CppSystem.Collections
     public class IDictionary : Il2CppSystem.Object
     {
         public IDictionary(IntPtr pointer) : base(pointer) { }
-    }
-}
-
-namespace Il2CppInterop.Runtime
-{
-    public static class CollectionExtensions
-    {
-        /// <summary>A runtime enumerator (e.g. a coroutine) stepping the managed one.</summary>
-        public static Il2CppSystem.Collections.IEnumerator WrapToIl2Cpp(this System.Collections.IEnumerator self) => new Il2CppSystem.Collections.IEnumerator(self);
     }
 }
