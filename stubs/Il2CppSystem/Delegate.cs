@@ -31,7 +31,6 @@ namespace Il2CppSystem
             return joined;
         }
 
-        public object DynamicInvoke(params object[] args) => Managed?.DynamicInvoke(args);
 
         /// <summary>Runs the managed delegate (nothing when there is none), letting its exception through.</summary>
         protected object Run(params object[] args) => Managed == null ? null : Dispatch.Invoke(Managed, args);

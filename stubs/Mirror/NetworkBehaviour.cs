@@ -13,7 +13,6 @@ namespace Mirror
 
         public NetworkIdentity netIdentity => GetComponent<NetworkIdentity>();
         public bool isServer => NetworkServer.active;
-        public bool isClient => NetworkClient.active;
         public bool isLocalPlayer => netIdentity != null && netIdentity.isLocalPlayer;
 
         /// <summary>True only for code the weaver processed; nothing is woven here.</summary>

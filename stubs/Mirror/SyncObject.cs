@@ -36,7 +36,6 @@ namespace Mirror
 
         public void Add(T item) => objects.Add(item);
         public bool Remove(T item) => objects.Remove(item);
-        public void RemoveAt(int index) => objects.RemoveAt(index);
         public void Clear() => objects.Clear();
         public bool Contains(T item) => objects.Contains(item);
         public int IndexOf(T item) => objects.IndexOf(item);

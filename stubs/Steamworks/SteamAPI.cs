@@ -19,8 +19,6 @@ namespace Steamworks
             return true;
         }
 
-        public static void Shutdown() { Initialized = false; }
-
         /// <summary>Delivers the callbacks posted so far, each as the user it was posted to.</summary>
         public static void RunCallbacks()
         {

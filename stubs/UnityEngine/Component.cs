@@ -28,14 +28,6 @@ namespace UnityEngine
         public bool TryGetComponent<T>(out T component) => m_GameObject.TryGetComponent(out component);
 
         public T[] GetComponents<T>() => m_GameObject.GetComponents<T>();
-
-        public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>();
-
-        public T GetComponentInChildren<T>(bool includeInactive) => m_GameObject.GetComponentInChildren<T>(includeInactive);
-
-        public T[] GetComponentsInChildren<T>() => m_GameObject.GetComponentsInChildren<T>();
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
     }
 
     public class Behaviour : Component

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's coroutine types (Coroutine, YieldInstruction, WaitForSeconds,
-// WaitForSecondsRealtime, WaitForEndOfFrame, WaitForFixedUpdate, CustomYieldInstruction, WaitUntil,
-// WaitWhile): the frame loop (EngineLoop) resumes a coroutine when what it yielded is over.
+// WaitForSecondsRealtime, WaitForEndOfFrame, WaitForFixedUpdate, CustomYieldInstruction, WaitUntil):
+// the frame loop (EngineLoop) resumes a coroutine when what it yielded is over.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -101,16 +101,5 @@ namespace UnityEngine
         public WaitUntil(Func<bool> predicate) { this.predicate = predicate; }
 
         public override bool keepWaiting => !predicate();
-    }
-
-    public sealed class WaitWhile : CustomYieldInstruction
-    {
-        private readonly Func<bool> predicate;
-
-        public WaitWhile(IntPtr pointer) : base(pointer) { }
-
-        public WaitWhile(Func<bool> predicate) { this.predicate = predicate; }
-
-        public override bool keepWaiting => predicate();
     }
 }

@@ -15,8 +15,6 @@ namespace UnityEngine
         public static void LogError(object message) => Write("Error", message);
         public static void LogError(object message, Object context) => Write("Error", message);
         public static void LogException(Exception exception) => Write("Exception", exception);
-        public static void LogException(Exception exception, Object context) => Write("Exception", exception);
-        public static void LogFormat(string format, params object[] args) => Write("Log", string.Format(format, args));
 
         public static ILogger unityLogger { get; } = new Logger(new DebugLogHandler());
 

@@ -22,9 +22,5 @@ namespace UnityEngine
         public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutine(this, null, routine);
 
         public void Invoke(string methodName, float time) => EngineLoop.Invoke(this, methodName, time, -1f);
-
-        public void CancelInvoke() => EngineLoop.CancelInvoke(this, null);
-
-        public void CancelInvoke(string methodName) => EngineLoop.CancelInvoke(this, methodName);
     }
 }

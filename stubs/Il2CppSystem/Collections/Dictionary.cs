@@ -32,7 +32,6 @@ namespace Il2CppSystem.Collections.Generic
         }
 
 
-        public System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection Keys => Items.Keys;
         public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => Items.Values;
         System.Collections.Generic.ICollection<TKey> System.Collections.Generic.IDictionary<TKey, TValue>.Keys => Items.Keys;
         System.Collections.Generic.ICollection<TValue> System.Collections.Generic.IDictionary<TKey, TValue>.Values => Items.Values;

@@ -27,7 +27,6 @@ namespace Il2CppSystem.Collections.Generic
         public void Clear() => Items.Clear();
         public void CopyTo(T[] array, int arrayIndex) => Items.CopyTo(array, arrayIndex);
 
-        public System.Collections.Generic.HashSet<T>.Enumerator GetEnumerator() => Items.GetEnumerator();
         System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => Items.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
     }

@@ -59,11 +59,9 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public virtual int Count => Inner.Count;
-        public virtual System.Collections.Generic.ICollection<TKey> Keys => Inner.Keys;
         public virtual System.Collections.Generic.ICollection<TValue> Values => Inner.Values;
         public virtual void Add(TKey key, TValue value) => Inner.Add(key, value);
         public virtual bool Remove(TKey key) => Inner.Remove(key);
-        public virtual bool ContainsKey(TKey key) => Inner.ContainsKey(key);
         public virtual bool TryGetValue(TKey key, out TValue value) => Inner.TryGetValue(key, out value);
 
         public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => Inner.GetEnumerator();
@@ -79,9 +77,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public virtual TValue this[TKey key] => Inner[key];
         public virtual int Count => Inner.Count;
-        public virtual System.Collections.Generic.IEnumerable<TKey> Keys => Inner.Keys;
         public virtual System.Collections.Generic.IEnumerable<TValue> Values => Inner.Values;
-        public virtual bool ContainsKey(TKey key) => Inner.ContainsKey(key);
         public virtual bool TryGetValue(TKey key, out TValue value) => Inner.TryGetValue(key, out value);
 
         public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => Inner.GetEnumerator();

@@ -33,7 +33,6 @@ namespace Il2CppSystem.Collections.Generic
 
 
         public void Add(T item) => Items.Add(item);
-        public void AddRange(System.Collections.Generic.IEnumerable<T> collection) => Items.AddRange(collection);
         public void Insert(int index, T item) => Items.Insert(index, item);
         public bool Remove(T item) => Items.Remove(item);
         public void RemoveAt(int index) => Items.RemoveAt(index);

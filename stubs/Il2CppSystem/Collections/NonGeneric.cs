@@ -1,4 +1,4 @@
-// Stand-in for the engine runtime's base library (Il2CppSystem): the non-generic collection interfaces.
+// Stand-in for the engine runtime's base library (Il2CppSystem): the non-generic IEnumerator.
 // Collections.IEnumerator is also the engine's coroutine type: one made from a managed iterator
 // (`new IEnumerator(iterator)`) steps it; one over a runtime pointer steps
 // the object registered for that pointer. Both are System.Collections.IEnumerator for the frame loop, and
@@ -31,15 +31,5 @@ namespace Il2CppSystem.Collections
             if (Inner != null) Inner.Reset();
             else Dispatch.Call(this, "Reset");
         }
-    }
-
-    public class IList : Il2CppSystem.Object
-    {
-        public IList(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class IDictionary : Il2CppSystem.Object
-    {
-        public IDictionary(IntPtr pointer) : base(pointer) { }
     }
 }

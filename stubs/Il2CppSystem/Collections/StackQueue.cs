@@ -19,8 +19,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public int Count => Items.Count;
         public void Push(T item) => Items.Push(item);
-        public T Pop() => Items.Pop();
-        public T Peek() => Items.Peek();
         public void Clear() => Items.Clear();
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
@@ -39,9 +37,6 @@ namespace Il2CppSystem.Collections.Generic
         public Queue() { Items = new System.Collections.Generic.Queue<T>(); }
 
         public int Count => Items.Count;
-        public void Enqueue(T item) => Items.Enqueue(item);
-        public T Dequeue() => Items.Dequeue();
-        public T Peek() => Items.Peek();
         public void Clear() => Items.Clear();
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();

@@ -21,7 +21,6 @@ namespace Il2CppSystem.Threading.Tasks
         public Task(System.Threading.Tasks.Task managed) { Managed = managed; }
 
         public bool IsCompleted => Managed.IsCompleted;
-        public bool IsFaulted => Managed.IsFaulted;
         public System.AggregateException Exception => Managed.Exception;
 
         public TaskAwaiter GetAwaiter() => new TaskAwaiter(this);
@@ -58,8 +57,5 @@ namespace Il2CppSystem.Threading.Tasks
 
         public Task<TResult> Task => task ??= new Task<TResult>(managed.Task);
 
-        public void SetResult(TResult result) => managed.SetResult(result);
-        public bool TrySetResult(TResult result) => managed.TrySetResult(result);
-        public void SetException(System.Exception exception) => managed.SetException(exception);
     }
 }
