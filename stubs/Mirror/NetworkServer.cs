@@ -54,6 +54,12 @@ namespace Mirror
             OnConnectedEvent?.Invoke(conn);
         }
 
+        public static void OnTransportDisconnected(int connectionId)
+        {
+            if (connections.TryGetValue(connectionId, out NetworkConnectionToClient conn) && RemoveConnection(connectionId))
+                OnDisconnectedEvent?.Invoke(conn);
+        }
+
         /// <summary>Removes the objects conn owns.</summary>
         public static void DestroyPlayerForConnection(NetworkConnectionToClient conn)
         {

@@ -72,26 +72,6 @@ namespace UnityEngine
 
         public T[] GetComponents<T>() => m_Components.Where(c => c is T && !c.m_Destroyed).Cast<T>().ToArray();
 
-        public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
-
-        public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
-
-        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
-        {
-            var found = new List<T>();
-            Collect(this, includeInactive, found);
-            return found.ToArray();
-        }
-
-        private static void Collect<T>(GameObject go, bool includeInactive, List<T> found)
-        {
-            if (!includeInactive && !go.activeInHierarchy) return;
-            found.AddRange(go.GetComponents<T>());
-            foreach (Transform child in go.transform?.m_Children.ToArray() ?? Array.Empty<Transform>()) Collect(child.m_GameObject, includeInactive, found);
-        }
-
         public void SendMessage(string methodName) => EngineLoop.SendToAll(this, methodName);
 
         public static GameObject Find(string name) => EngineLoop.FindGameObject(name);
