@@ -37,7 +37,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     {
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
-        public Il2CppStructArray(long size) : base(new T[size]) { }
         public Il2CppStructArray(T[] arr) : base(arr) { }
 
         public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
@@ -55,7 +54,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     public class Il2CppStringArray : Il2CppArrayBase<string>
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
-        public Il2CppStringArray(long size) : base(new string[size]) { }
         public Il2CppStringArray(string[] arr) : base(arr) { }
 
         public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);

@@ -16,7 +16,6 @@ namespace Il2CppSystem.IO
         public Stream(System.IO.Stream managed) { Managed = managed; }
 
         public long Length => Managed.Length;
-        public long Position { get => Managed.Position; set => Managed.Position = value; }
         public int Read(byte[] buffer, int offset, int count) => Managed.Read(buffer, offset, count);
         public void Write(byte[] buffer, int offset, int count) => Managed.Write(buffer, offset, count);
         public void Dispose() => Managed.Dispose();

@@ -9,7 +9,6 @@ namespace Il2CppSystem
         private readonly System.ArraySegment<T> managed;
 
         public ArraySegment(IntPtr pointer) : base(pointer) { }
-        public ArraySegment(T[] array, int offset, int count) { managed = new System.ArraySegment<T>(array, offset, count); }
         public ArraySegment(System.ArraySegment<T> segment) { managed = segment; }
 
         public T[] Array => managed.Array;
@@ -26,10 +25,5 @@ namespace Il2CppSystem
         public T2 Item2;
 
         public ValueTuple(IntPtr pointer) : base(pointer) { }
-        public ValueTuple(T1 item1, T2 item2)
-        {
-            Item1 = item1;
-            Item2 = item2;
-        }
     }
 }

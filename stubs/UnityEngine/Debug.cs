@@ -9,7 +9,6 @@ namespace UnityEngine
             Console.WriteLine($"[{Time.frameCount,4}] {kind}: {message ?? "Null"}");
 
         public static void Log(object message) => Write("Log", message);
-        public static void Log(object message, Object context) => Write("Log", message);
         public static void LogWarning(object message) => Write("Warning", message);
         public static void LogWarning(object message, Object context) => Write("Warning", message);
         public static void LogError(object message) => Write("Error", message);

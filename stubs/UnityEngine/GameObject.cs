@@ -30,8 +30,6 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
 
-        public Scene scene => m_Scene;
-
         public string tag
         {
             get => m_Tag;
