@@ -1,5 +1,5 @@
 // Stand-in for the engine runtime's base library (Il2CppSystem): the boxed generic value types ArraySegment<T>
-// and ValueTuple, kept in managed fields.
+// (kept in a managed field) and ValueTuple.
 using System;
 
 namespace Il2CppSystem
@@ -21,9 +21,6 @@ namespace Il2CppSystem
 
     public class ValueTuple<T1, T2> : ValueType
     {
-        public T1 Item1;
-        public T2 Item2;
-
         public ValueTuple(IntPtr pointer) : base(pointer) { }
     }
 }
