@@ -67,7 +67,6 @@ namespace Mirror
         {
             NetworkServer.Listen(maxConnections);
             NetworkServer.OnConnectedEvent = OnServerConnectInternal;
-            NetworkServer.OnDisconnectedEvent = OnServerDisconnect;
             OnStartServer();
         }
 
@@ -149,9 +148,6 @@ namespace Mirror
         public virtual void OnStartClient() { }
         public virtual void OnStopClient() { }
         public virtual void OnServerConnect(NetworkConnectionToClient conn) { }
-
-        /// <summary>A client left: its player goes.</summary>
-        public virtual void OnServerDisconnect(NetworkConnectionToClient conn) => NetworkServer.DestroyPlayerForConnection(conn);
 
         /// <summary>Makes the player object from playerPrefab and gives it to conn.</summary>
         public virtual void OnServerAddPlayer(NetworkConnectionToClient conn)

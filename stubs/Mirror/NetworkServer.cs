@@ -40,7 +40,6 @@ namespace Mirror
         }
 
         public static Action<NetworkConnectionToClient> OnConnectedEvent;
-        public static Action<NetworkConnectionToClient> OnDisconnectedEvent;
 
         /// <summary>A client of another process arrives through the transport: taken in unless the server is full.</summary>
         public static void OnTransportConnected(int connectionId)
@@ -52,24 +51,6 @@ namespace Mirror
                 return;
             }
             OnConnectedEvent?.Invoke(conn);
-        }
-
-        public static void OnTransportDisconnected(int connectionId)
-        {
-            if (connections.TryGetValue(connectionId, out NetworkConnectionToClient conn) && RemoveConnection(connectionId))
-                OnDisconnectedEvent?.Invoke(conn);
-        }
-
-        /// <summary>Removes the objects conn owns.</summary>
-        public static void DestroyPlayerForConnection(NetworkConnectionToClient conn)
-        {
-            foreach (NetworkIdentity identity in new List<NetworkIdentity>(spawned.Values))
-            {
-                if (identity == null || identity.connectionToClient != conn) continue;
-                spawned.Remove(identity.netId);
-                foreach (NetworkBehaviour behaviour in identity.GetComponents<NetworkBehaviour>()) behaviour.OnStopServer();
-                UnityEngine.Object.Destroy(identity.gameObject);
-            }
         }
 
         public static bool RemoveConnection(int connectionId)

@@ -12,8 +12,8 @@ namespace UnityEngine
     public static partial class EngineLoop
     {
         private static readonly List<Coroutine> coroutines = new List<Coroutine>();
-        private static readonly List<(MonoBehaviour Target, string Method, float At, float Repeat)> invokes =
-            new List<(MonoBehaviour, string, float, float)>();
+        private static readonly List<(MonoBehaviour Target, string Method, float At)> invokes =
+            new List<(MonoBehaviour, string, float)>();
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
@@ -100,8 +100,8 @@ namespace UnityEngine
             }
         }
 
-        internal static void Invoke(MonoBehaviour target, string method, float time, float repeatRate) =>
-            invokes.Add((target, method, Time.time + time, repeatRate));
+        internal static void Invoke(MonoBehaviour target, string method, float time) =>
+            invokes.Add((target, method, Time.time + time));
 
         internal static void CancelInvoke(MonoBehaviour target, string method) =>
             invokes.RemoveAll(i => i.Target == target && (method == null || i.Method == method));
@@ -112,7 +112,6 @@ namespace UnityEngine
             {
                 if (entry.At > Time.time || !invokes.Remove(entry)) continue;
                 if (entry.Target.m_Destroyed) continue;
-                if (entry.Repeat >= 0f) invokes.Add((entry.Target, entry.Method, entry.At + Math.Max(entry.Repeat, Time.deltaTime), entry.Repeat));
                 Call(entry.Target, entry.Method);
             }
         }

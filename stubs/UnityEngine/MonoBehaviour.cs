@@ -21,6 +21,6 @@ namespace UnityEngine
 
         public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutine(this, null, routine);
 
-        public void Invoke(string methodName, float time) => EngineLoop.Invoke(this, methodName, time, -1f);
+        public void Invoke(string methodName, float time) => EngineLoop.Invoke(this, methodName, time);
     }
 }
