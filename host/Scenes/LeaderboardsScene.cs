@@ -1,7 +1,8 @@
 // Scene "leaderboards": the Leaderboards sample with one button a request, wired to its methods as the
 // scene's button events are, the leaderboard data screen (LeaderBoardDataSetter) and the stats panels
 // (Statsui, and Statsuimini with its rank label, stars and XP text). The Leaderboards server runs on this
-// machine.
+// machine; as the sample logs nothing, a host line shows each request it answered and the status (frames take
+// real time, so the answers come in).
 using Crewmate;
 using TMPro;
 using Unity.Services.Leaderboards;
@@ -20,6 +21,9 @@ public static class LeaderboardsScene
     {
         Server ??= new Servers.LeaderboardsServer();
         LeaderboardsServiceInternal.BasePath = Server.Url;
+        LeaderboardsServiceInternal.Answered -= Report;
+        LeaderboardsServiceInternal.Answered += Report;
+        new GameObject("FramePace").AddComponent<LobbyScene.FramePace>();
         var sample = new GameObject("LeaderboardsSample").AddComponent<LeaderboardsSample>();
         AddButton("AddScore", sample.AddScore);
         AddButton("GetScores", sample.GetScores);
@@ -41,6 +45,8 @@ public static class LeaderboardsScene
         mini.RankParrent = new GameObject("Rank").transform;
         for (int i = 0; i < Stars; i++) new GameObject("Star" + i).transform.SetParent(mini.RankParrent);
     }
+
+    private static void Report(string answer) => System.Console.WriteLine($"[{Time.frameCount,4}] host: leaderboards server answered {answer}");
 
     private static void AddButton(string name, UnityAction action) =>
         new GameObject(name).AddComponent<Button>().onClick.AddListener(action);

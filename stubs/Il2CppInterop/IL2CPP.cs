@@ -1,7 +1,8 @@
 // Stand-in for the Il2CppInterop runtime bridge (IL2CPP) over the engine's native runtime, which is not
 // here. Objects are real zeroed memory blocks, each field handle gets its own slot, static fields are kept
 // by handle, strings round-trip. There is no native code: il2cpp_runtime_invoke runs nothing and returns a
-// null result (unless a package stand-in supplied that method's body), and unboxing a null result reads zeros.
+// null result (unless a package stand-in supplied that method's body, a getter's or a setter's), and unboxing
+// a null result reads zeros.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -27,7 +28,7 @@ namespace Il2CppInterop.Runtime
         private static readonly Dictionary<IntPtr, Il2CppObjectBase> Objects = new Dictionary<IntPtr, Il2CppObjectBase>();
         private static readonly HashSet<IntPtr> Blocks = new HashSet<IntPtr>();
         private static readonly Dictionary<IntPtr, string> Strings = new Dictionary<IntPtr, string>();
-        private static readonly Dictionary<IntPtr, Func<IntPtr, IntPtr>> NativeBodies = new Dictionary<IntPtr, Func<IntPtr, IntPtr>>();
+        private static readonly Dictionary<IntPtr, Func<IntPtr, IntPtr, IntPtr>> NativeBodies = new Dictionary<IntPtr, Func<IntPtr, IntPtr, IntPtr>>();
         private static readonly IntPtr ZeroBlock = (IntPtr)NativeMemory.AllocZeroed(4096);
         private static readonly IntPtr StringClass = GetIl2CppClass("mscorlib.dll", "System", "String");
         private static uint nextOffset = HeaderSize;
@@ -119,16 +120,20 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
-            Func<IntPtr, IntPtr> body;
+            Func<IntPtr, IntPtr, IntPtr> body;
             lock (Sync) NativeBodies.TryGetValue(method, out body);
-            return body?.Invoke(obj) ?? IntPtr.Zero;
+            return body?.Invoke(obj, param == null ? IntPtr.Zero : (IntPtr)param[0]) ?? IntPtr.Zero;
         }
 
         /// <summary>
         /// A package stand-in supplies the native body of one of its package's methods that takes no arguments
         /// (a getter): it gets the instance pointer and returns the result pointer.
         /// </summary>
-        public static void SetNativeBody(IntPtr method, Func<IntPtr, IntPtr> body)
+        public static void SetNativeBody(IntPtr method, Func<IntPtr, IntPtr> body) => SetNativeBody(method, (obj, _) => body(obj));
+
+        /// <summary>The native body of a method taking one argument (a setter): it gets the instance pointer and
+        /// the argument as passed (a value as a pointer to it) and returns the result pointer.</summary>
+        public static void SetNativeBody(IntPtr method, Func<IntPtr, IntPtr, IntPtr> body)
         {
             lock (Sync) NativeBodies[method] = body;
         }

@@ -5,8 +5,6 @@
 using System;
 using System.Linq;
 using System.Net.Http;
-using System.Text;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Unity.Services.Authentication.Internal;
 using Unity.Services.Core;
@@ -18,8 +16,6 @@ namespace Unity.Services.CloudSave.Internal
 {
     public class DataServiceInternal : IDataService
     {
-        private static readonly HttpClient Http = new HttpClient();
-
         /// <summary>The Cloud Save server requests go to.</summary>
         public static string BasePath { get; set; }
 
@@ -60,16 +56,8 @@ namespace Unity.Services.CloudSave.Internal
             return items;
         }
 
-        private async System.Threading.Tasks.Task<JObject> Send(HttpMethod method, string path, object body = null)
-        {
-            var request = new HttpRequestMessage(method, $"{BasePath.TrimEnd('/')}/v1/data/projects/{Uri.EscapeDataString(projectId?.GetCloudProjectId() ?? "")}" +
-                $"/players/{Uri.EscapeDataString(playerId.PlayerId)}/{path}");
-            request.Headers.TryAddWithoutValidation("Authorization", "Bearer " + accessToken.AccessToken);
-            if (body != null) request.Content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
-            HttpResponseMessage response = await Http.SendAsync(request);
-            string reply = await response.Content.ReadAsStringAsync();
-            if (!response.IsSuccessStatusCode) throw new RequestFailedException((int)response.StatusCode, $"Cloud Save request {path} failed ({(int)response.StatusCode}): {reply}");
-            return reply.Length == 0 ? new JObject() : JObject.Parse(reply);
-        }
+        private System.Threading.Tasks.Task<JObject> Send(HttpMethod method, string path, object body = null) =>
+            ServiceRequests.Send(method, $"{BasePath.TrimEnd('/')}/v1/data/projects/{Uri.EscapeDataString(projectId?.GetCloudProjectId() ?? "")}" +
+                $"/players/{Uri.EscapeDataString(playerId.PlayerId)}/{path}", accessToken.AccessToken, body, "Cloud Save request " + path);
     }
 }

@@ -2,6 +2,7 @@
 // each request, Cloud Save's instance after the services start, the stats panel, the spin leaderboard's
 // row, and the tier request.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -34,8 +35,10 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SampleSignsInAddsAScoreAndAsksForScoresAndVersionsLoggingTheErrors()
+        public async Task SampleSignsInAddsAScoreAndAsksForScoresAndVersionsLoggingTheErrors()
         {
+            LeaderboardsScene.Server ??= new Servers.LeaderboardsServer();
+            lock (LeaderboardsScene.Server.Received) LeaderboardsScene.Server.Received.Clear();
             string[] requests = { "AddScore", "GetScores", "GetPaginatedScores", "GetPlayerScore", "GetPlayerRange",
                 "GetScoresByPlayerIds", "GetVersions", "GetVersionScores", "GetPaginatedVersionScores", "GetPlayerVersionScore" };
             string log = RunLeaderboards(requests.Select(r => "click:" + r).ToArray());
@@ -44,9 +47,13 @@ namespace Game.Tests
             // The requests go out over HTTP as the frames run; the last may still be on its way.
             SpinWait.SpinUntil(() => { lock (LeaderboardsScene.Server.Received) return LeaderboardsScene.Server.Received.Count >= 10; }, 5000);
             Assert.Equal(5.0, LeaderboardsScene.Server.Scores[LeaderboardsSample.LeaderboardId][AuthenticationService.Instance.PlayerId]);
-            var sent = LeaderboardsScene.Server.Received.Select(r => r.Method + " " + r.PathAndQuery.Split("/leaderboards/")[1]).ToList();
+            List<string> sent;
+            lock (LeaderboardsScene.Server.Received) sent = LeaderboardsScene.Server.Received.Select(r => r.Method + " " + r.PathAndQuery.Split("/leaderboards/")[1]).ToList();
             Assert.Contains($"GET ABCLEADERBOARD/scores/players/{AuthenticationService.Instance.PlayerId}/range?rangeLimit=3", sent);
+            Assert.Contains("GET ABCLEADERBOARD/scores?offset=0&limit=5&includeMetadata=true", sent);
             Assert.Equal(10, sent.Count);
+            var range = await Unity.Services.Leaderboards.LeaderboardsService.Instance.GetPlayerRangeAsync(LeaderboardsSample.LeaderboardId);
+            Assert.Equal(AuthenticationService.Instance.PlayerId, range._Results_k__BackingField[0]._PlayerId_k__BackingField);
             // No version was ever archived: the version requests are not found; the sample guards all three.
             Assert.DoesNotContain("Exception", log);
         }
