@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Unity.Services.Matchmaker.Models
 {
 	// Namespace: Unity.Services.Matchmaker.Models
-	public class TicketStatusResponseJsonConverter : JsonConverter
+	public class TicketStatusResponseJsonConverter : Il2CppSystem.Object
 	{
 		// Constructors
 		[CallerCount(290)]
@@ -51,7 +51,7 @@ namespace Unity.Services.Matchmaker.Models
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1080966, XrefRangeEnd = 1080971, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public override unsafe void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer)
+		public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object value, Il2CppSystem.Object serializer)
         {
 			// Throws at once if this wrapper has no native object, before any arguments are
 			// marshalled.
@@ -72,7 +72,7 @@ namespace Unity.Services.Matchmaker.Models
 		
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1080971, XrefRangeEnd = 1080973, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public override unsafe Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer)
+		public unsafe Il2CppSystem.Object ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppSystem.Object serializer)
         {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
@@ -92,7 +92,7 @@ namespace Unity.Services.Matchmaker.Models
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1080973, XrefRangeEnd = 1080978, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public override unsafe bool CanConvert(Il2CppSystem.Type objectType)
+		public unsafe bool CanConvert(Il2CppSystem.Type objectType)
         {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);

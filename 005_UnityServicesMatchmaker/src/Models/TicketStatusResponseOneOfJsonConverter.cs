@@ -14,11 +14,11 @@ namespace Unity.Services.Matchmaker.Models
     /// Every member forwards to the native runtime implementation; no conversion logic runs in
     /// managed code.
     /// </summary>
-    public class TicketStatusResponseOneOfJsonConverter : JsonConverter
+    public class TicketStatusResponseOneOfJsonConverter : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1081138, XrefRangeEnd = 1081143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer)
+        public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object value, Il2CppSystem.Object serializer)
         {
             IntPtr intPtr;
             // One slot per argument, in declaration order; a null argument is passed as a zero
@@ -38,7 +38,7 @@ namespace Unity.Services.Matchmaker.Models
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1081143, XrefRangeEnd = 1081145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer)
+        public unsafe Il2CppSystem.Object ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppSystem.Object serializer)
         {
             IntPtr intPtr;
             // Four slots in the order reader, objectType, existingValue, serializer, matching the
@@ -57,7 +57,7 @@ namespace Unity.Services.Matchmaker.Models
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1081145, XrefRangeEnd = 1081150, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override bool CanConvert(Il2CppSystem.Type objectType)
+        public unsafe bool CanConvert(Il2CppSystem.Type objectType)
         {
             IntPtr intPtr;
             IntPtr* ptr = stackalloc IntPtr[1];

@@ -9,7 +9,7 @@ namespace Unity.Services.Multiplay.Http
     /// Managed proxy for the native JsonObjectCollectionConverter; serialization of collections is
     /// carried out entirely by the runtime implementation.
     /// </summary>
-    public class JsonObjectCollectionConverter : Newtonsoft.Json.JsonConverter
+    public class JsonObjectCollectionConverter : Il2CppSystem.Object
     {
         /// <summary>
         /// Binds to an existing native instance without running its constructor; used when the
@@ -20,7 +20,7 @@ namespace Unity.Services.Multiplay.Http
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1107577, XrefRangeEnd = 1107616, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void WriteJson(Newtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, Newtonsoft.Json.JsonSerializer serializer)
+        public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object value, Il2CppSystem.Object serializer)
         {
             // Throws early when the wrapper has no native object, so a null this never reaches the
             // runtime invoke.
@@ -42,7 +42,7 @@ namespace Unity.Services.Multiplay.Http
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1107616, XrefRangeEnd = 1107625, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Object ReadJson(Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Newtonsoft.Json.JsonSerializer serializer)
+        public unsafe Il2CppSystem.Object ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppSystem.Object serializer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Four slots in the order reader, objectType, existingValue, serializer; existingValue
@@ -63,7 +63,7 @@ namespace Unity.Services.Multiplay.Http
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1107625, XrefRangeEnd = 1107630, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe bool CanConvert(Il2CppSystem.Type objectType)
+        public unsafe bool CanConvert(Il2CppSystem.Type objectType)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var pointers = stackalloc IntPtr[1];

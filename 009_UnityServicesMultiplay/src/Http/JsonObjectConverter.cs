@@ -9,7 +9,7 @@ namespace Unity.Services.Multiplay.Http
     /// Managed proxy for the native JsonObjectConverter; every member forwards to the runtime copy,
     /// so behaviour lives there, not in this class.
     /// </summary>
-    public class JsonObjectConverter : Newtonsoft.Json.JsonConverter
+    public class JsonObjectConverter : Il2CppSystem.Object
     {
         /// <summary>
         /// Wraps an existing native object; no native constructor runs, so the pointer must already
@@ -20,7 +20,7 @@ namespace Unity.Services.Multiplay.Http
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1107557, XrefRangeEnd = 1107568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void WriteJson(Newtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, Newtonsoft.Json.JsonSerializer serializer)
+        public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object value, Il2CppSystem.Object serializer)
         {
             // Called only for its check: it throws if this wrapper holds no native object, before
             // any argument is marshalled.
@@ -42,7 +42,7 @@ namespace Unity.Services.Multiplay.Http
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1107568, XrefRangeEnd = 1107572, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Object ReadJson(Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Newtonsoft.Json.JsonSerializer serializer)
+        public unsafe Il2CppSystem.Object ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppSystem.Object serializer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var pointers = stackalloc IntPtr[4];
@@ -61,7 +61,7 @@ namespace Unity.Services.Multiplay.Http
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1107572, XrefRangeEnd = 1107577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe bool CanConvert(Il2CppSystem.Type objectType)
+        public unsafe bool CanConvert(Il2CppSystem.Type objectType)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var pointers = stackalloc IntPtr[1];

@@ -10,7 +10,7 @@ namespace Unity.Services.CloudCode.Internal.Models;
 /// Managed proxy for a native JSON converter; every override forwards to the native implementation,
 /// so behaviour lives in the native runtime, not here.
 /// </summary>
-public class RunModule422ResponseOneOfJsonConverter : JsonConverter
+public class RunModule422ResponseOneOfJsonConverter : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0;
 
@@ -22,7 +22,7 @@ public class RunModule422ResponseOneOfJsonConverter : JsonConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1086463, XrefRangeEnd = 1086468, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer)
+    public unsafe void WriteJson(Il2CppSystem.Object writer, Il2CppSystem.Object value, Il2CppSystem.Object serializer)
     {
         // Throws before any native call if this wrapper has no native object behind it.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -42,7 +42,7 @@ public class RunModule422ResponseOneOfJsonConverter : JsonConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1086468, XrefRangeEnd = 1086470, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer)
+    public unsafe Il2CppSystem.Object ReadJson(Il2CppSystem.Object reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppSystem.Object serializer)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
@@ -63,7 +63,7 @@ public class RunModule422ResponseOneOfJsonConverter : JsonConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1086470, XrefRangeEnd = 1086475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool CanConvert(Il2CppSystem.Type objectType)
+    public unsafe bool CanConvert(Il2CppSystem.Type objectType)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

@@ -11,12 +11,12 @@ namespace Unity.Services.CloudCode.Internal.Models;
 /// Managed proxy over a native converter object; every override forwards to the native
 /// implementation, so behaviour comes from the native side, not from Newtonsoft.Json's base logic.
 /// </summary>
-public class RunScript400ResponseOneOfJsonConverter : JsonConverter
+public class RunScript400ResponseOneOfJsonConverter : Il2CppSystem.Object
 {
     // Methods
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1086858, XrefRangeEnd = 1086863, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override void WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)
+    public void WriteJson(Il2CppSystem.Object writer, Object value, Il2CppSystem.Object serializer)
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
@@ -41,7 +41,7 @@ public class RunScript400ResponseOneOfJsonConverter : JsonConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1086863, XrefRangeEnd = 1086865, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override Object ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)
+    public Object ReadJson(Il2CppSystem.Object reader, Type objectType, Object existingValue, Il2CppSystem.Object serializer)
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
@@ -70,7 +70,7 @@ public class RunScript400ResponseOneOfJsonConverter : JsonConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1086865, XrefRangeEnd = 1086870, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe bool CanConvert(Type objectType)
+    public unsafe bool CanConvert(Type objectType)
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
