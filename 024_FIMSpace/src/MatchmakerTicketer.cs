@@ -52,7 +52,7 @@ public partial class MatchmakerTicketer : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Like GetTicket and TryUntilDone, this only builds the enumerator. Each call creates a new
+	/// Like GetTicket, this only builds the enumerator. Each call creates a new
 	/// one, so starting it twice runs two polling loops at once.
 	/// </summary>
 	[CallerCount(1)]
@@ -191,7 +191,7 @@ public partial class MatchmakerTicketer : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Returns a native Task wrapped the same way as StopSearch, including the null case.
+	/// Returns the native Task wrapped as a managed object, or null when there is none.
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 377874, RefRangeEnd = 377875, XrefRangeStart = 377866, XrefRangeEnd = 377874, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -118,33 +118,11 @@ internal static class MenuScene
             model.transform.SetParent(go.transform, false);
             skins.Chars.Add(model);
         }
-        skins.ScubySkins = SkinList(go, "Scuby", out var active, out var deactive);
-        skins.ScubySkinsActive = active;
-        skins.ScubySkinsDeactive = deactive;
-        skins.FoxySkins = SkinList(go, "Foxy", out active, out deactive);
-        skins.FoxySkinsActive = active;
-        skins.FoxySkinsDeactive = deactive;
-        skins.BristleSkins = SkinList(go, "Bristle", out active, out deactive);
-        skins.BristleSkinsActive = active;
-        skins.BristleSkinsDeactive = deactive;
-        skins.ToarSkins = SkinList(go, "Toar", out active, out deactive);
-        skins.ToarSkinsActive = active;
-        skins.ToarSkinsDeactive = deactive;
-        skins.CupcakeSkins = SkinList(go, "Cupcake", out active, out deactive);
-        skins.CupcakeSkinsActive = active;
-        skins.CupcakeSkinsDeactive = deactive;
-        skins.GerkSkins = SkinList(go, "Gerk", out active, out deactive);
-        skins.GerkSkinsActive = active;
-        skins.GerkSkinsDeactive = deactive;
-        skins.KudoSkins = SkinList(go, "Kudo", out active, out deactive);
-        skins.KudoSkinsActive = active;
-        skins.KudoSkinsDeactive = deactive;
-        skins.EjderSkins = SkinList(go, "Ejder", out active, out deactive);
-        skins.EjderSkinsActive = active;
-        skins.EjderSkinsDeactive = deactive;
-        skins.TuskSkins = SkinList(go, "Tusk", out active, out deactive);
-        skins.TuskSkinsActive = active;
-        skins.TuskSkinsDeactive = deactive;
+        for (int i = 0; i < Characters.Length; i++)
+        {
+            var list = SkinList(go, Characters[i], out var active, out var deactive);
+            SetSkinLists[i](skins, list, active, deactive);
+        }
         skins.source = go.GetComponent<AudioSource>();
         skins.animator = go.AddComponent<Animator>();
         skins.cam = go.transform;
@@ -158,6 +136,21 @@ internal static class MenuScene
         skins.leftButton.onClick.AddListener(skins.ChangeSkinLeft);
         return skins;
     }
+
+    /// <summary>Sets one character's skin, active and deactive lists on SkinManager, in the order of Characters.</summary>
+    private static readonly System.Action<SkinManager, Il2CppSystem.Collections.Generic.List<GameObject>,
+        Il2CppSystem.Collections.Generic.List<Sprite>, Il2CppSystem.Collections.Generic.List<Sprite>>[] SetSkinLists =
+    {
+        (s, l, a, d) => { s.ScubySkins = l; s.ScubySkinsActive = a; s.ScubySkinsDeactive = d; },
+        (s, l, a, d) => { s.FoxySkins = l; s.FoxySkinsActive = a; s.FoxySkinsDeactive = d; },
+        (s, l, a, d) => { s.BristleSkins = l; s.BristleSkinsActive = a; s.BristleSkinsDeactive = d; },
+        (s, l, a, d) => { s.ToarSkins = l; s.ToarSkinsActive = a; s.ToarSkinsDeactive = d; },
+        (s, l, a, d) => { s.CupcakeSkins = l; s.CupcakeSkinsActive = a; s.CupcakeSkinsDeactive = d; },
+        (s, l, a, d) => { s.GerkSkins = l; s.GerkSkinsActive = a; s.GerkSkinsDeactive = d; },
+        (s, l, a, d) => { s.KudoSkins = l; s.KudoSkinsActive = a; s.KudoSkinsDeactive = d; },
+        (s, l, a, d) => { s.EjderSkins = l; s.EjderSkinsActive = a; s.EjderSkinsDeactive = d; },
+        (s, l, a, d) => { s.TuskSkins = l; s.TuskSkinsActive = a; s.TuskSkinsDeactive = d; },
+    };
 
     private static Il2CppSystem.Collections.Generic.List<GameObject> SkinList(GameObject parent, string character,
         out Il2CppSystem.Collections.Generic.List<Sprite> active, out Il2CppSystem.Collections.Generic.List<Sprite> deactive)

@@ -18,7 +18,7 @@ namespace Servers
             string[] path = request.Url.AbsolutePath.TrimEnd('/').Split('/');
             int modules = Array.IndexOf(path, "modules");
             if (method != "POST" || modules < 0 || modules + 3 != path.Length) return Problem(404, "Not Found", "no such endpoint");
-            if (request.Headers["Authorization"]?.StartsWith("Bearer ") != true) return Problem(401, "Unauthorized", "a player token is required");
+            if (!HasPlayerToken(request)) return Problem(401, "Unauthorized", "a player token is required");
             string function = Uri.UnescapeDataString(path[modules + 1]) + "/" + Uri.UnescapeDataString(path[modules + 2]);
             if (!Deployed.Contains(function)) return Problem(404, "Not Found", $"module function {function} not found");
             JToken parameters;
@@ -26,8 +26,5 @@ namespace Servers
             catch (JsonReaderException e) { return Problem(400, "Bad Request", e.Message); }
             return (200, JsonConvert.SerializeObject(new { output = parameters }));
         }
-
-        private static (int, string) Problem(int status, string title, string detail) =>
-            (status, JsonConvert.SerializeObject(new { status, title, detail }));
     }
 }

@@ -16,12 +16,11 @@ namespace Servers
 
         protected override (int Status, string Body) Answer(string method, HttpListenerRequest request, string body)
         {
-            if (request.Headers["Authorization"]?.StartsWith("Bearer ") != true) return Problem(401, "a player token is required");
-            string[] path = request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray();
-            int at = Array.IndexOf(path, "players");
-            if (at < 0 || at + 2 >= path.Length) return Problem(404, "no such endpoint");
-            if (!Items.TryGetValue(path[at + 1], out var items)) Items[path[at + 1]] = items = new Dictionary<string, string>();
-            switch (path.Skip(at + 2).ToArray())
+            if (!HasPlayerToken(request)) return Problem(401, "a player token is required");
+            string[] rest = PathAfter(request, "players", out string playerId);
+            if (rest == null) return Problem(404, "no such endpoint");
+            var items = Entry(Items, playerId);
+            switch (rest)
             {
                 case ["items"] when method == "POST":
                     var item = JObject.Parse(body);
@@ -39,7 +38,5 @@ namespace Servers
                     return Problem(404, "no such endpoint");
             }
         }
-
-        private static (int, string) Problem(int status, string detail) => (status, JsonConvert.SerializeObject(new { status, detail }));
     }
 }

@@ -17,12 +17,10 @@ namespace Servers
 
         protected override (int Status, string Body) Answer(string method, HttpListenerRequest request, string body)
         {
-            if (request.Headers["Authorization"]?.StartsWith("Bearer ") != true) return Problem(401, "a player token is required");
-            string[] path = request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray();
-            int at = Array.IndexOf(path, "leaderboards");
-            if (at < 0 || at + 2 >= path.Length) return Problem(404, "no such endpoint");
-            if (!Scores.TryGetValue(path[at + 1], out var board)) Scores[path[at + 1]] = board = new Dictionary<string, double>();
-            string[] rest = path.Skip(at + 2).ToArray();
+            if (!HasPlayerToken(request)) return Problem(401, "a player token is required");
+            string[] rest = PathAfter(request, "leaderboards", out string leaderboardId);
+            if (rest == null) return Problem(404, "no such endpoint");
+            var board = Entry(Scores, leaderboardId);
             var ranked = board.OrderByDescending(s => s.Value).Select((s, i) => new { playerId = s.Key, rank = i, score = s.Value }).ToList();
             switch (rest)
             {
@@ -53,7 +51,5 @@ namespace Servers
                     return Problem(404, "no such endpoint");
             }
         }
-
-        private static (int, string) Problem(int status, string detail) => (status, JsonConvert.SerializeObject(new { status, detail }));
     }
 }
