@@ -2,10 +2,11 @@
 // and language selectors, a settings switch), the skin carousel, the music player, the gamepad hub with a
 // button hint, the menu's other screens and the lobby's objects (LobbyScene.Objects, as a client), as the
 // scene file would hold them. Presses: click:FpsLeft/FpsRight, QualityLeft/QualityRight, LanguageLeft/
-// LanguageRight, SkinLeft/SkinRight, MusicPlayStop, SaveSettings; pad:DpadRight (the hint under the
+// LanguageRight, SkinLeft/SkinRight, MusicPlayStop, SaveSettings, FullScreenSwitch; pad:DpadRight (the hint under the
 // settings flashes); key:A/D step the skins once the store is selected. Shown texts are printed when they
 // change.
 using System.Collections.Generic;
+using System.Linq;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
@@ -35,7 +36,11 @@ internal static class MenuScene
         language.onValueChanged.AddListener(() => LocalizationSetting.instance.SetLanguage(language.index));
         var fullScreen = new GameObject("FullScreenSwitch");
         fullScreen.transform.SetParent(settings.transform, false);
-        fullScreen.AddComponent<SwitchHandler>().toggle.isOn = true;
+        var toggle = fullScreen.AddComponent<Toggle>();
+        toggle.isOn = true;
+        var fullScreenSwitch = fullScreen.AddComponent<SwitchHandler>();
+        fullScreenSwitch.toggle = toggle;
+        toggle.onValueChanged.AddListener(fullScreenSwitch.OnSwitch);
         SkinManager skins = Skins();
         var music = new GameObject("Music").AddComponent<MusicManager>();
         Button(music.gameObject, "MusicPlayStop").onClick.AddListener(music.PlayStop);
@@ -50,6 +55,7 @@ internal static class MenuScene
             typeof(KeyAnim), typeof(DpadKeyAnimBridge), typeof(cursor), typeof(refreshbutton), typeof(RotateWithMouse),
             typeof(DynamicRenderTexture), typeof(PrepareVideo), typeof(InitializationExample), typeof(UIInputManager) })
             screens.AddComponent(screen);
+        new GameObject("AudioSourceChecker").AddComponent<AudioSourceChecker>();
         new GameObject("TextWatch").AddComponent<TextWatch>();
         LobbyScene.Objects(false);
     }
@@ -104,14 +110,15 @@ internal static class MenuScene
         go.AddComponent<AudioSource>();
         var skins = go.AddComponent<SkinManager>();
         skins.MaxCharacter = Characters.Length;
-        skins.SkinNamesString = new List<string>(Characters);
+        // SkinManager labels Chars[i] with SkinNames[(i + 1) % MaxCharacter]: the names start one character back.
+        skins.SkinNamesString = new List<string>(Characters[^1..].Concat(Characters[..^1]));
         skins.SkinNames = new List<Sprite>();
         skins.CharNames = new List<Sprite>();
         skins.Chars = new Il2CppSystem.Collections.Generic.List<GameObject>();
         skins.CharNamesSfx = new Il2CppSystem.Collections.Generic.List<AudioClip>();
+        foreach (string name in skins.SkinNamesString) skins.SkinNames.Add(new Sprite { name = name });
         foreach (string character in Characters)
         {
-            skins.SkinNames.Add(new Sprite { name = character });
             skins.CharNames.Add(new Sprite { name = character + "Name" });
             skins.CharNamesSfx.Add(new AudioClip { name = character });
             var model = new GameObject(character);

@@ -251,7 +251,7 @@ namespace UnityEngine
 
         /// <summary>Stands in for the references a scene file sets: each public or [SerializeField] field of an
         /// engine object type left null gets a fresh blank object of that type (components on a new child
-        /// object named after the field), a few levels deep.</summary>
+        /// object named after the field), a few levels deep; a List&lt;T&gt; field left null gets an empty list.</summary>
         private static void Fill(Component component)
         {
             if (fillDepth >= MaxFillDepth) return;
@@ -263,6 +263,8 @@ namespace UnityEngine
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
                         if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false) || (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)) continue;
+                        if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>) && f.GetValue(component) == null)
+                            f.SetValue(component, Activator.CreateInstance(f.FieldType));
                         if (!typeof(Object).IsAssignableFrom(f.FieldType) || f.GetValue(component) != null) continue;
                         Object blank = Blank(f.FieldType, f.Name, component.m_GameObject);
                         if (blank != null) f.SetValue(component, blank);

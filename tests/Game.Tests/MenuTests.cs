@@ -1,5 +1,5 @@
-// Jobs of the menu scene: the FPS selector (and its other modes), the language selector, the gamepad
-// button effect, the skin carousel.
+// Jobs of the menu scene: the FPS selector (and its other modes), the language selector, the settings
+// switch, the gamepad button effect, the skin carousel, the audio-source report; AddPower in its chests scene.
 using UnityEngine;
 using UnityEngine.Localization.Settings;
 using UnityEngine.SceneManagement;
@@ -68,6 +68,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void SettingsSwitchFlipsItsIndicatorInTheSelectedLanguage()
+        {
+            StartMenu();
+            var indicator = Object.FindObjectOfType<SwitchHandler>().indicator;
+            Player.Click("FullScreenSwitch");
+            Assert.Equal("NO", indicator.text);
+            Player.Click("LanguageRight");
+            Assert.Equal("HAYIR", indicator.text);
+            Player.Click("FullScreenSwitch");
+            Assert.Equal("EVET", indicator.text);
+        }
+
+        [Fact]
         public void GamepadButtonEffectFlashesOnItsButtonOnly()
         {
             StartMenu();
@@ -88,13 +101,13 @@ namespace Game.Tests
             Player.Click("SkinLeft");
             Assert.Equal(8, skins.CurrentSkin);
             Assert.Same(skins.SkinNames[0], skins.SelectedSkin.sprite);
-            Assert.Equal("Scuby", skins.skinName.text);
+            Assert.Equal("Tusk", skins.skinName.text);
             Assert.True(skins.Chars[8].activeSelf);
             Assert.False(skins.Chars[0].activeSelf);
             Player.Click("SkinRight");
             Player.Click("SkinRight");
             Assert.Equal(1, skins.CurrentSkin);
-            Assert.Equal("Bristle", skins.skinName.text);
+            Assert.Equal("Foxy", skins.skinName.text);
             SceneManager.LoadScene("menu");
             EngineLoop.Run(2);
             skins = Object.FindObjectOfType<SkinManager>();
@@ -104,22 +117,23 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AddPowerGivesChestsWithoutASpecialRewardOneAndKeepsTheOthers()
+        public void AudioSourceCheckerListsTheSourcesWithoutAnOutput()
         {
-            var plain = new GameObject("PlainChest");
-            plain.AddComponent<Chest>();
-            var plainLoot = plain.AddComponent<LootSystem>();
-            var special = new GameObject("SpecialChest");
-            special.AddComponent<Chest>();
-            var specialLoot = special.AddComponent<LootSystem>();
-            specialLoot.chestLoot.specialWeight = 5;
-            MapNav.currentSceneType = MapNav.SceneType.Game;
-            new GameObject("Power").AddComponent<AddPower>();
+            StartMenu();
+            Assert.Contains(GameObject.Find("SkinStore").GetComponent<AudioSource>(), Object.FindObjectOfType<AudioSourceChecker>().sourcesWithoutOutput);
+        }
+
+        [Fact]
+        public void AddPowerGivesTheChestWithoutASpecialRewardAPickupAndKeepsTheOther()
+        {
+            Player.Start("chests");
             EngineLoop.Run(1);
-            Assert.Equal(599999, plainLoot.chestLoot.specialWeight);
-            Assert.NotNull(plainLoot.chestLoot.specialObject);
-            Assert.Equal(5, specialLoot.chestLoot.specialWeight);
-            Assert.Null(specialLoot.chestLoot.specialObject);
+            ChestLoot plain = GameObject.Find("PlainChest").GetComponent<LootSystem>().chestLoot;
+            ChestLoot special = GameObject.Find("SpecialChest").GetComponent<LootSystem>().chestLoot;
+            Assert.Equal(599999, plain.specialWeight);
+            Assert.Contains(plain.specialObject.name, new[] { "Pickups/PurpleHeart", "Pickups/MagicHat Item", "Pickups/PotOHoney Item" });
+            Assert.Equal(5, special.specialWeight);
+            Assert.Null(special.specialObject);
         }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine.Events): UnityAction delegates and UnityEvent, whose
-// listeners run in the order they were added when it is invoked.
+// Stand-in for the Unity engine (UnityEngine.Events): UnityAction delegates and UnityEvent (also of one
+// argument), whose listeners run in the order they were added when it is invoked.
 using System;
 
 namespace UnityEngine.Events
@@ -26,5 +26,14 @@ namespace UnityEngine.Events
         public void AddListener(UnityAction call) => listeners += call;
 
         public void Invoke() => listeners?.Invoke();
+    }
+
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        private UnityAction<T0> listeners;
+
+        public void AddListener(UnityAction<T0> call) => listeners += call;
+
+        public void Invoke(T0 arg0) => listeners?.Invoke(arg0);
     }
 }
