@@ -109,7 +109,7 @@ public class DynamicRenderTexture : MonoBehaviour
 			// Object references must be stored through the GC write barrier, not a plain pointer
 			// write, so the native collector sees the new reference; a null value stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetRenderTexture));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(x: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetRenderTexture));
 		}
 	}
 

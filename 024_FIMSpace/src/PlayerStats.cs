@@ -119,8 +119,5 @@ public partial class PlayerStats : NetworkBehaviour
 
     public int _levelIcon;
 
-    [SyncVar]
-    public int level;
-
     public TMP_FontAsset cjkNameFont;
 }

@@ -25,7 +25,6 @@ public static class SpecialValues
     {
         Deck,
         Dice,
-        Poker,
-        Spin
+        Poker
     }
 }

@@ -158,9 +158,4 @@ public partial class VelvetRoomManager : NetworkBehaviour
     bool rankedempty;
 
     int currentspawnslot;
-
-    private void Awake()
-    {
-        Instance = this;
-    }
 }

@@ -149,9 +149,9 @@ namespace Il2CppInterop.Runtime
             return obj;
         }
 
-        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr x)
         {
-            *(IntPtr*)targetAddress = value;
+            *(IntPtr*)targetAddress = x;
         }
 
         /// <summary>A reference is passed as the object pointer itself, a value as a pointer to it.</summary>

@@ -16,14 +16,9 @@ namespace Mirror
 
     public struct NetworkPingMessage
     {
-        public double localTime;
-        public double predictedTimeAdjusted;
     }
 
     public struct NetworkPongMessage
     {
-        public double localTime;
-        public double predictionErrorUnadjusted;
-        public double predictionErrorAdjusted;
     }
 }

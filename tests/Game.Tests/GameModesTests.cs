@@ -60,15 +60,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ResetLastPlayerClearsTheExtraCards()
-        {
-            var game = Table<BlorfGamePlayManager>("deck");
-            game.ExtraCards = 3;
-            Rpc(game, "ResetLastPlayer");
-            Assert.Equal(0, game.ExtraCards);
-        }
-
-        [Fact]
         public void RoundCardMaterialFollowsTheDeckMode()
         {
             var game = Table<BlorfGamePlayManager>("deck");

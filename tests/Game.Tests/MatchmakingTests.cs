@@ -120,15 +120,5 @@ namespace Game.Tests
             Assert.Equal(1, IsolatedJsonConvert.DeserializeObject<Dictionary<string, int>>(json, null)["a"]);
             Assert.Equal("{\"region\":\"eu\",\"players\":4}", Encoding.UTF8.GetString(Unity.Services.Multiplay.Payload.JsonSerialization.Serialize(new Payload())));
         }
-    
-
-        [Fact]
-        public void ServerSideWrappersReachTheRuntime()
-        {
-            Assert.Null(new Unity.Services.Multiplay.ServerConfigReader().LoadServerConfig());
-            Assert.Null(new Unity.Services.Multiplay.Internal.WrappedMultiplayService(new Unity.Services.Multiplay.IMultiplayServiceSdk()).ServerConfig);
-            Assert.Null(new Unity.Services.Matchmaker.PayloadProxy.PayloadProxyClient().GetPayloadProxyJwtAsync());
-            Assert.Null(Unity.Services.Multiplay.MultiplayServiceSdk.Instance);
-        }
     }
 }

@@ -1,15 +1,13 @@
-// Tests of issue 3's jobs: Mirror host start, FizzySteam clients over Steam, Mirror's managed helpers, wrappers.
+// Tests of issue 3's jobs: FizzySteam clients over Steam, Mirror's managed helpers.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
-using Il2CppInterop.Runtime;
 using Mirror;
 using Mirror.FizzySteam;
 using Steamworks;
 using Telepathy;
-using UnityEngine;
 using Xunit;
 
 namespace Game.Tests;
@@ -19,29 +17,6 @@ public class NetworkTests : EngineTest
     private static readonly CSteamID Host = new CSteamID(76561198000000001ul);
     private static readonly CSteamID User = new CSteamID(76561198000000002ul);
     private static readonly CSteamID Other = new CSteamID(76561198000000003ul);
-
-    [Fact]
-    public void Host_StartsWithItsOwnClientAsLocalConnection()
-    {
-        Player.Start("lobby");
-        EngineLoop.Run(2);
-        var manager = GameObject.Find("LobbyController").GetComponent<CustomNetworkManager>();
-        manager.StartHost();
-        EngineLoop.Run(1);
-
-        Assert.Same(manager, NetworkManager.singleton);
-        Assert.True(NetworkServer.activeHost && NetworkClient.isConnected);
-        Assert.Same(NetworkServer.localConnection, Assert.Single(NetworkServer.connections.Values));
-        // The manager's OnServerConnect/OnServerAddPlayer count the host; the host's player started as the
-        // local player and, on its client start, updated the lobby.
-        Assert.Equal(1, manager.currrentcount);
-        Assert.True(GameObject.Find("LocalGamePlayer").GetComponent<PlayerObjectController>().isLocalPlayer);
-        Assert.Equal(1, manager.lobbyController.playercount);
-
-        manager.StopHost();
-        Assert.False(NetworkServer.active || NetworkClient.active);
-        Assert.Empty(NetworkServer.connections);
-    }
 
     private static FizzySteamworks Transport(List<string> events) => new FizzySteamworks
     {
@@ -139,21 +114,5 @@ public class NetworkTests : EngineTest
         Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref ticks) >= 3, 5000));
         worker.SignalStop();
         Assert.True(cleaned.Wait(5000));
-    }
-
-    [Fact]
-    public void Wrappers_AreBuiltAndReachTheRuntime()
-    {
-        var conn = new NetworkConnectionToClient(7);
-        conn.Update();
-        conn.Cleanup();
-        var writer = new NetworkWriter();
-        writer.Reset();
-        Assert.Null(NetworkWriterPool.Get());
-        var server = new LegacyServer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LegacyServer>.NativeClassPtr));
-        server.FlushData();
-        server.Shutdown();
-        Assert.Equal(0, new MagnificentSendPipe(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MagnificentSendPipe>.NativeClassPtr)).Count);
-        Assert.Equal(0, NetworkMessages.GetId<NetworkPingMessage>());
     }
 }

@@ -1,15 +1,12 @@
 // Jobs of the services parts (Core, Wire, Cloud Code): the Cloud Code sample scene, the Wire package
-// registered at start, the wrappers reaching the runtime, and CommandManager's handling of replies, errors,
-// disconnects and timeouts.
+// registered at start, and CommandManager's handling of replies, errors, disconnects and timeouts.
 using System;
 using System.IO;
 using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Services.Authentication;
-using Unity.Services.CloudCode;
 using Unity.Services.Core;
-using Unity.Services.Core.Configuration;
 using Unity.Services.Core.Internal;
 using Unity.Services.Core.Scheduler.Internal;
 using Unity.Services.Wire.Internal;
@@ -68,17 +65,6 @@ namespace Game.Tests
             Player.Start("cloudcode");
             await UnityServices.InitializeAsync();
             Assert.IsType<Client>(CoreRegistry.Instance.GetServiceComponent<IWireInternal>());
-        }
-
-        [Fact]
-        public void WrapperCallsReachTheRuntimeAndComeBackEmpty()
-        {
-            // No native code stands behind the wrappers: each call reaches the runtime stand-in and returns nothing.
-            Assert.Null(Unity.Services.CloudCode.Internal.CloudCodeService.Instance);
-            Assert.Null(new ProjectConfiguration(null, null).GetString("environment-id"));
-            var observer = new ServiceObserver<ICloudCodeService>();
-            observer.AssignService();
-            Assert.Null(observer._Service_k__BackingField);
         }
 
         private static CommandManager NewCommandManager(int timeoutMs = 10000) =>

@@ -66,7 +66,7 @@ public static class JsonHelpers
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IL2CPP.il2cpp_runtime_invoke(JsonHelpers.__c__DisplayClass1_0<T>.NativeMethodInfoPtr__TryParseJson_b__0_Internal_Void_Object_ErrorEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(JsonHelpers.__c__DisplayClass1_0<T>.NativeMethodInfoPtr__TryParseJson_b__0_Internal_Void_Object_ErrorEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
