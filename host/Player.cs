@@ -87,7 +87,7 @@ public static class Player
     }
 
     /// <summary>A pointer click as the engine's event system delivers it: to each click handler on the
-    /// active object of that name.</summary>
+    /// active object of that name; an exception a handler throws is logged, as the engine does.</summary>
     public static void Click(string objectName)
     {
         GameObject target = GameObject.Find(objectName);
@@ -97,7 +97,9 @@ public static class Player
             return;
         }
         var data = new PointerEventData(EventSystem.current) { pointerPress = target };
-        foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>()) handler.OnPointerClick(data);
+        foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>())
+            try { handler.OnPointerClick(data); }
+            catch (Exception e) { Debug.LogException(e); }
     }
 
     /// <summary>A gamepad button down for one frame, as the Input System reports it, on the current pad (an

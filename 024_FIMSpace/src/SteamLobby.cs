@@ -70,9 +70,8 @@ public class SteamLobby : MonoBehaviour
         }
         CSteamID lobby = new CSteamID(callback.m_ulSteamIDLobby);
         CustomNetworkManager manager = NetworkManager.singleton as CustomNetworkManager;
-        SteamMatchmaking.SetLobbyData(lobby, "HostAddress", SteamUser.GetSteamID().ToString());
         SteamMatchmaking.SetLobbyData(lobby, "name", manager != null ? manager.LobbyName : SteamFriends.GetPersonaName());
-        SteamMatchmaking.SetLobbyData(lobby, "GameMode", manager != null ? manager.Mode.ToString() : "");
+        SteamMatchmaking.SetLobbyData(lobby, "GameMode", manager != null ? manager.Mode.ToString().Replace("Liars", "") : "");
         SteamMatchmaking.SetLobbyData(lobby, "LobbyType", LobbyType.Public.ToString());
     }
 

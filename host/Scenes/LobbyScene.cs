@@ -1,16 +1,20 @@
 // Scene "lobby": the network manager (on the "LobbyController" object, as PlayerObjectController finds it) with the
 // lobby screen, Steam lobby, server data, self-stop, host migration and menu state; the player prefab (player
 // object, stats, chat); the lobby browser with two lobbies of other Steam users; the stats server and Edgegap API
-// stand-ins, whose addresses are the settings the code reads. Presses: click:HostDeck/HostDice/HostChaos/
-// HostPoker/HostVelvet/HostTexas/HostSpin/HostHallOfFame (host a lobby of that mode), Join (a client joins),
-// SendChat, Leave, Browse, Migrate (the host left; this player hosts), StatsGet/StatsWin (the player's MMR on the
-// stats server), SelfStop; wait:300 lets the empty-server timeout stop the server.
+// stand-ins, whose addresses are the settings the code reads (a host line shows each request they answered); the
+// lobby's required mods from the LOBBY_MODS setting (one a line; the required-mod screen's text is shown).
+// Presses: click:HostDeck/HostDice/HostChaos/HostPoker/HostVelvet/HostTexas/HostSpin/HostHallOfFame (host a lobby
+// of that mode), Join (a client joins), SendChat, Leave, Browse, DiceFilter (the browser's dice filter), Migrate
+// (the host left; this player hosts), StatsGet/StatsWin (the player's MMR on the stats server), SelfStop; wait:300
+// lets the empty-server timeout stop the server.
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using FENDENEX.LobbyNetworking;
 using LobbyExtension;
 using Mirror;
 using NFD;
+using Newtonsoft.Json.Linq;
 using Steamworks;
 using TMPro;
 using UnityEngine;
@@ -30,6 +34,10 @@ public static class LobbyScene
     {
         Stats ??= new Servers.StatsServer();
         Edgegap ??= new Servers.EdgegapServer();
+        Stats.Answered = (request, status) => Report($"stats server answered {request.HttpMethod} {request.Url.PathAndQuery}: {status}" +
+            (Stats.Blobs.TryGetValue(request.QueryString["blob"] ?? "", out string kept) ? ", kept " + string.Join(", ", JObject.Parse(kept).Properties()
+                .Where(p => p.Name.Contains(SpecialValues.currentGame.ToString())).Select(p => p.Name + " " + p.Value)) : ""));
+        Edgegap.Answered = (request, status) => Report($"Edgegap answered {request.HttpMethod} {request.Url.PathAndQuery}: {status}");
         SpecialValues.serverdataurl = Stats.Url + "blob";
         SteamAPI.Init();
         var prefabs = new GameObject("Prefabs");
@@ -39,6 +47,9 @@ public static class LobbyScene
         var manager = go.AddComponent<CustomNetworkManager>();
         manager.Server = server;
         manager.LobbyName = "Lobby";
+        manager.LobbyMods = System.Environment.GetEnvironmentVariable("LOBBY_MODS");
+        manager.ModNotFoundUi.SetActive(false);
+        manager.ModNotFoundUi.AddComponent<ShownText>().text = manager.ModNotFounf;
         manager.playerPrefab = PlayerPrefab(prefabs.transform);
         Own(manager, "GamePlayerPrefab", manager.playerPrefab.GetComponent<PlayerObjectController>());
         manager.VisualNetworkman = new GameObject("VisualNetworkman").transform;
@@ -158,7 +169,7 @@ public static class LobbyScene
         browser.lobbyDataPrefab = entry;
         var ids = new List<CSteamID>();
         CSteamID me = SteamUser.Current;
-        foreach (var (user, name, mode) in new[] { (76561198000000101ul, "Friday cards", "LiarsDeck"), (76561198000000102ul, "Dice night", "LiarsDice") })
+        foreach (var (user, name, mode) in new[] { (76561198000000101ul, "Friday cards", "Deck"), (76561198000000102ul, "Dice night", "Dice") })
         {
             SteamUser.Current = new CSteamID(user);
             SteamFriends.SetPersonaName("Owner of " + name);
@@ -185,6 +196,22 @@ public static class LobbyScene
     {
         private void Update() => System.Threading.Thread.Sleep(1);
     }
+
+    /// <summary>Prints its text while its screen is shown, each time it changes.</summary>
+    private sealed class ShownText : MonoBehaviour
+    {
+        public TMP_Text text;
+        private string shown = "";
+
+        private void LateUpdate()
+        {
+            if (text.text == shown) return;
+            shown = text.text;
+            Report($"{name} shows '{shown}'");
+        }
+    }
+
+    private static void Report(string line) => System.Console.WriteLine($"[{Time.frameCount,4}] host: {line}");
 
     /// <summary>Sets a serialized field as the scene file does, dropping the blank the reference fill left in it.</summary>
     private static void Own(Component component, string field, Component value)

@@ -111,10 +111,16 @@ namespace Mirror
             }
         }
 
+        /// <summary>Stops the server; the player objects of its connections go, as Mirror destroys them.</summary>
         internal static void Shutdown()
         {
             StopObjects(false);
-            foreach (NetworkIdentity identity in spawned.Values) if (identity != null) identity.netId = 0;
+            foreach (NetworkIdentity identity in spawned.Values)
+            {
+                if (identity == null) continue;
+                identity.netId = 0;
+                if (identity.connectionToClient != null) UnityEngine.Object.Destroy(identity.gameObject);
+            }
             spawned.Clear();
             connections.Clear();
             localConnection = null;

@@ -29,6 +29,9 @@ namespace Servers
             Task.Run(Serve);
         }
 
+        /// <summary>Told of each request answered and its status, on the server's thread.</summary>
+        public Action<HttpListenerRequest, int> Answered;
+
         /// <summary>The address of this server on this machine.</summary>
         public string Url { get; }
 
@@ -76,6 +79,7 @@ namespace Servers
                 {
                     Received.Add((context.Request.HttpMethod, context.Request.Url.PathAndQuery, body));
                     reply = Answer(context.Request.HttpMethod, context.Request, body);
+                    Answered?.Invoke(context.Request, reply.status);
                 }
                 byte[] bytes = Encoding.UTF8.GetBytes(reply.answer);
                 context.Response.StatusCode = reply.status;

@@ -105,7 +105,17 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheNewHostLeavesTheSteamLobbyAndHostsAgain()
+        public void AHostedDiceLobbyMatchesTheBrowsersDiceFilter()
+        {
+            StartLobby("HostDice");
+            Player.Click("DiceFilter");
+            LobbyListManager browser = UnityEngine.Object.FindObjectOfType<LobbyListManager>();
+            browser.DisplayLobbies(new System.Collections.Generic.List<CSteamID> { new CSteamID(SteamLobby.instance.LobbyID) });
+            Assert.Contains("#00FF00", browser.listOfLobbies[0].GetComponent<LobbyData>().GamemodeStatus.text);
+        }
+
+        [Fact]
+        public void TheNewHostLeavesTheSteamLobbyAndHostsAgainListingOnlyItsOwnPlayer()
         {
             StartLobby("HostDeck");
             Assert.NotEqual(0UL, SteamLobby.instance.LobbyID);
@@ -114,6 +124,7 @@ namespace Game.Tests
             RunSeconds(2f);
             Assert.True(NetworkServer.activeHost);
             Assert.Equal(0UL, SteamLobby.instance.LobbyID);
+            Assert.Single(UnityEngine.Object.FindObjectsOfType<PlayerObjectController>());
         }
 
         [Fact]
@@ -152,8 +163,9 @@ namespace Game.Tests
         [Fact]
         public void ARequiredModMarkedInTheLobbyTableIsReportedAndItsMarkRemoved()
         {
+            Environment.SetEnvironmentVariable("LOBBY_MODS", "Cool.Mod");
             CustomNetworkManager manager = StartLobby();
-            manager.LobbyMods = "Cool.Mod";
+            Environment.SetEnvironmentVariable("LOBBY_MODS", null);
             _ = StartupMods.SQLite.Singleplayer; // the game's database, with its LOBBY table
             using (var connection = new SqliteConnection("Data Source=" + System.IO.Path.Combine(Application.persistentDataPath, "singleplayer.db")))
             {
