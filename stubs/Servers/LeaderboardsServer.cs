@@ -1,5 +1,6 @@
 // Stand-in for Unity's Leaderboards service (a host) behind the Leaderboards SDK: it keeps each player's
-// latest score per leaderboard and answers the score, range, by-player-ids and version requests from
+// latest score per leaderboard, answers an added score with the player's ranked entry, and answers the
+// score, range (up to the range limit on each side of the player), by-player-ids and version requests from
 // them; a leaderboard has no archived versions, so a version's scores are not found, and a request
 // without a player token is unauthorized.
 using System;
@@ -30,7 +31,7 @@ namespace Servers
                     return (200, JsonConvert.SerializeObject(new { offset, limit, total = ranked.Count, results = ranked.Skip(offset).Take(limit) }));
                 case ["scores", "players", var player] when method == "POST":
                     board[player] = (double)JObject.Parse(body)["score"];
-                    return (200, JsonConvert.SerializeObject(new { playerId = player, score = board[player] }));
+                    return Answer("GET", request, body);
                 case ["scores", "players", var player] when method == "GET":
                     var entry = ranked.FirstOrDefault(e => e.playerId == player);
                     return entry == null ? Problem(404, "the player has no score") : (200, JsonConvert.SerializeObject(entry));
@@ -38,7 +39,7 @@ namespace Servers
                     int index = ranked.FindIndex(e => e.playerId == player);
                     if (index < 0) return Problem(404, "the player has no score");
                     int around = int.TryParse(request.QueryString["rangeLimit"], out int r) ? r : 5;
-                    return (200, JsonConvert.SerializeObject(new { results = ranked.Skip(Math.Max(0, index - around)).Take(2 * around + 1) }));
+                    return (200, JsonConvert.SerializeObject(new { results = ranked.Where(e => Math.Abs(e.rank - index) <= around) }));
                 case ["scores", "player-ids"] when method == "POST":
                     var ids = JObject.Parse(body)["playerIds"]?.ToObject<List<string>>() ?? new List<string>();
                     return (200, JsonConvert.SerializeObject(new { results = ranked.Where(e => ids.Contains(e.playerId)),

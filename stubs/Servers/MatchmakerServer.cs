@@ -1,17 +1,24 @@
-// Stand-in for Unity's matchmaker service (a host) behind the Matchmaker SDK's tickets API: it takes tickets,
-// answers a ticket's status with no content for the first polls and then with the Multiplay assignment the
-// host or test asks for (found with an address and port, failed or timed out with a message), and deletes
-// tickets.
+// Stand-in for Unity's matchmaker service (a host) behind the Matchmaker SDK's tickets API: it takes tickets
+// (keeping their attributes), answers a ticket's status with no content for the first polls and then with the
+// Multiplay assignment the host or test asks for (found with an address and port, failed or timed out with a
+// message), and deletes tickets.
 using System;
 using System.Collections.Generic;
 using System.Net;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Servers
 {
     public sealed class MatchmakerServer : StandInHttpServer
     {
         private readonly Dictionary<string, int> polls = new Dictionary<string, int>();
+
+        /// <summary>The attributes of each ticket held.</summary>
+        public readonly Dictionary<string, JToken> Attributes = new Dictionary<string, JToken>();
+
+        /// <summary>Reports each ticket taken, with the body it was sent, and each ticket deleted.</summary>
+        public event Action<string> TicketsChanged;
 
         /// <summary>The assignment's status once answered: "Found", "Failed" or "Timeout".</summary>
         public string Outcome { get; set; } = "Found";
@@ -32,12 +39,16 @@ namespace Servers
             {
                 id = Guid.NewGuid().ToString();
                 polls[id] = 0;
+                Attributes[id] = JObject.Parse(body)["attributes"];
+                TicketsChanged?.Invoke($"matchmaker server took ticket {id}: {body}");
                 return (201, JsonConvert.SerializeObject(new { id }));
             }
             if (id == null || !polls.ContainsKey(id)) return (404, "{\"title\":\"Ticket not found\"}");
             if (method == "DELETE")
             {
                 polls.Remove(id);
+                Attributes.Remove(id);
+                TicketsChanged?.Invoke($"matchmaker server deleted ticket {id}");
                 return (204, "");
             }
             if (method != "GET" || tickets + 2 >= path.Length || path[tickets + 2] != "status") return (405, "{\"title\":\"Method Not Allowed\"}");

@@ -1,9 +1,10 @@
-// Stand-in for the Unity Matchmaker SDK (com.unity.services.matchmaker): its package initializer, which no
-// part holds. It joins Core's initializers at start; when the services initialise it sets MatchmakerService's
-// service to the SDK's service over the tickets API client (005), whose requests go to the matchmaker server
-// named by `HttpClient.BaseUrl`. It also gives the runtime the SDK's native bodies of the getters the game and
-// the tickets client read: MatchmakerService.Instance (the service field), TicketStatusResponse.Value and
-// CreateTicketRequest.QueueName (their fields).
+// Stand-in for the Unity Matchmaker SDK (com.unity.services.matchmaker): the native job of its package
+// initializer (005's MatchmakerServiceProvider, a wrapper whose Initialize runs in the runtime). It joins Core's
+// initializers at start; when the services initialise it sets MatchmakerService's service to the SDK's service
+// over the tickets API client (005), whose requests go to the matchmaker server named by `HttpClient.BaseUrl`.
+// It also gives the runtime the SDK's native bodies of the getters the game and the tickets client read:
+// MatchmakerService.Instance (the service field), TicketStatusResponse.Value and CreateTicketRequest.QueueName
+// (their fields).
 using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

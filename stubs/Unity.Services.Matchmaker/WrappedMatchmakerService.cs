@@ -2,6 +2,7 @@
 // MatchmakerService.Instance, which no part holds. It turns the game's calls into the tickets API
 // client's requests (005's TicketsApiClient) and hands back their results.
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Unity.Services.Matchmaker.Apis.Tickets;
@@ -23,6 +24,7 @@ namespace Unity.Services.Matchmaker
             CreateTicketRequest request = new CreateTicketRequest(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CreateTicketRequest>.NativeClassPtr));
             request._QueueName_k__BackingField = options?._QueueName_k__BackingField;
             request._Players_k__BackingField = players;
+            request._Attributes_k__BackingField = options?._Attributes_k__BackingField?.ToDictionary(a => a.Key, a => a.Value?.Cast<IDeserializable>());
             Response<CreateTicketResponse> response = await ticketsApi.CreateTicketAsync(request);
             CreateTicketResponse ticket = response._Result_k__BackingField ?? throw Failed("CreateTicket", response);
             lock (queueOfTicket) queueOfTicket[ticket.Id] = request._QueueName_k__BackingField;

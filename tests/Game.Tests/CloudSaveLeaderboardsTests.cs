@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using Unity.Services.Authentication;
 using Unity.Services.CloudSave;
 using Unity.Services.CloudSave.Internal;
+using Unity.Services.Leaderboards;
 using Unity.Services.Leaderboards.Internal.Leaderboards;
 using UnityEngine;
 using Xunit;
@@ -56,6 +57,31 @@ namespace Game.Tests
             Assert.Equal(AuthenticationService.Instance.PlayerId, range._Results_k__BackingField[0]._PlayerId_k__BackingField);
             // No version was ever archived: the version requests are not found; the sample guards all three.
             Assert.DoesNotContain("Exception", log);
+        }
+
+        /// <summary>The leaderboards scene's player signed in, on a board of the server holding these scores.</summary>
+        private static void StartWithBoard(string board, Dictionary<string, double> scores)
+        {
+            Player.Start("leaderboards");
+            EngineLoop.Run(2);
+            LeaderboardsScene.Server.Scores[board] = scores;
+        }
+
+        [Fact]
+        public async Task PlayerRangeTakesUpToTheLimitOnEachSide()
+        {
+            StartWithBoard("range", new Dictionary<string, double> { ["b"] = 3, ["c"] = 2, ["d"] = 1 });
+            await LeaderboardsService.Instance.AddPlayerScoreAsync("range", 9);
+            var range = await LeaderboardsService.Instance.GetPlayerRangeAsync("range", new GetPlayerRangeOptions { RangeLimit = 1 });
+            Assert.Equal(new[] { 0, 1 }, Enumerable.Range(0, range._Results_k__BackingField.Count).Select(i => range._Results_k__BackingField[i]._Rank_k__BackingField));
+        }
+
+        [Fact]
+        public async Task AddedScoreAnswersWithThePlayersRank()
+        {
+            StartWithBoard("rank", new Dictionary<string, double> { ["b"] = 9 });
+            var entry = await LeaderboardsService.Instance.AddPlayerScoreAsync("rank", 5);
+            Assert.Equal((1, 5.0), (entry._Rank_k__BackingField, entry._Score_k__BackingField));
         }
 
         [Fact]

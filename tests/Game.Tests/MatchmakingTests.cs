@@ -80,6 +80,14 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TicketCarriesTheOptionsAttributesToTheServer()
+        {
+            RunMatchmaking("Timeout", frames: 5);
+            string ticket = UnityEngine.Object.FindObjectOfType<MatchmakerTicketer>().ticketId;
+            Assert.Equal("eu-north", (string)MatchmakingScene.Server.Attributes[ticket]["strregion"]);
+        }
+
+        [Fact]
         public void TicketStatusFromJsonReadsTheMultiplayAssignment()
         {
             var status = TicketStatusResponseOneOf.FromJson("{\"status\":\"Timeout\",\"message\":\"no match\"}");
