@@ -3,6 +3,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -97,6 +98,10 @@ public static class Player
             return;
         }
         var data = new PointerEventData(EventSystem.current) { pointerPress = target };
+        // Pointer down, then up, reach the object's behaviours by name (as the engine calls messages) before the click.
+        foreach (string message in new[] { "OnPointerDown", "OnPointerUp" })
+            foreach (MonoBehaviour mb in target.GetComponents<MonoBehaviour>())
+                mb.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(PointerEventData) }, null)?.Invoke(mb, new object[] { data });
         foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>()) handler.OnPointerClick(data);
     }
 

@@ -13,7 +13,7 @@ using UnityEngine.Rendering;
 
 namespace UnityEngine.Rendering.HighDefinition;
 
-public static class HDAdditionalReflectionDataExtensions
+public static partial class HDAdditionalReflectionDataExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0;
 

@@ -3,10 +3,17 @@ using Il2CppInterop.Runtime;
 
 /// <summary>
 /// Native handles of CharController that its wrapper members use: declared here where no file declared them, and
-/// resolved once by name where no static constructor resolved them (the code holds no token for them).
+/// resolved once by name where no static constructor resolved them (the code holds no token for them); the wrapper of
+/// UpdateCall, which the player classes override.
 /// </summary>
 public partial class CharController
 {
+	public virtual unsafe void UpdateCall()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateCall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// A controller made in managed code (a scene's component); its native block comes with first use.
 	/// </summary>
@@ -72,6 +79,8 @@ public partial class CharController
 
 	private static readonly IntPtr NativeFieldInfoPtr_targetYRotation;
 
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateCall_Protected_Virtual_Void_0;
+
 	static CharController()
 	{
 		Il2CppClassPointerStore<CharController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CharController");
@@ -105,6 +114,7 @@ public partial class CharController
 		CharController.NativeFieldInfoPtr_randomclips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharController>.NativeClassPtr, "randomclips");
 		CharController.NativeFieldInfoPtr_targetXRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharController>.NativeClassPtr, "targetXRotation");
 		CharController.NativeFieldInfoPtr_targetYRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharController>.NativeClassPtr, "targetYRotation");
+		CharController.NativeMethodInfoPtr_UpdateCall_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharController>.NativeClassPtr, false, "UpdateCall", "System.Void");
 	}
 
 	public sealed partial class _waitforxp_d__47

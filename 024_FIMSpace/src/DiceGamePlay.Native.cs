@@ -3,10 +3,17 @@ using Il2CppInterop.Runtime;
 
 /// <summary>
 /// Native handles of DiceGamePlay that its wrapper members use: declared here where no file declared them, and
-/// resolved once by name where no static constructor resolved them (the code holds no token for them).
+/// resolved once by name where no static constructor resolved them (the code holds no token for them); the wrapper of
+/// UpdateCall, overriding CharController's.
 /// </summary>
 public partial class DiceGamePlay
 {
+	public override unsafe void UpdateCall()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateCall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_BetCount;
 
 	private static readonly IntPtr NativeFieldInfoPtr_BetDice;

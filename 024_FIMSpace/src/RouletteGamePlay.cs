@@ -225,7 +225,7 @@ public partial class RouletteGamePlay : CharController
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412467, XrefRangeEnd = 412494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UpdateCall()
+	public override unsafe void UpdateCall()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;

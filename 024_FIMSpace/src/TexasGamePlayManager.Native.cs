@@ -3,10 +3,29 @@ using Il2CppInterop.Runtime;
 
 /// <summary>
 /// Native handles of TexasGamePlayManager that its wrapper members use: declared here where no file declared them, and
-/// resolved once by name where no static constructor resolved them (the code holds no token for them).
+/// resolved once by name where no static constructor resolved them (the code holds no token for them); the wrappers of
+/// the Start, Awake and Update handles that no file wrapped.
 /// </summary>
 public partial class TexasGamePlayManager
 {
+	public unsafe void Start()
+	{
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Awake()
+	{
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Update()
+	{
+		IL2CPP.il2cpp_runtime_invoke(TexasGamePlayManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_AllInCountDownImage;
 
 	private static readonly IntPtr NativeFieldInfoPtr_AllInCountDownImageSingle;

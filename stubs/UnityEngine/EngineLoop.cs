@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's player loop: EngineLoop is the stand-in's runner. The host (and tests)
-// register scenes, Start the first one, deliver presses and run frames; each Frame calls Start, Update,
+// register scenes, Start the first one, deliver presses and run frames; each Frame calls Start, FixedUpdate, Update,
 // invokes, coroutines and LateUpdate on the live behaviours by name (private methods too, as the engine
 // does), then destroys what was queued and swaps scenes. Boot calls every [RuntimeInitializeOnLoadMethod].
 using System;
@@ -85,6 +85,7 @@ namespace UnityEngine
                     Send(mb, "Start");
                 }
             }
+            SendToStarted("FixedUpdate");
             SendToStarted("Update");
             RunInvokes();
             RunCoroutines(false);

@@ -1,7 +1,9 @@
 // Jobs of the game-mode scenes (part two): the poker, Texas, spin and roulette tables start as host with their
-// native classes; the velvet room's head-look and level.
+// native classes; the Texas manager's frame messages reach the runtime; the velvet room's head-look and level.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -41,6 +43,17 @@ namespace Game.Tests
                 Console.SetOut(console);
             }
             Assert.DoesNotContain("Exception:", log.ToString());
+        }
+
+        [Fact]
+        public void TexasManagerAwakesStartsAndUpdatesInTheRuntime()
+        {
+            var calls = new List<(string, IntPtr)>();
+            Record(calls, typeof(TexasGamePlayManager), "Awake", "Start", "Update");
+            Player.Start("texas");
+            EngineLoop.Run(2);
+            IntPtr manager = UnityEngine.Object.FindObjectOfType<TexasGamePlayManager>().Pointer;
+            Assert.Equal(new[] { "Awake", "Start", "Update", "Update" }.Select(m => ("TexasGamePlayManager." + m, manager)), calls);
         }
 
         [Fact]

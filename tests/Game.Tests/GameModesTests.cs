@@ -1,6 +1,7 @@
-// Jobs of the game-mode scenes (part one): the tables start as host and find the local player; the deck mode's
-// and chaos mode's managed RPCs. The round code that calls those RPCs is native, so a test delivers each one by
+// Jobs of the game-mode scenes (part one): the tables start as host and find the local player; a player's UpdateCall
+// reaches its class's own native method; the deck mode's and chaos mode's managed RPCs. The round code that calls those RPCs is native, so a test delivers each one by
 // name, as Mirror's generated invoker does on a host (the stand-in has no weaver).
+using System.Collections.Generic;
 using System.Reflection;
 using Mirror;
 using UnityEngine;
@@ -44,6 +45,25 @@ namespace Game.Tests
             EngineLoop.Reset();
             Assert.NotNull(Table<DiceGamePlayManager>("dice"));
             Assert.Equal(2, Object.FindObjectsOfType<DiceGamePlay>().Length);
+        }
+
+        [Fact]
+        public void UpdateCallReachesThePlayerClassesOwnOrCharControllers()
+        {
+            foreach (var (scene, player, owner) in new[] { ("roulette", typeof(RouletteGamePlay), typeof(RouletteGamePlay)),
+                ("dice", typeof(DiceGamePlay), typeof(DiceGamePlay)), ("deckmatchmaking", typeof(BlorfGamePlayMatchMaking), typeof(BlorfGamePlayMatchMaking)),
+                ("deck", typeof(BlorfGamePlay), typeof(CharController)) })
+            {
+                EngineLoop.Reset();
+                var calls = new List<(string, System.IntPtr)>();
+                Record(calls, typeof(CharController), "UpdateCall");
+                Record(calls, owner, "UpdateCall");
+                Player.Start(scene);
+                EngineLoop.Run(2);
+                var local = (CharController)Manager.Instance.GetLocalPlayer().GetComponent(player);
+                local.UpdateCall();
+                Assert.Equal(new[] { (owner.Name + ".UpdateCall", local.Pointer) }, calls);
+            }
         }
 
         [Fact]
