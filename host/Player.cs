@@ -3,7 +3,6 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -99,9 +98,8 @@ public static class Player
         }
         var data = new PointerEventData(EventSystem.current) { pointerPress = target };
         // Pointer down, then up, reach the object's behaviours by name (as the engine calls messages) before the click.
-        foreach (string message in new[] { "OnPointerDown", "OnPointerUp" })
-            foreach (MonoBehaviour mb in target.GetComponents<MonoBehaviour>())
-                mb.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(PointerEventData) }, null)?.Invoke(mb, new object[] { data });
+        target.SendMessage("OnPointerDown", data);
+        target.SendMessage("OnPointerUp", data);
         foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>())
             try { handler.OnPointerClick(data); }
             catch (Exception e) { Debug.LogException(e); }
@@ -149,5 +147,5 @@ public static class Player
         return (parts[0], parts[1]);
     }
 
-    private static void Report(string line) => Console.WriteLine($"[{Time.frameCount,4}] host: {line}");
+    internal static void Report(string line) => Console.WriteLine($"[{Time.frameCount,4}] host: {line}");
 }

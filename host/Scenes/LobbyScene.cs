@@ -34,10 +34,10 @@ public static class LobbyScene
     {
         Stats ??= new Servers.StatsServer();
         Edgegap ??= new Servers.EdgegapServer();
-        Stats.Answered = (request, status) => Report($"stats server answered {request.HttpMethod} {request.Url.PathAndQuery}: {status}" +
+        Stats.Answered = (request, status) => Player.Report($"stats server answered {request.HttpMethod} {request.Url.PathAndQuery}: {status}" +
             (Stats.Blobs.TryGetValue(request.QueryString["blob"] ?? "", out string kept) ? ", kept " + string.Join(", ", JObject.Parse(kept).Properties()
                 .Where(p => p.Name.Contains(SpecialValues.currentGame.ToString())).Select(p => p.Name + " " + p.Value)) : ""));
-        Edgegap.Answered = (request, status) => Report($"Edgegap answered {request.HttpMethod} {request.Url.PathAndQuery}: {status}");
+        Edgegap.Answered = (request, status) => Player.Report($"Edgegap answered {request.HttpMethod} {request.Url.PathAndQuery}: {status}");
         SpecialValues.serverdataurl = Stats.Url + "blob";
         SteamAPI.Init();
         var prefabs = new GameObject("Prefabs");
@@ -207,11 +207,9 @@ public static class LobbyScene
         {
             if (text.text == shown) return;
             shown = text.text;
-            Report($"{name} shows '{shown}'");
+            Player.Report($"{name} shows '{shown}'");
         }
     }
-
-    private static void Report(string line) => System.Console.WriteLine($"[{Time.frameCount,4}] host: {line}");
 
     /// <summary>Sets a serialized field as the scene file does, dropping the blank the reference fill left in it.</summary>
     private static void Own(Component component, string field, Component value)

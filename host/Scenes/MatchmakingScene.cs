@@ -19,16 +19,14 @@ public static class MatchmakingScene
     {
         Server ??= new Servers.MatchmakerServer();
         Server.Outcome = Environment.GetEnvironmentVariable("MATCHMAKER_OUTCOME") ?? "Found";
-        Server.TicketsChanged -= Report;
-        Server.TicketsChanged += Report;
+        Server.TicketsChanged -= Player.Report;
+        Server.TicketsChanged += Player.Report;
         Unity.Services.Matchmaker.Http.HttpClient.BaseUrl = Server.Url;
         AuthenticationService.Instance.SignInAnonymouslyAsync();
         var ticketer = new GameObject("MatchmakerTicketer").AddComponent<MatchmakerTicketer>();
         ticketer.QueueName = "default";
         new GameObject("FindMatch").AddComponent<Button>().onClick.AddListener(() =>
-            Report($"click on FindMatch called GetTicket, which answered {ticketer.GetTicket()?.ToString() ?? "nothing (no native code)"}"));
+            Player.Report($"click on FindMatch called GetTicket, which answered {ticketer.GetTicket()?.ToString() ?? "nothing (no native code)"}"));
     }
-
-    private static void Report(string line) => Console.WriteLine($"[{Time.frameCount,4}] host: {line}");
 }
 

@@ -17,7 +17,7 @@ namespace UnityEngine
         private static readonly List<GameObject> live = new List<GameObject>();
         private static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
         private static readonly List<(Object Target, float At)> destroyQueue = new List<(Object, float)>();
-        private static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
+        private static readonly Dictionary<(Type, string, Type), MethodInfo> messages = new Dictionary<(Type, string, Type), MethodInfo>();
         private static int deferred;
         private static int filling;
         private static int fillDepth;
@@ -104,24 +104,25 @@ namespace UnityEngine
         }
 
         /// <summary>Calls a message method by name, as the engine does: declared on the script or a base
-        /// script, public or not, without parameters. An exception is logged and the loop goes on.</summary>
-        internal static object Call(Component target, string message)
+        /// script, public or not, without parameters or with the one argument given. An exception is logged and
+        /// the loop goes on.</summary>
+        internal static object Call(Component target, string message, object arg = null)
         {
-            var key = (target.GetType(), message);
+            var key = (target.GetType(), message, arg?.GetType());
             if (!messages.TryGetValue(key, out MethodInfo method))
             {
                 for (Type t = target.GetType(); method == null && t != null && t != typeof(MonoBehaviour); t = t.BaseType)
-                    method = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                    method = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, arg == null ? Type.EmptyTypes : new[] { arg.GetType() }, null);
                 messages[key] = method;
             }
-            return method == null ? null : CallMethod(method, target);
+            return method == null ? null : CallMethod(method, target, arg == null ? null : new[] { arg });
         }
 
-        private static object CallMethod(MethodInfo method, object target)
+        private static object CallMethod(MethodInfo method, object target, object[] args = null)
         {
             try
             {
-                return method.Invoke(target, null);
+                return method.Invoke(target, args);
             }
             catch (TargetInvocationException e)
             {
@@ -135,9 +136,9 @@ namespace UnityEngine
             if (Call(mb, message) is IEnumerator routine && message == "Start") StartCoroutine(mb, routine);
         }
 
-        internal static void SendToAll(GameObject go, string message)
+        internal static void SendToAll(GameObject go, string message, object arg = null)
         {
-            foreach (Component c in go.m_Components.ToArray()) if (c is MonoBehaviour) Call(c, message);
+            foreach (Component c in go.m_Components.ToArray()) if (c is MonoBehaviour) Call(c, message, arg);
         }
 
         internal static void QueueDestroy(Object obj, float t)

@@ -72,6 +72,8 @@ namespace UnityEngine
 
         public void SendMessage(string methodName) => EngineLoop.SendToAll(this, methodName);
 
+        public void SendMessage(string methodName, object value) => EngineLoop.SendToAll(this, methodName, value);
+
         public static GameObject Find(string name) => EngineLoop.FindGameObject(name);
 
         public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
