@@ -1,5 +1,5 @@
 // Replacement for the Dissonance voice library's EncodedBuffer (DissonanceVoip.dll): one encoded voice
-// packet, the bytes from Offset on in Array.
+// packet, Count bytes from Offset on in Array.
 using System;
 
 namespace Dissonance.Audio.Codecs
@@ -8,6 +8,7 @@ namespace Dissonance.Audio.Codecs
     {
         public byte[] Array;
         public int Offset;
+        public int Count;
 
         public EncodedBuffer(IntPtr pointer) : base(pointer) { }
         public EncodedBuffer() { }

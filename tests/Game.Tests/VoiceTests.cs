@@ -19,9 +19,20 @@ namespace Game.Tests
             Assert.Equal(16, encoded.Count);
 
             var output = new float[5];
-            var input = new EncodedBuffer { Array = encoded.Array, Offset = encoded.Offset };
+            var input = new EncodedBuffer { Array = encoded.Array, Offset = encoded.Offset, Count = encoded.Count };
             Assert.Equal(4, new IdentityDecoder(new WaveFormat()).Decode(input, new ArraySegment<float>(output, 1, 4)));
             Assert.Equal(new[] { 0f, 0.5f, -1f, 0f, 3.25e-7f }, output);
+        }
+
+        [Fact]
+        public void IdentityDecoderFillsOnlyTheSamplesAShortPacketHolds()
+        {
+            var encoded = new IdentityEncoder(2, 48000).Encode(new ArraySegment<float>(new[] { 0.25f, -0.5f }), new ArraySegment<byte>(new byte[8]));
+
+            var output = new float[4];
+            var input = new EncodedBuffer { Array = encoded.Array, Offset = encoded.Offset, Count = encoded.Count };
+            Assert.Equal(2, new IdentityDecoder(new WaveFormat()).Decode(input, new ArraySegment<float>(output)));
+            Assert.Equal(new[] { 0.25f, -0.5f, 0f, 0f }, output);
         }
 
         [Fact]

@@ -23,9 +23,9 @@ namespace Dissonance.Audio.Codecs.Identity
 
         public int Decode(EncodedBuffer input, ArraySegment<float> output)
         {
-            // The sample count comes from the output segment, not the input, so the input must
-            // hold at least four bytes for each output slot.
-            int samples = output.Count;
+            // The sample count is limited by both the output segment and the four-byte samples
+            // held in the input.
+            int samples = Math.Min(output.Count, input.Count / 4);
 
             var input_data = input.Array;
             var output_data = output.Array;
