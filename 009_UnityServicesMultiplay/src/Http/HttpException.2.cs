@@ -57,7 +57,7 @@ namespace Unity.Services.Multiplay.Http
                             // If the body fits neither T nor WireError, the inner exception is the
                             // WireError attempt's, not the first one.
                             throw new HttpException(
-                                $"Error deserializing HTTP error response.\n{exceptionDetails}", jse);
+                                $"Error deserializing HTTP error response.\n{exceptionDetails}", ToIl2CppException(jse));
                         }
 
                         // The status number is cast to HttpStatusCode for display, so a known code
@@ -67,7 +67,7 @@ namespace Unity.Services.Multiplay.Http
                     }
 
                     throw new HttpException(
-                        $"Error deserializing HTTP error response.\n{exceptionDetails}", e);
+                        $"Error deserializing HTTP error response.\n{exceptionDetails}", ToIl2CppException(e));
                 }
             }
         }
@@ -92,8 +92,13 @@ namespace Unity.Services.Multiplay.Http
         /// </summary>
         /// <param name="message">A human-readable string.</param>
         /// <param name="inner">The inner exception which was caught while processing the response.</param>
-        public HttpException(string message, Exception inner) : base(message, inner)
+        public HttpException(string message, Exception inner) : base(message, ToIl2CppException(inner))
         {
+        }
+
+        private static Il2CppSystem.Exception ToIl2CppException(Exception e)
+        {
+            return e == null ? null : new Il2CppSystem.Exception(e.ToString());
         }
     }
 }
