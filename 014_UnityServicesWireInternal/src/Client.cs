@@ -14,6 +14,7 @@ using Nito.AsyncEx;
 using UnityEngine;
 using Unity.Services.Core.Threading.Internal;
 using SecurityException = System.Security.SecurityException;
+using Debug = UnityEngine.Debug;
 
 namespace Unity.Services.Wire.Internal
 {
