@@ -45,7 +45,7 @@ namespace Unity.Services.Wire.Internal
     {
         public uint id { get; set; }
         public Method method;
-        public RequestClass @params { get; }
+        public RequestClass @params { get; set; }
         
         /// <summary>
         /// Expects UTF-8 JSON text, the reverse of GetBytes.
