@@ -18,7 +18,7 @@ namespace Unity.Services.CloudSave.Internal.Apis.Files
     /// <summary>
     /// FilesApiClient manages the interaction with the Unity.Services.CloudSave.Files endpoint.
     /// </summary>
-    public class FilesApiClient : BaseApiClient
+    public partial class FilesApiClient : BaseApiClient
     {
         public async Task<Unity.Services.CloudSave.Internal.Http.Response<Unity.Services.CloudSave.Internal.Models.FileList>> ListFilesAsync(Unity.Services.CloudSave.Internal.Files.ListFilesRequest request, global::Unity.Services.CloudSave.Internal.Apis.Settings.Configuration operationConfiguration = null)
         {
