@@ -166,6 +166,13 @@ namespace Game.Tests
             Assert.Empty(request.ConstructHeaders(null));
         }
 
+        [Fact]
+        public void PrivateCustomItemBatchGoesToTheItemsOfItsCustomId()
+        {
+            Assert.Equal("https://host/v3/public/customs/p/c/items:setBatch",
+                new Unity.Services.CloudSave.Internal.Data.SetPrivateCustomItemBatchRequest("p", "c").ConstructUrl("https://host"));
+        }
+
         private class Token : Unity.Services.Authentication.Internal.IAccessToken
         {
             public override string AccessToken => "tok";

@@ -31,7 +31,7 @@ namespace Unity.Services.CloudSave.Internal.Data
             // The path is rebuilt on every call, so the field always holds the path from the
             // latest ConstructUrl call.
             PathAndQueryParams =
-                $"/v3/public/customs/{ProjectId}/items:setBatch";
+                $"/v3/public/customs/{ProjectId}/{CustomId}/items:setBatch";
 
             return requestBasePath + PathAndQueryParams;
         }
