@@ -17,5 +17,17 @@ namespace Unity.Services.CloudSave.Internal.Http
     public class IDeserializable : Il2CppSystem.Object
     {
         public IDeserializable(IntPtr pointer) : base(pointer) { }
+        public IDeserializable() { }
+    }
+
+    /// <summary>A plain value handed in where the SDK takes a deserializable one.</summary>
+    public class JsonObject : IDeserializable
+    {
+        public object obj;
+
+        public JsonObject(object obj)
+        {
+            this.obj = obj;
+        }
     }
 }

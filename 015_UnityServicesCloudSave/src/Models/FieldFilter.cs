@@ -25,9 +25,9 @@ namespace Unity.Services.CloudSave.Models
         public FieldFilter(string key, object value, OpOptions op, bool asc)
         {
             Key = key;
-            // The cast throws InvalidCastException when value is not an IDeserializable; a null
+            // A value that is not already an IDeserializable is wrapped in a JsonObject; a null
             // value passes through as null.
-            Value = (IDeserializable)value;
+            Value = value == null ? null : value as IDeserializable ?? new JsonObject(value);
             Op = op;
             Asc = asc;
         }
