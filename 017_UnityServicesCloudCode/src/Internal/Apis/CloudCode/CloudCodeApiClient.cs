@@ -78,7 +78,7 @@ namespace Unity.Services.CloudCode.Internal.Apis.CloudCode
             var responseMessage = await RequestAsync(
                 request,
                 $"/v1/projects/{request.ProjectId}/environments/{request.EnvironmentName}/players/{request.PlayerId}/modules/{request.ModuleName}/{request.FunctionName}",
-                System.Net.Http.HttpMethod.Post, operationConfiguration: operationConfiguration)
+                System.Net.Http.HttpMethod.Post, operationConfiguration: operationConfiguration ?? _configuration)
                       .ConfigureAwait(false);
 
             // The map decides which type the body is read as for each status. Only the 200 entry
@@ -116,7 +116,7 @@ namespace Unity.Services.CloudCode.Internal.Apis.CloudCode
             var responseMessage = await RequestAsync(
                 request,
                 $"/v1/projects/{request.ProjectId}/environments/{request.EnvironmentName}/players/{request.PlayerId}/scripts/{request.ScriptName}",
-                System.Net.Http.HttpMethod.Post, operationConfiguration: operationConfiguration)
+                System.Net.Http.HttpMethod.Post, operationConfiguration: operationConfiguration ?? _configuration)
                       .ConfigureAwait(false);
 
             var result = await CreateResponse<RunScriptResponse>(responseMessage, statusCodeToTypeMap)
@@ -152,7 +152,7 @@ namespace Unity.Services.CloudCode.Internal.Apis.CloudCode
             var responseMessage = await RequestAsync(
                 request,
                 $"/v1/projects/{request.ProjectId}/environments/{request.EnvironmentName}/players/{request.PlayerId}/subscriptions/token",
-                System.Net.Http.HttpMethod.Post, operationConfiguration: operationConfiguration)
+                System.Net.Http.HttpMethod.Post, operationConfiguration: operationConfiguration ?? _configuration)
                       .ConfigureAwait(false);
 
             var result = await CreateResponse<SubscriptionTokenResponse>(responseMessage, statusCodeToTypeMap)
@@ -188,7 +188,7 @@ namespace Unity.Services.CloudCode.Internal.Apis.CloudCode
             var responseMessage = await RequestAsync(
                 request,
                 $"/v1/projects/{request.ProjectId}/subscriptions/token",
-                System.Net.Http.HttpMethod.Post, operationConfiguration: operationConfiguration)
+                System.Net.Http.HttpMethod.Post, operationConfiguration: operationConfiguration ?? _configuration)
                       .ConfigureAwait(false);
 
             var result = await CreateResponse<SubscriptionTokenResponse>(responseMessage, statusCodeToTypeMap)
