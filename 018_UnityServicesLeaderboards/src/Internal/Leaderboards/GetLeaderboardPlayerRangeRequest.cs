@@ -100,13 +100,12 @@ namespace Unity.Services.Leaderboards.Internal.Leaderboards
             *ptr = IL2CPP.ManagedStringToIl2Cpp(projectId);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(leaderboardId);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(playerId);
-            // A null rangeLimit makes Il2CppObjectBaseToPtrNotNull throw before the native
-            // constructor runs, so callers must pass a Nullable object, even an empty one, despite
-            // the default of null.
-            ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rangeLimit));
-            // includeMetadata has the same rule as rangeLimit: a null argument throws here, and an
-            // unset flag has to be passed as an empty Nullable instead.
-            ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata));
+            // Il2CppObjectBaseToPtrNotNull throws on null, so a null rangeLimit (the default) is
+            // passed as an empty Nullable object.
+            ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rangeLimit ?? new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr))));
+            // includeMetadata has the same rule as rangeLimit: a null argument is passed as an
+            // empty Nullable.
+            ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata ?? new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr))));
             // Passes the address of the slot buffer, which lives on the stack only for this call;
             // the native side must not keep it past the call.
             IL2CPP.il2cpp_runtime_invoke(GetLeaderboardPlayerRangeRequest.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_Nullable_1_Int32_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);

@@ -119,10 +119,9 @@ public class GetLeaderboardPlayerScoreRequest : LeaderboardsApiBaseRequest
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(leaderboardId);
 		ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(playerId);
 		// A nullable bool is a value type, so the native constructor expects a pointer to its raw
-		// data rather than a boxed object; unboxing gives that pointer. Passing the default
-		// nullable still needs a backing native object here, because the not-null conversion
-		// throws on a missing one.
-		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata));
+		// data rather than a boxed object; unboxing gives that pointer. The not-null conversion
+		// throws on a missing object, so the default null is passed as an empty nullable.
+		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata ?? new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr))));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -139,7 +139,7 @@ public class GetLeaderboardScoresByPlayerIdsRequest : LeaderboardsApiBaseRequest
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)leaderboardPlayerIds);
 		// The runtime expects a Nullable<bool> argument as a pointer to its unboxed value, so this
 		// passes the address inside the box rather than the box itself.
-		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)includeMetadata));
+		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)(includeMetadata ?? new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr)))));
 		// If the runtime constructor throws, the native object has already been allocated, but the
 		// exception below is raised before the caller ever receives the wrapper.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_LeaderboardPlayerIds_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);

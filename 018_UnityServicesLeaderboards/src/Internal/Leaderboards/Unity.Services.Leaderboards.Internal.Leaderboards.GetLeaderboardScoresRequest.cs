@@ -136,13 +136,12 @@ namespace Unity.Services.Leaderboards.Internal.Leaderboards
             args[0] = IL2CPP.ManagedStringToIl2Cpp(projectId);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(leaderboardId);
             // Nullable arguments are passed by their unboxed value address, as a by-value Nullable
-            // parameter expects. Il2CppObjectBaseToPtrNotNull throws on a null wrapper, so
-            // although the defaults are null, callers must always pass a Nullable object for
-            // offset, limit and includeMetadata. Passing a Nullable with no value is what leaves
-            // them unset.
-            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-            args[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(limit));
-            args[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata));
+            // parameter expects. Il2CppObjectBaseToPtrNotNull throws on a null wrapper, so a null
+            // offset, limit or includeMetadata (the defaults) is passed as a Nullable with no
+            // value, which leaves it unset.
+            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset ?? new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr))));
+            args[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(limit ?? new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr))));
+            args[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata ?? new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr))));
             IL2CPP.il2cpp_runtime_invoke(GetLeaderboardScoresRequest.NativeMethodInfoPtr__ctor_Public_Void_String_String_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
