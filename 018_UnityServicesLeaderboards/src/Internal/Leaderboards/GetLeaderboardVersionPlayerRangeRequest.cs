@@ -62,9 +62,9 @@ namespace Unity.Services.Leaderboards.Internal.Leaderboards
             il2cpp_arguments[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(playerId);
             // Nullable arguments are passed as pointers to their unboxed value data, which is how
             // the runtime expects value-type parameters; the NotNull conversion throws if the
-            // wrapper itself is null rather than passing a zero pointer.
-            il2cpp_arguments[4] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rangeLimit));
-            il2cpp_arguments[5] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata));
+            // wrapper itself is null, so a null (the default) is passed as an empty Nullable.
+            il2cpp_arguments[4] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rangeLimit ?? new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr))));
+            il2cpp_arguments[5] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata ?? new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr))));
             // The native object was already allocated by the pointer constructor chained above;
             // this call only runs the native constructor body on it, so Pointer is valid here.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_String_Nullable_1_Int32_Nullable_1_Boolean_0, Pointer, (void**)il2cpp_arguments, out IntPtr ___exception);

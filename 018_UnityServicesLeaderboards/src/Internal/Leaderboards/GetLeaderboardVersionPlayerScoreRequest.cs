@@ -89,11 +89,10 @@ namespace Unity.Services.Leaderboards.Internal.Leaderboards
             var __a2_cast = IL2CPP.ManagedStringToIl2Cpp(leaderboardId);
             var __a3_cast = IL2CPP.ManagedStringToIl2Cpp(versionId);
             var __a4_cast = IL2CPP.ManagedStringToIl2Cpp(playerId);
-            // includeMetadata must not be null here: the pointer conversion throws on null, so the
-            // default argument of null fails at runtime; pass a Nullable instance even when it
-            // holds no value. The boxed Nullable is unboxed so the native constructor receives a
-            // pointer to the value itself.
-            var __a5_cast = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata));
+            // The pointer conversion throws on null, so a null includeMetadata is replaced by a
+            // Nullable instance that holds no value. The boxed Nullable is unboxed so the native
+            // constructor receives a pointer to the value itself.
+            var __a5_cast = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata ?? new Il2CppSystem.Nullable<System.Boolean>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<System.Boolean>>.NativeClassPtr))));
             var __params = stackalloc void*[5] {(void*)__a1_cast, (void*)__a2_cast, (void*)__a3_cast, (void*)__a4_cast, (void*)__a5_cast};
             // The native constructor stores the five arguments in the backing fields below and may
             // fill PathAndQueryParams; the managed wrapper keeps no copies of its own.

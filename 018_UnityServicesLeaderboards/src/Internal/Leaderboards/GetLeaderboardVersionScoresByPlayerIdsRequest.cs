@@ -228,11 +228,10 @@ public class GetLeaderboardVersionScoresByPlayerIdsRequest : LeaderboardsApiBase
 		// Unlike the string and Nullable slots, a null player-id list is passed through as a zero
 		// pointer instead of throwing.
 		intPtr2[3] = IL2CPP.Il2CppObjectBaseToPtr(leaderboardPlayerIds);
-		// A null includeMetadata makes Il2CppObjectBaseToPtrNotNull throw before the native
-		// constructor runs, even though the parameter defaults to null; callers must pass a boxed
-		// Nullable<bool>, which is unboxed here so the native side receives the value-type payload
-		// rather than an object reference.
-		intPtr2[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata));
+		// Il2CppObjectBaseToPtrNotNull throws on null, so a null includeMetadata (the default) is
+		// replaced by an empty boxed Nullable<bool>, which is unboxed here so the native side
+		// receives the value-type payload rather than an object reference.
+		intPtr2[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata ?? new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr))));
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_LeaderboardPlayerIds_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -108,11 +108,11 @@ namespace Unity.Services.Leaderboards.Internal.Leaderboards
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(versionId);
             ptr[3] = IL2CPP.ManagedStringToIl2Cpp(tierId);
             // Nullable arguments are passed as unboxed value pointers, not as object pointers.
-            // Il2CppObjectBaseToPtrNotNull throws on a null wrapper, so the "= null" defaults fail
-            // here unless a Nullable wrapper object is supplied.
-            ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-            ptr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(limit));
-            ptr[6] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata));
+            // Il2CppObjectBaseToPtrNotNull throws on a null wrapper, so the "= null" defaults are
+            // passed as empty Nullable wrapper objects.
+            ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset ?? new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr))));
+            ptr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(limit ?? new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr))));
+            ptr[6] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata ?? new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr))));
             // The managed wrapper already holds a freshly allocated native object from
             // il2cpp_object_new. This call runs the native constructor body on that object, so the
             // fields stay unset until it returns.

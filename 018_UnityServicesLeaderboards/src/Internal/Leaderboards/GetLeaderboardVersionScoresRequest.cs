@@ -162,11 +162,11 @@ public class GetLeaderboardVersionScoresRequest : LeaderboardsApiBaseRequest
         intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(leaderboardId);
         intPtr[2] = IL2CPP.ManagedStringToIl2Cpp(versionId);
         // Value-type arguments are passed as pointers to their unboxed data, not to the box. The
-        // NotNull conversion throws when the wrapper is null, so each nullable must be a real
-        // wrapper object.
-        intPtr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-        intPtr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(limit));
-        intPtr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata));
+        // NotNull conversion throws when the wrapper is null, so a null nullable (the default) is
+        // passed as an empty wrapper object.
+        intPtr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset ?? new global::Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Nullable<int>>.NativeClassPtr))));
+        intPtr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(limit ?? new global::Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Nullable<int>>.NativeClassPtr))));
+        intPtr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(includeMetadata ?? new global::Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Nullable<bool>>.NativeClassPtr))));
         // The constructor has no return value, so the result of the invoke is ignored.
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         // Turns a native exception into a managed one. Without this, a failed constructor would
