@@ -37,6 +37,8 @@ namespace Mirror
         private static void OnLog(string message, string stackTrace, LogType type)
         {
             // This should be triggered ONLY from other threads, never from the main thread;
+            if (IsMainThread())
+                return;
             var log = new LogEntry();
             // Captured here because OnLateUpdate runs on a different thread and could not recover
             // it later.
