@@ -62,9 +62,21 @@ namespace Mirror
                     watch.Restart();
                     OnTick();
                 }
-                // An exception in Init or Tick jumps to the catch, so Cleanup is skipped in that
-                // case.
+                // An exception other than an interruption in Init or Tick jumps to the catch, so
+                // Cleanup is skipped in that case.
                 OnCleanup();
+            }
+            catch (ThreadInterruptedException)
+            {
+                // Woken by SignalStop while sleeping or waiting: a normal stop, so still clean up.
+                try
+                {
+                    OnCleanup();
+                }
+                catch (Exception e)
+                {
+                    UnityEngine.Debug.LogError(identifier + " exception: " + e);
+                }
             }
             catch (Exception e)
             {

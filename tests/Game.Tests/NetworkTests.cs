@@ -115,4 +115,16 @@ public class NetworkTests : EngineTest
         worker.SignalStop();
         Assert.True(cleaned.Wait(5000));
     }
+
+    [Fact]
+    public void WorkerThread_StoppedWhileItsTickSleepsStillCleansUp()
+    {
+        var ticked = new ManualResetEventSlim();
+        var cleaned = new ManualResetEventSlim();
+        var worker = new WorkerThread("sleeper") { Tick = () => { ticked.Set(); Thread.Sleep(1000); }, Cleanup = cleaned.Set };
+        worker.Start();
+        Assert.True(ticked.Wait(5000));
+        worker.SignalStop();
+        Assert.True(cleaned.Wait(5000));
+    }
 }
