@@ -57,9 +57,8 @@ namespace Mirror.FizzySteam
         {
             cancelToken = new System.Threading.CancellationTokenSource();
             connectedComplete = new TaskCompletionSource<Task>();
-            c_onConnectionChange = Callback<SteamNetConnectionStatusChangedCallback_t>.Create(OnConnectionStatusChanged);
-
             ulong hostAddress = ulong.Parse(host);
+            c_onConnectionChange = Callback<SteamNetConnectionStatusChangedCallback_t>.Create(OnConnectionStatusChanged);
             hostSteamID = (CSteamID)hostAddress;
 
             SteamNetworkingIdentity hostIdentity = new SteamNetworkingIdentity();
@@ -152,6 +151,12 @@ namespace Mirror.FizzySteam
 
                 c_onConnectionChange?.Dispose();
                 c_onConnectionChange = null;
+
+                if (HostConnection != HSteamNetConnection.Invalid)
+                {
+                    SteamNetworkingSockets.CloseConnection(HostConnection, 0, "Graceful Disconnect", false);
+                    HostConnection = HSteamNetConnection.Invalid;
+                }
 
                 //  got disconnected so let's cancel stuff as we may have been re-trying connection
                 cancelToken.Cancel();

@@ -91,6 +91,22 @@ public class NetworkTests : EngineTest
     }
 
     [Fact]
+    public void NextClient_ClosesItsConnectionOnDisconnectSoTheHostHearsItLeave()
+    {
+        SteamAPI.Init();
+        NextClient client = null;
+        var heard = new List<ESteamNetworkingConnectionState>();
+        As(Other, () => client = NextClient.CreateClient(Transport(new List<string>()), Host.ToString()));
+        Callback<SteamNetConnectionStatusChangedCallback_t> status = null;
+        As(Host, () => status = Callback<SteamNetConnectionStatusChangedCallback_t>.Create(p => heard.Add(p.m_info.m_eState)));
+        SteamAPI.RunCallbacks();
+        As(Other, () => client.Disconnect());
+        SteamAPI.RunCallbacks();
+        Assert.Equal(ESteamNetworkingConnectionState.k_ESteamNetworkingConnectionState_ClosedByPeer, heard[^1]);
+        status.Dispose();
+    }
+
+    [Fact]
     public void MirrorHelpers_DoWhatTheirNamesSay()
     {
         var pool = new ConcurrentPool<List<int>>(() => new List<int>(), 0);
