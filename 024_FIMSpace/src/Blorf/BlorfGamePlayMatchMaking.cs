@@ -193,6 +193,8 @@ public class BlorfGamePlayMatchMaking : CharController
             wherethrown = pl;
         }
     }
+    GameObject hostTableInvis;
+
     [Command(requiresAuthority = false)]
     void ResetInput()
     {
@@ -202,6 +204,7 @@ public class BlorfGamePlayMatchMaking : CharController
         GameObject hostInvis = GameObject.Find("TableInvi");
         if (hostInvis != null)
         {
+            hostTableInvis = hostInvis;
             hostInvis.SetActive(false);
             Debug.Log("Reset host table input");
         }
@@ -212,7 +215,7 @@ public class BlorfGamePlayMatchMaking : CharController
     void SetSelectedCard()
     {
         // Enable invisible table input for first player
-        GameObject firstPlayerInvis = GameObject.Find("TableInvi");
+        GameObject firstPlayerInvis = GameObject.Find("TableInvi") ?? hostTableInvis;
         if (firstPlayerInvis != null)
         {
             firstPlayerInvis.SetActive(true);
