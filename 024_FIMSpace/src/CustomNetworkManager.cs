@@ -136,6 +136,14 @@ public partial class CustomNetworkManager : NetworkManager
         base.OnServerConnect(conn);
     }
 
+    public override void OnServerDisconnect(NetworkConnectionToClient conn)
+    {
+        base.OnServerDisconnect(conn);
+        // The leaving connection is left out of the count whether or not it is still listed.
+        int count = NetworkServer.connections.Count;
+        this.currrentcount = NetworkServer.connections.ContainsKey(conn.connectionId) ? count - 1 : count;
+    }
+
     private IEnumerator waitformigrated()
     {
         yield return new WaitForSeconds(1f);

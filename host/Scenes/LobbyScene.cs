@@ -4,9 +4,9 @@
 // stand-ins, whose addresses are the settings the code reads (a host line shows each request they answered); the
 // lobby's required mods from the LOBBY_MODS setting (one a line; the required-mod screen's text is shown).
 // Presses: click:HostDeck/HostDice/HostChaos/HostPoker/HostVelvet/HostTexas/HostSpin/HostHallOfFame (host a lobby
-// of that mode), Join (a client joins), SendChat, Leave, Browse, DiceFilter (the browser's dice filter), Migrate
-// (the host left; this player hosts), StatsGet/StatsWin (the player's MMR on the stats server), SelfStop; wait:300
-// lets the empty-server timeout stop the server.
+// of that mode), Join (a client joins), Drop (the last client that joined leaves), SendChat, Leave, Browse, DiceFilter
+// (the browser's dice filter), Migrate (the host left; this player hosts), StatsGet/StatsWin (the player's MMR on the
+// stats server), SelfStop; wait:300 lets the empty-server timeout stop the server.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -104,6 +104,12 @@ public static class LobbyScene
                 create.StartHost();
             });
         Button(go, "Join").onClick.AddListener(() => NetworkServer.OnTransportConnected(nextClient++));
+        Button(go, "Drop").onClick.AddListener(() =>
+        {
+            if (!NetworkServer.connections.TryGetValue(nextClient - 1, out NetworkConnectionToClient conn)) return;
+            conn.Disconnect();
+            Player.Report($"client {conn.connectionId} left; the server counts {manager.currrentcount} connection(s)");
+        });
         Button(go, "SendChat").onClick.AddListener(() =>
         {
             ChatNetwork chat = GameObject.Find("LocalGamePlayer").GetComponent<ChatNetwork>();

@@ -67,6 +67,7 @@ namespace Mirror
         {
             NetworkServer.Listen(maxConnections);
             NetworkServer.OnConnectedEvent = OnServerConnectInternal;
+            NetworkServer.OnDisconnectedEvent = OnServerDisconnect;
             OnStartServer();
         }
 
@@ -148,6 +149,7 @@ namespace Mirror
         public virtual void OnStartClient() { }
         public virtual void OnStopClient() { }
         public virtual void OnServerConnect(NetworkConnectionToClient conn) { }
+        public virtual void OnServerDisconnect(NetworkConnectionToClient conn) { }
 
         /// <summary>Makes the player object from playerPrefab and gives it to conn.</summary>
         public virtual void OnServerAddPlayer(NetworkConnectionToClient conn)

@@ -53,10 +53,15 @@ namespace Mirror
             OnConnectedEvent?.Invoke(conn);
         }
 
+        public static Action<NetworkConnectionToClient> OnDisconnectedEvent;
+
+        /// <summary>A client leaves: the server drops it and tells the manager.</summary>
         public static bool RemoveConnection(int connectionId)
         {
             if (localConnection != null && localConnection.connectionId == connectionId) localConnection = null;
-            return connections.Remove(connectionId);
+            if (!connections.Remove(connectionId, out NetworkConnectionToClient conn)) return false;
+            OnDisconnectedEvent?.Invoke(conn);
+            return true;
         }
 
         /// <summary>Gives the player object to conn and starts it; it needs a NetworkIdentity.</summary>

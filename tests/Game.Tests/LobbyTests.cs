@@ -83,6 +83,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheServerStopsAfter300SecondsOnceTheJoinedPlayerHasLeft()
+        {
+            StartLobby("HostSpin").GetComponent<LobbyScene.FramePace>().enabled = false;
+            Player.Click("Join");
+            Player.Click("Drop");
+            RunSeconds(310f);
+            Assert.False(NetworkServer.active);
+        }
+
+        [Fact]
         public void LeavingTheGameStopsTheHost()
         {
             StartLobby("HostDice");
