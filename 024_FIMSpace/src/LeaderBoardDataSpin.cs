@@ -54,14 +54,23 @@ public class LeaderBoardDataSpin : NetworkBehaviour
                 if (stats.Dead || stats.gameObject.GetComponent<PlayerMovement>().dead)
                 {
                     color = deadColor;
-                    // Swaps in the dead icon's texture. Nothing here switches it back if the
+                    // Swaps in the dead icon's texture. The else branch switches it back if the
                     // player is no longer dead.
-                    this.TargetIcon.GetComponent<RawImage>().texture = deadIcon.GetComponent<RawImage>().texture;
+                    RawImage targetImage = this.TargetIcon.GetComponent<RawImage>();
+                    if (this._aliveIconTexture == null)
+                    {
+                        this._aliveIconTexture = targetImage.texture;
+                    }
+                    targetImage.texture = deadIcon.GetComponent<RawImage>().texture;
                 }
 
                 else
                 {
                     color = normalColor;
+                    if (this._aliveIconTexture != null)
+                    {
+                        this.TargetIcon.GetComponent<RawImage>().texture = this._aliveIconTexture;
+                    }
                 }
 
                 // The folded colour wins over the own-player colour, but the dead or normal choice
@@ -164,6 +173,8 @@ public class LeaderBoardDataSpin : NetworkBehaviour
     public TextMeshProUGUI playerPointText;
 
     public GameObject TargetIcon;
+
+    private UnityEngine.Texture _aliveIconTexture;
 
     public int _lastSpinPoint;
 

@@ -1,6 +1,6 @@
 // Jobs of Cloud Save, Leaderboards and the stats screens: the leaderboards scene signing in and sending
 // each request, Cloud Save's instance after the services start, the stats panel, the spin leaderboard's
-// row, and the tier request.
+// row (its dead icon only while the player is dead), and the tier request.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -151,6 +151,37 @@ namespace Game.Tests
             Assert.Equal(ours, row.bg.color);
             Assert.Same(badges[1], row.CurrentRankImage.sprite);
             Assert.False(row.TurnObject.activeSelf);
+        }
+
+        [Fact]
+        public void SpinRowShowsTheDeadIconOnlyWhileItsPlayerIsDead()
+        {
+            LeaderBoardDataSpin row = null;
+            EngineLoop.RegisterScene("spin", () =>
+            {
+                new GameObject("Status").AddComponent<PlayerStatus>();
+                new GameObject("Chat").AddComponent<ChatManager>();
+                var player = new GameObject("Player");
+                player.AddComponent<PlayerStats>();
+                player.AddComponent<PlayerMovement>();
+                row = new GameObject("Row").AddComponent<LeaderBoardDataSpin>();
+                row.player = player;
+                row.Ranks = new Il2CppSystem.Collections.Generic.List<Sprite>();
+                row.Ranks.Add(new Sprite());
+            });
+            EngineLoop.Start("spin");
+            var alive = new Texture2D();
+            var icon = row.TargetIcon.AddComponent<UnityEngine.UI.RawImage>();
+            icon.texture = alive;
+            row.deadIcon.AddComponent<UnityEngine.UI.RawImage>().texture = new Texture2D();
+            var stats = row.player.GetComponent<PlayerStats>();
+
+            stats.Dead = true;
+            EngineLoop.Run(1);
+            Assert.Same(row.deadIcon.GetComponent<UnityEngine.UI.RawImage>().texture, icon.texture);
+            stats.Dead = false;
+            EngineLoop.Run(1);
+            Assert.Same(alive, icon.texture);
         }
 
         [Fact]
