@@ -44,7 +44,7 @@ public class LeaderboardsSample : MonoBehaviour
         }
 
         // Once it is done, you can setup the authentication service and leaderboard service
-        SignInAnonymously();
+        await SignInAnonymously();
     }
 
     /// <summary>
@@ -166,6 +166,10 @@ public class LeaderboardsSample : MonoBehaviour
     {
         var response = await LeaderboardsService.Instance
             .GetVersionsAsync(LeaderboardId);
+        if (response.Results != null && response.Results.Count > 0)
+        {
+            VersionId = response.Results[0].Id;
+        }
     }
 
     /// <summary>
@@ -173,7 +177,7 @@ public class LeaderboardsSample : MonoBehaviour
     /// </summary>
     public async void GetVersionScores()
     {
-        // VersionId starts as null and nothing in this class assigns it; it has to hold an ID
+        // VersionId starts as null and is set by GetVersions; it has to hold an ID
         // returned by GetVersionsAsync before any version request here.
         var requestData = new GetVersionScoresOptions {IncludeMetadata = true};
 

@@ -1,8 +1,8 @@
 // Stand-in for Unity's Leaderboards service (a host) behind the Leaderboards SDK: it keeps each player's
 // latest score per leaderboard, answers an added score with the player's ranked entry, and answers the
 // score, range (up to the range limit on each side of the player), by-player-ids and version requests from
-// them; a leaderboard has no archived versions, so a version's scores are not found, and a request
-// without a player token is unauthorized.
+// them; it lists a leaderboard's archived versions (Versions, newest first: their ids only, no scores), so a
+// version's scores are not found, and a request without a player token is unauthorized.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,6 +15,7 @@ namespace Servers
     public sealed class LeaderboardsServer : StandInHttpServer
     {
         public readonly Dictionary<string, Dictionary<string, double>> Scores = new Dictionary<string, Dictionary<string, double>>();
+        public readonly Dictionary<string, List<string>> Versions = new Dictionary<string, List<string>>();
 
         protected override (int Status, string Body) Answer(string method, HttpListenerRequest request, string body)
         {
@@ -45,7 +46,7 @@ namespace Servers
                     return (200, JsonConvert.SerializeObject(new { results = ranked.Where(e => ids.Contains(e.playerId)),
                         playerIdsNotFound = ids.Where(id => !board.ContainsKey(id)) }));
                 case ["versions"] when method == "GET":
-                    return (200, JsonConvert.SerializeObject(new { results = Array.Empty<object>() }));
+                    return (200, JsonConvert.SerializeObject(new { results = Entry(Versions, leaderboardId).Select(id => new { id }) }));
                 case ["versions", ..]:
                     return Problem(404, "the leaderboard has no such version");
                 default:

@@ -59,6 +59,32 @@ namespace Game.Tests
             Assert.DoesNotContain("Exception", log);
         }
 
+        [Fact]
+        public void VersionRequestsAskForTheLatestVersionThatGetVersionsListed()
+        {
+            StartWithBoard(LeaderboardsSample.LeaderboardId, new Dictionary<string, double>());
+            LeaderboardsScene.Server.Versions[LeaderboardsSample.LeaderboardId] = new List<string> { "v2", "v1" };
+            var answers = new List<string>();
+            Action<string> answered = answer => { lock (answers) answers.Add(answer); };
+            LeaderboardsServiceInternal.Answered += answered;
+            try
+            {
+                Player.Click("GetVersions");
+                SpinWait.SpinUntil(() => { lock (answers) return answers.Count >= 1; }, 5000);
+                // The sample's continuation runs right after the answer, on the thread that got it.
+                Thread.Sleep(500);
+                Player.Click("GetVersionScores");
+                SpinWait.SpinUntil(() => { lock (answers) return answers.Count >= 2; }, 5000);
+            }
+            finally
+            {
+                LeaderboardsServiceInternal.Answered -= answered;
+                LeaderboardsScene.Server.Versions.Remove(LeaderboardsSample.LeaderboardId);
+            }
+
+            Assert.Equal("GET ABCLEADERBOARD/versions/v2/scores?includeMetadata=true: 404", answers[1]);
+        }
+
         /// <summary>The leaderboards scene's player signed in, on a board of the server holding these scores.</summary>
         private static void StartWithBoard(string board, Dictionary<string, double> scores)
         {
