@@ -7,6 +7,7 @@ public class LoadingInGame : MonoBehaviour
 {
   public GameObject LoadingPopUp;
   public Coroutine loadingCoroutine;
+  private AsyncOperation loadingOperation;
   public bool cancelLoading;
 
   public void LoadMatchmakingScene()
@@ -29,18 +30,23 @@ public class LoadingInGame : MonoBehaviour
   {
     if (this.loadingCoroutine != null)
     {
-      // Stopping the coroutine does not cancel the scene load it already began.
+      // Stopping the coroutine does not cancel the scene load it already began, and loads queued
+      // after it wait for it, so it is let through; the start scene replaces it.
       this.StopCoroutine(this.loadingCoroutine);
       this.loadingCoroutine = null;
+      if (this.loadingOperation != null)
+        this.loadingOperation.allowSceneActivation = true;
     }
     this.cancelLoading = true;
-    // The start scene load is not kept in loadingCoroutine, so it cannot be cancelled again.
-    this.StartCoroutine(this.LoadSceneAsync("startscene"));
+    // The start scene load is not held back: the scene let through above ends this object and its
+    // coroutines, which could then never release it.
+    SceneManager.LoadSceneAsync("startscene");
   }
 
   private IEnumerator LoadSceneAsync(string sceneName)
   {
     AsyncOperation op = SceneManager.LoadSceneAsync(sceneName);
+    this.loadingOperation = op;
     // Activation is held back so the new scene cannot replace this one before the minimum wait,
     // even if loading finishes early.
     op.allowSceneActivation = false;

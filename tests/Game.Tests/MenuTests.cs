@@ -1,5 +1,6 @@
 // Jobs of the menu scene: the FPS selector (and its other modes), the language selector, the settings
-// switch, the gamepad button effect, the skin carousel, the audio-source report; AddPower in its chests scene.
+// switch, the gamepad button effect, the skin carousel, the audio-source report; the loading screen cancelled back
+// to the start scene; AddPower in its chests scene.
 using UnityEngine;
 using UnityEngine.Localization.Settings;
 using UnityEngine.SceneManagement;
@@ -114,6 +115,22 @@ namespace Game.Tests
             Assert.Equal(1, skins.CurrentSkin);
             Assert.True(skins.Chars[1].activeSelf);
             Assert.False(skins.Chars[0].activeSelf);
+        }
+
+        [Fact]
+        public void CancellingALoadEndsOnAFreshStartScene()
+        {
+            EngineLoop.RegisterScene("startscene", () => new GameObject("Loading").AddComponent<LoadingInGame>());
+            EngineLoop.RegisterScene("matchmaking", () => new GameObject("Matchmaking"));
+            EngineLoop.Start("startscene");
+            var loading = Object.FindObjectOfType<LoadingInGame>();
+            loading.LoadingPopUp.SetActive(false);
+            loading.LoadMatchmakingScene();
+            RunSeconds(1f);
+            loading.CancelLoading();
+            RunSeconds(6f);
+            Assert.Equal("startscene", SceneManager.GetActiveScene().name);
+            Assert.NotSame(loading, Object.FindObjectOfType<LoadingInGame>());
         }
 
         [Fact]
