@@ -181,14 +181,15 @@ public class LobbyListManager : MonoBehaviour
 			string RegLobbyName = SteamMatchmaking.GetLobbyData(lobbyId, "name").Replace("[::]", "#");
 			if (string.IsNullOrEmpty(RegLobbyName))
 			{
-				break;
+				continue;
 			}
-			RegLobbyName = RegLobbyName.Split('#').FirstOrDefault((string n) => !n.StartsWith("-"));
+			RegLobbyName = RegLobbyName.Split('#').FirstOrDefault((string n) => !n.StartsWith("-")) ?? RegLobbyName;
 			string lobbyName = SteamFriends.GetFriendPersonaName(SteamMatchmaking.GetLobbyOwner(lobbyId));
 			GameObject existing = listOfLobbies.FirstOrDefault((GameObject x) => x.GetComponent<LobbyData>().LobbyName.Equals(RegLobbyName + " - " + lobbyName));
 			if (!ReferenceEquals(existing, null))
 			{
 				listOfLobbies.Remove(existing);
+				UnityEngine.Object.Destroy(existing);
 			}
 			string lobbyType = SteamMatchmaking.GetLobbyData(lobbyId, "LobbyType");
 			int OriginalPlayerCount = SteamMatchmaking.GetNumLobbyMembers(lobbyId);

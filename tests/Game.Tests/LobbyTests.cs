@@ -115,6 +115,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheBrowserGoesPastAnUnnamedLobbyAndARefreshShowsEachLobbyOnce()
+        {
+            StartLobby("Browse");
+            Player.Click("Browse");
+            EngineLoop.Run(1);
+            Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<LobbyData>().Length);
+
+            LobbyListManager browser = UnityEngine.Object.FindObjectOfType<LobbyListManager>();
+            var ids = browser.listOfLobbies.Select(x => x.GetComponent<LobbyData>().LobbyID).ToList();
+            var unnamed = new CSteamID(SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypePublic, 6).m_SteamAPICall);
+            var tagged = new CSteamID(SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypePublic, 6).m_SteamAPICall);
+            SteamMatchmaking.SetLobbyData(tagged, "name", "-ranked");
+            SteamMatchmaking.SetLobbyData(tagged, "LobbyType", LobbyType.Public.ToString());
+            browser.ClearLobbies();
+            browser.DisplayLobbies(new[] { unnamed, tagged }.Concat(ids).ToList());
+            Assert.Equal(3, browser.listOfLobbies.Count);
+        }
+
+        [Fact]
         public void AHostedDiceLobbyMatchesTheBrowsersDiceFilter()
         {
             StartLobby("HostDice");
