@@ -234,16 +234,16 @@ public class PlayerObjectController : NetworkBehaviour
     {
         try
         {
-            if (host_Selecting.SelectedHost)
+            if (host_Selecting.SelectedHost && isLocalPlayer)
             {
                 isnewHost = true;
                 SetMeAsHost();
             }
-            if (Session.IsEditor)
+            if (isLocalPlayer && Session.IsEditor)
             {
                 PlayerName = "Developer " + PlayerIdNumber;
             }
-            else
+            else if (isLocalPlayer)
             {
                 PlayerName = SteamFriends.GetPersonaName();
             }
@@ -374,7 +374,7 @@ public class PlayerObjectController : NetworkBehaviour
         }
         else
         {
-            this.PlayerName = SteamFriends.GetPersonaName();
+            this.PlayerName = PlayerName;
         }
         manager.lobbyController.DataUpdate();
     }
@@ -495,6 +495,7 @@ public class PlayerObjectController : NetworkBehaviour
     [Command]
     private void CmdStartGame(string SceneName)
     {
+        if (!isnewHost) return;
         manager.SceneName = SceneName;
         manager.StartCoroutine(manager.c_loadscene());
     }

@@ -3,6 +3,7 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Data.Sqlite;
 using Mirror;
 using Newtonsoft.Json.Linq;
@@ -53,6 +54,18 @@ namespace Game.Tests
             Assert.Equal(2, manager.lobbyController.playercount);
             Assert.Equal("Lobby (2/6)", manager.lobbyController.LobbyNameText.text);
             Assert.NotNull(GameObject.Find("LocalGamePlayer"));
+        }
+
+        [Fact]
+        public void AJoinedPlayerKeepsTheNameItsOwnClientSends()
+        {
+            StartLobby("HostDeck");
+            Player.Click("Join");
+            EngineLoop.Run(2);
+            PlayerObjectController joined = UnityEngine.Object.FindObjectsOfType<PlayerObjectController>().Single(p => !p.isLocalPlayer);
+            Assert.DoesNotContain(SteamFriends.GetPersonaName(), joined.name);
+            typeof(PlayerObjectController).GetMethod("CmdSetPlayerName", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(joined, new object[] { "Guest" });
+            Assert.Equal("Guest", joined.PlayerName);
         }
 
         [Fact]
