@@ -81,7 +81,7 @@ public partial class PokerGamePlayManager : NetworkBehaviour
             int yenikart;
 
             yenikart = Random.Range(0, 6);
-            while (Deste.Contains(yenikart))
+            while (i < 6 && Deste.Contains(yenikart))
             {
                 yenikart = Random.Range(0, 6);
             }
@@ -102,7 +102,7 @@ public partial class PokerGamePlayManager : NetworkBehaviour
     {
         
         ResetLastPlayer();
-        Invoke(nameof(ResetObject), .15f); 
+        Invoke(nameof(ResetObjectDelayed), .15f); 
         StartCoroutine(WaitforResetRound());
     }
      
@@ -168,7 +168,7 @@ public partial class PokerGamePlayManager : NetworkBehaviour
             }
             else
             {
-                Invoke("ResetObject", .1f); 
+                Invoke(nameof(ResetObjectDelayed), .1f); 
                 PlayerPrefs.SetString("PokerVersusLast", PlayerPrefs.GetString("PokerChallangerPlayer"));
                 NetworkRoomManagerMafia.Instance.ChallangePos.PokerSelected = false;
                 NetworkRoomManagerMafia.Instance.ChallangePos.ChallangeSelected = false; NetworkRoomManagerMafia.Instance.ChallangePos.VersusSelected = true;
@@ -189,12 +189,17 @@ public partial class PokerGamePlayManager : NetworkBehaviour
         if (SceneManager.GetActiveScene().name == "PokerScene")
         {
            
-            if (hasBlorf)
+            if (hasBlorf && !isServer)
             {
                 StartCoroutine(ShowCardRound(hasBlorf));
 
             }
         }
+    }
+
+    private void ResetObjectDelayed()
+    {
+        ResetObject(false);
     }
 
     [ClientRpc]
@@ -364,6 +369,7 @@ public partial class PokerGamePlayManager : NetworkBehaviour
 
         var a = NetworkManager.singleton.authenticator.GetComponent<PokerGameManager>().TableIndex;
         FirstPlayer = "";
+        int step = 0;
         while (FirstPlayer == "")
         {
             FirstPlayer = "";
@@ -374,9 +380,9 @@ public partial class PokerGamePlayManager : NetworkBehaviour
             NetworkManager.singleton.authenticator.GetComponent<PokerGameManager>().TableNames[4] = PlayerPrefs.GetString("SelectedPos4");
             NetworkManager.singleton.authenticator.GetComponent<PokerGameManager>().TableNames[5] = PlayerPrefs.GetString("SelectedPos5");
             
-            a = NetworkManager.singleton.authenticator.GetComponent<PokerGameManager>().TableIndex;
+            a = (NetworkManager.singleton.authenticator.GetComponent<PokerGameManager>().TableIndex + step++) % 6;
             
-            FirstPlayer = NetworkManager.singleton.authenticator.GetComponent<PokerGameManager>().TableNames[a + 1];
+            FirstPlayer = NetworkManager.singleton.authenticator.GetComponent<PokerGameManager>().TableNames[(a + 1) % 6];
             Debug.LogError(FirstPlayer +" first");
 
             if ((a + 3) % 6 == manager.playerIndex)
