@@ -60,7 +60,7 @@ public class ServerDataManager : MonoBehaviour
 				Debug.Log("Network error: " + www.error);
 				this.managerr.serverbutton.onClick.Invoke();
 				this.managerr.unnamebutton.onClick.Invoke();
-				if (SpecialValues.currentForceMode == SpecialValues.ForceMode.Standard)
+				if (SpecialValues.currentForceMode == SpecialValues.ForceMode.Standard && www.responseCode == 404L)
 				{
 					Debug.Log("Editing...!");
 					ServerDataManager.PlayerData playerData = new ServerDataManager.PlayerData();
@@ -138,7 +138,7 @@ public class ServerDataManager : MonoBehaviour
 							Debug.Log(playerData2.SpinMmr2);
 							if (SpecialValues.currentGame == SpecialValues.Game.Deck && !SpecialValues.isconquest)
 							{
-								num2 = 1f + ((1f - (float)playerData2.LoseCountDeck4 / (float)playerData2.WinCountDeck4) * ((float)playerData2.DeckMMR4 / 110f));
+								num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.LoseCountDeck4 / (float)Mathf.Max(playerData2.WinCountDeck4, 1)) * ((float)playerData2.DeckMMR4 / 110f));
 								Debug.Log(1f - (float)playerData2.LoseCountDeck4 / (float)playerData2.WinCountDeck4);
 								Debug.Log((float)playerData2.DeckMMR4 / 110f);
 								Debug.Log(num2);
@@ -147,7 +147,7 @@ public class ServerDataManager : MonoBehaviour
 							}
 							else if (SpecialValues.currentGame == SpecialValues.Game.Deck && SpecialValues.isconquest)
 							{
-								num2 = 1f + ((1f - (float)playerData2.LoseCountDeck4 / (float)playerData2.WinCountDeck4) * ((float)playerData2.DeckMMR4 / 110f));
+								num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.LoseCountDeck4 / (float)Mathf.Max(playerData2.WinCountDeck4, 1)) * ((float)playerData2.DeckMMR4 / 110f));
 								Debug.Log(1f - (float)playerData2.LoseCountDeck4 / (float)playerData2.WinCountDeck4);
 								Debug.Log((float)playerData2.DeckMMR4 / 110f);
 								Debug.Log(num2);
@@ -156,7 +156,7 @@ public class ServerDataManager : MonoBehaviour
 							}
 							else if (SpecialValues.currentGame == SpecialValues.Game.Poker)
 							{
-								num2 = 1f + ((1f - (float)playerData2.LoseCountPoker4 / (float)playerData2.WinCountPoker4) * ((float)playerData2.PokerMMR4 / 110f));
+								num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.LoseCountPoker4 / (float)Mathf.Max(playerData2.WinCountPoker4, 1)) * ((float)playerData2.PokerMMR4 / 110f));
 								Debug.Log(1f - (float)playerData2.LoseCountPoker4 / (float)playerData2.WinCountPoker4);
 								Debug.Log((float)playerData2.PokerMMR4 / 110f);
 								Debug.Log(num2);
@@ -165,7 +165,7 @@ public class ServerDataManager : MonoBehaviour
 							}
 							else if (SpecialValues.currentGame == SpecialValues.Game.Dice)
 							{
-								num2 = 1f + ((1f - (float)playerData2.LoseCountDice3 / (float)playerData2.WinCountDice3) * ((float)playerData2.DiceMMR3 / 110f));
+								num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.LoseCountDice3 / (float)Mathf.Max(playerData2.WinCountDice3, 1)) * ((float)playerData2.DiceMMR3 / 110f));
 								Debug.Log(1f - (float)playerData2.LoseCountDice3 / (float)playerData2.WinCountDice3);
 								Debug.Log((float)playerData2.DiceMMR3 / 110f);
 								Debug.Log(num2);
@@ -174,7 +174,7 @@ public class ServerDataManager : MonoBehaviour
 							}
 							else
 							{
-								num2 = 1f + ((1f - (float)playerData2.LoseCountSpin2 / (float)playerData2.WinCountSpin2) * ((float)playerData2.SpinMmr2 / 110f));
+								num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.LoseCountSpin2 / (float)Mathf.Max(playerData2.WinCountSpin2, 1)) * ((float)playerData2.SpinMmr2 / 110f));
 								Debug.Log(1f - (float)playerData2.LoseCountSpin2 / (float)playerData2.WinCountSpin2);
 								Debug.Log((float)playerData2.SpinMmr2 / 110f);
 								Debug.Log(num2);
@@ -193,25 +193,25 @@ public class ServerDataManager : MonoBehaviour
 						Debug.Log(add);
 						if (SpecialValues.currentForceMode == SpecialValues.ForceMode.Standard)
 						{
-							num2 = 1f + ((1f - (float)playerData2.WinCountPoker4 / (float)playerData2.LoseCountPoker4) * ((float)playerData2.PokerMMR4 / 110f));
+							num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.WinCountPoker4 / (float)Mathf.Max(playerData2.LoseCountPoker4, 1)) * ((float)playerData2.PokerMMR4 / 110f));
 							Debug.Log(1f - (float)playerData2.WinCountPoker4 / (float)playerData2.LoseCountPoker4);
 							Debug.Log((float)playerData2.PokerMMR4 / 110f);
 							Debug.Log(num2);
 							playerData2.LoseCountPoker4 = playerData2.LoseCountPoker4 + 1;
 							playerData2.PokerMMR4 = playerData2.PokerMMR4 - Mathf.RoundToInt(num2 / 0.5f) * 5;
-							num2 = 1f + ((1f - (float)playerData2.WinCountDeck4 / (float)playerData2.LoseCountDeck4) * ((float)playerData2.DeckMMR4 / 110f));
+							num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.WinCountDeck4 / (float)Mathf.Max(playerData2.LoseCountDeck4, 1)) * ((float)playerData2.DeckMMR4 / 110f));
 							Debug.Log(1f - (float)playerData2.WinCountDeck4 / (float)playerData2.LoseCountDeck4);
 							Debug.Log((float)playerData2.DeckMMR4 / 110.0);
 							Debug.Log(num2);
 							playerData2.LoseCountDeck4 = playerData2.LoseCountDeck4 + 1;
 							playerData2.DeckMMR4 = playerData2.DeckMMR4 - Mathf.RoundToInt(num2 / 0.5f) * 5;
-							num2 = 1f + ((1f - (float)playerData2.WinCountDice3 / (float)playerData2.LoseCountDice3) * ((float)playerData2.DiceMMR3 / 110f));
+							num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.WinCountDice3 / (float)Mathf.Max(playerData2.LoseCountDice3, 1)) * ((float)playerData2.DiceMMR3 / 110f));
 							Debug.Log(1f - (float)playerData2.WinCountDice3 / (float)playerData2.LoseCountDice3);
 							Debug.Log((float)playerData2.DiceMMR3 / 110f);
 							Debug.Log(num2);
 							playerData2.LoseCountDice3 = playerData2.LoseCountDice3 + 1;
 							playerData2.DiceMMR3 = playerData2.DiceMMR3 - Mathf.RoundToInt(num2 / 0.5f) * 5;
-							num2 = 1f + ((1f - (float)playerData2.WinCountSpin2 / (float)playerData2.LoseCountSpin2) * ((float)playerData2.SpinMmr2 / 110f));
+							num2 = 1f + (Mathf.Max(0f, 1f - (float)playerData2.WinCountSpin2 / (float)Mathf.Max(playerData2.LoseCountSpin2, 1)) * ((float)playerData2.SpinMmr2 / 110f));
 							Debug.Log(1f - (float)playerData2.WinCountSpin2 / (float)playerData2.LoseCountSpin2);
 							Debug.Log((float)playerData2.SpinMmr2 / 110f);
 							Debug.Log(num2);

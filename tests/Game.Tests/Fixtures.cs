@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -11,6 +12,12 @@ using Xunit;
 
 namespace Game.Tests
 {
+    /// <summary>A server that is down: it keeps each request and answers it 503.</summary>
+    public sealed class DownServer : Servers.StandInHttpServer
+    {
+        protected override (int Status, string Body) Answer(string method, HttpListenerRequest request, string body) => (503, "{}");
+    }
+
     /// <summary>Base of tests that use the engine stand-in: each test starts from a reset engine.</summary>
     public abstract class EngineTest : IDisposable
     {

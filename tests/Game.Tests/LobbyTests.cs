@@ -1,11 +1,13 @@
 // Jobs of the lobby scene: hosting per mode, joining, chat, the empty-server timeout, leaving, the lobby browser,
-// host migration, the player's MMR on the stats server stand-in, the self-stop DELETE on the Edgegap stand-in.
+// host migration, the player's MMR on the stats server stand-in (a win raises it, a loss lowers it, a server error
+// keeps it), the self-stop DELETE on the Edgegap stand-in.
 using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using Microsoft.Data.Sqlite;
 using Mirror;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Steamworks;
 using UnityEngine;
@@ -179,6 +181,45 @@ namespace Game.Tests
             Assert.Equal(1000, (int)JObject.Parse(LobbyScene.Stats.Blobs[id])["DeckMMR4"]);
             Player.Click("StatsWin");
             RunUntil(() => (int)JObject.Parse(LobbyScene.Stats.Blobs[id])["WinCountDeck4"] == 1);
+        }
+
+        [Fact]
+        public void AWinRaisesTheRatingAndALossLowersItWhateverTheCounts()
+        {
+            StartLobby();
+            string id = SteamUser.GetSteamID().ToString();
+            int Kept(string field) => (int)JObject.Parse(LobbyScene.Stats.Blobs[id])[field];
+            void Keep(int wins, int losses) => LobbyScene.Stats.Blobs[id] = JsonConvert.SerializeObject(new ServerDataManager.PlayerData
+            {
+                PlayerName = SteamFriends.GetPersonaName(), WinCountDeck4 = wins, LoseCountDeck4 = losses, WinCountPoker4 = wins,
+                LoseCountPoker4 = losses, WinCountDice3 = wins, LoseCountDice3 = losses, WinCountSpin2 = wins, LoseCountSpin2 = losses,
+                DeckMMR4 = 1000, PokerMMR4 = 1000, DiceMMR3 = 1000, SpinMmr2 = 1000
+            });
+
+            foreach (var (wins, losses) in new[] { (0, 0), (2, 10) })
+            {
+                Keep(wins, losses);
+                Player.Click("StatsWin");
+                RunUntil(() => Kept("WinCountDeck4") == wins + 1);
+                Assert.InRange(Kept("DeckMMR4"), 1001, 1200);
+            }
+            Keep(3, 0);
+            Player.Click("StatsGet");
+            RunUntil(() => Kept("LoseCountDeck4") == 1);
+            Assert.All(new[] { "DeckMMR4", "PokerMMR4", "DiceMMR3", "SpinMmr2" }, field => Assert.InRange(Kept(field), 800, 999));
+        }
+
+        [Fact]
+        public void AStatsServerErrorLeavesThePlayersStoredStatsAlone()
+        {
+            var down = new DownServer();
+            StartLobby();
+            SpecialValues.serverdataurl = down.Url + "blob";
+            Player.Click("StatsGet");
+            RunUntil(() => down.Received.Count > 0);
+            RunSeconds(1f);
+            down.Stop();
+            Assert.Equal(new[] { "GET" }, down.Received.Select(r => r.Method));
         }
 
         [Fact]
