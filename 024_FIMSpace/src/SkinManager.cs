@@ -391,10 +391,10 @@ public partial class SkinManager : MonoBehaviour
 
 		IEnumerator RotateCo()
 		{
-			while (this.speed < 0.07f)
+			while (this.speed <= 0.07f)
 			{
 				this.cam.transform.Rotate(0f, this.speed, 0f);
-				this.speed += 0.001f;
+				this.speed = Mathf.Min(this.speed + 0.001f, 0.07f);
 				// Waiting for the fixed update ties the ramp to the physics rate instead of the
 				// frame rate.
 				yield return new WaitForFixedUpdate();
