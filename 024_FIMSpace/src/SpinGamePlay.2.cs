@@ -427,9 +427,11 @@ public partial class SpinGamePlay : CharController
 				component.Stop();
 				float num2 = 0.4f;
 				// Converts the slot's value into an end angle. For example, "25" gives -|25| * 0.4
-				// = -10, so the final X rotation is 360 - (-10) = 370 degrees. Convert.ToInt32
-				// needs value to hold a numeric string.
-				float num3 = -Math.Abs((float)Convert.ToInt32(this.value)) * num2;
+				// = -10, so the final X rotation is 360 - (-10) = 370 degrees. A value that is
+				// empty or not numeric counts as 0.
+				int parsedValue;
+				int.TryParse(this.value, out parsedValue);
+				float num3 = -Math.Abs((float)parsedValue) * num2;
 
 				if (this.SlotText != null)
 				{
