@@ -42,8 +42,7 @@ public class StateManager : Singleton<StateManager>
     public void GoToPreviousCanvas()
     {
         ActiveCanvas = PreviousCanvas;
-        // Picks the first active controller other than the new active one; null if none qualifies,
-        // which the music change in PlayPreviousCanvasAnimation would then dereference.
+        // Picks the first active controller other than the new active one; null if none qualifies.
         PreviousCanvas = canvasControllerList.Find(x => x.active && x != ActiveCanvas);
         StartCoroutine(PlayPreviousCanvasAnimation());
     }
@@ -79,7 +78,7 @@ public class StateManager : Singleton<StateManager>
         yield return base.StartCoroutine(Utils.FadeIn(this.GetComponent<CanvasGroup>(), 0.3f));
         if (MenuMusicManager.Instance is not null)
         {
-            MenuMusicManager.Instance.MusicChange(PreviousCanvas.type);
+            MenuMusicManager.Instance.MusicChange(ActiveCanvas.type);
         }
 
     }

@@ -1,10 +1,11 @@
-// Jobs of the lobby scene: hosting per mode, joining, chat, the empty-server timeout, leaving, the lobby browser,
-// host migration, the player's MMR on the stats server stand-in (a win raises it, a loss lowers it, a server error
-// keeps it), the self-stop DELETE on the Edgegap stand-in.
+// Jobs of the lobby scene: hosting per mode, joining, chat, the empty-server timeout, leaving, going back a canvas,
+// the lobby browser, host migration, the player's MMR on the stats server stand-in (a win raises it, a loss lowers
+// it, a server error keeps it), the self-stop DELETE on the Edgegap stand-in.
 using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using FENDENEX.LobbyNetworking;
 using Microsoft.Data.Sqlite;
 using Mirror;
 using Newtonsoft.Json;
@@ -117,6 +118,28 @@ namespace Game.Tests
             Assert.False(NetworkClient.active);
             Player.Click("Leave");
             Assert.False(NetworkServer.active);
+        }
+
+        [Fact]
+        public void GoingBackToThePreviousCanvasPlaysItsMusic()
+        {
+            StartLobby();
+            var states = UnityEngine.Object.FindObjectOfType<StateManager>();
+            var settings = ScriptableObject.CreateInstance<CanvasType>();
+            foreach (CanvasType type in new[] { CanvasType.Menu, settings })
+            {
+                var canvas = new GameObject("Canvas").AddComponent<StateController>();
+                canvas.type = type;
+                canvas.gameObject.SetActive(false);
+                states.canvasControllerList.Add(canvas);
+            }
+            states.ActiveCanvas = states.canvasControllerList[0];
+            states.GoToNextCanvas(settings);
+            RunSeconds(2f);
+            Assert.Same(settings, MenuMusicManager.Instance.playing);
+            states.GoToPreviousCanvas();
+            RunSeconds(2f);
+            Assert.Same(CanvasType.Menu, MenuMusicManager.Instance.playing);
         }
 
         [Fact]
