@@ -30,7 +30,7 @@ public class VelvetGamePlay : NetworkBehaviour
     public PlayerStats playerStats;
     public CustomNetworkManager customNetworkManager;
 
-    [Command(requiresAuthority = false)]
+    [Command]
     private void SetLevel(int _level)
     {
         level = _level;
@@ -107,6 +107,7 @@ public class VelvetGamePlay : NetworkBehaviour
     public float _cinemachineTargetPitch = 0;
     void Update()
     {
+        if (!isLocalPlayer) return;
         if (HeadPivot.gameObject.activeInHierarchy == true)
             {
 

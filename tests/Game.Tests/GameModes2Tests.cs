@@ -73,6 +73,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void VelvetMouseTurnsOnlyTheLocalPlayersHead()
+        {
+            VelvetGamePlay look = LocalVelvetPlayer();
+            VelvetGamePlay other = UnityEngine.Object.FindObjectsOfType<VelvetGamePlay>().Single(p => p != look);
+            EngineLoop.SetAxis("Mouse X", 2f);
+            EngineLoop.Run(5);
+            Assert.Equal(10f, look._cinemachineTargetYaw);
+            Assert.Equal(0f, other._cinemachineTargetYaw);
+        }
+
+        [Fact]
         public void VelvetShowsTheVrCameraInsteadOfTheHeadWhileTheHeadIsOff()
         {
             VelvetGamePlay look = LocalVelvetPlayer();
