@@ -372,7 +372,7 @@ public partial class VelvetLobbyController : NetworkBehaviour
             {
                 for(int j = 0; j < MapPackages.Length; ++j)
                 {
-                    if(MapPackages[j].Contains(mapimages[i].name))
+                    if(MapPackages.Any(p => p.Contains(mapimages[i].name)))
                     {
                         mapimages[i].gameObject.transform.Find("MapOwned").gameObject.active = false;
                         mapimages[i].GetComponent<Button>().interactable = true;
