@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class ChangeSettings : MonoBehaviour
 {
     /// <summary>
-    /// Every property is a plain pass-through to its field in ChangeSettings.4, with no clamping,
+    /// Every property is a plain pass-through to its field in ChangeSettings.Indexes, with no clamping,
     /// validation or change notification, so setting one does not apply the setting by itself.
     /// </summary>
     public int _qualityIndex { get { return qualityIndex; } set { qualityIndex = value; } }
