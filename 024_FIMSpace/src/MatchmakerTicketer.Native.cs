@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 /// <summary>
 /// Native method handles of the MatchmakerTicketer component, for the wrapper methods in
 /// MatchmakerTicketer.cs; no token was generated for them, so they are resolved once by name. The
-/// handles of LeaderboardData, which its static constructor in MatchmakerTicketer.6 resolves, are below.
+/// handles of LeaderboardData, which its static constructor in MatchmakerTicketer.Leaderboard resolves, are below.
 /// </summary>
 public partial class MatchmakerTicketer
 {

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 /// <summary>
 /// Native field handles of the SkinManager component, resolved once by name, for the properties
-/// in SkinManager.2 and SkinManager.3.
+/// in SkinManager.SkinLists and SkinManager.SkinListsAndControls.
 /// </summary>
 public partial class SkinManager
 {
