@@ -8,8 +8,8 @@ using Unity.Services.Core.Threading.Internal;
 namespace Unity.Services.Wire.Internal
 {
 	/// <summary>
-	/// The native handles Client.2 resolves, the native constructor it resolves them for, and the
-	/// nested state machines' handles and class set-up that Client.4 reads.
+	/// The native handles Client.Connection resolves, the native constructor it resolves them for,
+	/// and the nested state machines' handles and class set-up that Client.StateMachines reads.
 	/// </summary>
 	public partial class Client : IWireInternal
 	{
