@@ -1,4 +1,4 @@
-// Matchmaking (issue 7): the matchmaking scene's ticket against the matchmaker server stand-in, and the managed
+// Jobs of matchmaking: the matchmaking scene's ticket against the matchmaker server stand-in, and the managed
 // helpers of the Matchmaker and Multiplay SDKs the jobs rest on.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Tests of issue 3's jobs: FizzySteam clients over Steam, Mirror's managed helpers.
+// Jobs of the network parts: FizzySteam clients over Steam, Mirror's managed helpers.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
