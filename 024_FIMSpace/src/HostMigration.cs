@@ -10,8 +10,7 @@ public class HostMigration : MonoBehaviour
 	{
 		// Migration waits until this instance is chosen as the new host, a migration is flagged,
 		// and the lobby button is set.
-		bool flag = this.isNewHost && this.MigrationNedded && !this.migratedonce && GameManager.manager.lobbybutton;
-		if (flag)
+		if (this.isNewHost && this.MigrationNedded && !this.migratedonce && GameManager.manager.lobbybutton)
 		{
 			this.Migrate();
 		}
@@ -25,11 +24,9 @@ public class HostMigration : MonoBehaviour
 
 	private void Migrate()
 	{
-		bool flag = this.managerr == null;
-		if (flag)
+		if (this.managerr == null)
 		{
-			bool flag2 = CustomNetworkManager.singleton != null;
-			if (flag2)
+			if (CustomNetworkManager.singleton != null)
 			{
 				this.managerr = (CustomNetworkManager)CustomNetworkManager.singleton;
 			}
@@ -48,13 +45,11 @@ public class HostMigration : MonoBehaviour
 	{
 		// Outside a started game the Steam lobby is left instead, so the new host does not start
 		// while still inside the old lobby.
-		bool flag = !GameManager.manager.hasgameStarted;
-		if (flag)
+		if (!GameManager.manager.hasgameStarted)
 		{
 			SteamLobby.instance.LeaveLobby();
 		}
-		bool flag2 = GameManager.manager.hasgameStarted && NetworkServer.activeHost;
-		if (flag2)
+		if (GameManager.manager.hasgameStarted && NetworkServer.activeHost)
 		{
 			// A started game is stopped only while this instance still runs an active host;
 			// otherwise only the 1 s wait applies.
@@ -71,8 +66,7 @@ public class HostMigration : MonoBehaviour
 	private IEnumerator WaitforJoin()
 	{
 		yield return new WaitForSeconds(0.3f);
-		bool flag = SteamLobby.instance.LobbyID > 0UL;
-		if (flag)
+		if (SteamLobby.instance.LobbyID > 0UL)
 		{
 			SteamLobby.instance.JoinLobby(NetworkManager.singleton.networkAddress);
 		}

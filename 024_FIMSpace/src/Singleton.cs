@@ -10,27 +10,23 @@ public class Singleton<T> : MonoBehaviour where T : Component
 	public static T GetInstance()
 	{
 		// After quit, return null instead of creating an object during teardown.
-		bool isQuitting = Singleton<T>.m_applicationIsQuitting;
 		T result;
-		if (isQuitting)
+		if (Singleton<T>.m_applicationIsQuitting)
 		{
 			result = default(T);
 		}
 		else
 		{
-			bool noInstance = Singleton<T>.instance == null;
-			if (noInstance)
+			if (Singleton<T>.instance == null)
 			{
-				Singleton<T>.instance = (T)((object)UnityEngine.Object.FindObjectOfType(typeof(T)));
+				Singleton<T>.instance = (T)UnityEngine.Object.FindObjectOfType(typeof(T));
 				// If several exist, keep the first found and never create another.
-				bool hasDuplicates = UnityEngine.Object.FindObjectsOfType(typeof(T)).Length > 1;
-				if (hasDuplicates)
+				if (UnityEngine.Object.FindObjectsOfType(typeof(T)).Length > 1)
 				{
 					result = Singleton<T>.instance;
 					return result;
 				}
-				bool notFound = Singleton<T>.instance == null;
-				if (notFound)
+				if (Singleton<T>.instance == null)
 				{
 					// None found, so host a new one on an empty GameObject.
 					GameObject gameObject = new GameObject();

@@ -15,8 +15,7 @@ public class SliderText : MonoBehaviour
 
 	public void Update()
 	{
-		bool hasSlider = this.slider != null;
-		if (hasSlider)
+		if (this.slider != null)
 		{
 			this.sliderValue.text = this.slider.value.ToString();
 		}
