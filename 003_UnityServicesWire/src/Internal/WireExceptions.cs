@@ -24,7 +24,7 @@ namespace Unity.Services.Wire.Internal
         /// The channel alias for the subscribed channel.
         /// </summary>
         public AlreadySubscribedException(string alias)
-            : base((int)CommonErrorCodes.Conflict, $"Channel alias {alias} already subscribed") {}
+            : base(CommonErrorCodes.Conflict, $"Channel alias {alias} already subscribed") {}
     }
     
     public class AlreadyUnsubscribedException : RequestFailedException
@@ -34,7 +34,7 @@ namespace Unity.Services.Wire.Internal
         /// The channel alias for the subscribed channel.
         /// </summary>
         public AlreadyUnsubscribedException(string alias)
-            : base((int)CommonErrorCodes.Conflict, $"Channel alias {alias} already unsubscribed") {}
+            : base(CommonErrorCodes.Conflict, $"Channel alias {alias} already unsubscribed") {}
     }
 
     public class UnknownCommandReplyException : Il2CppSystem.Exception
