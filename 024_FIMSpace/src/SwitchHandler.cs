@@ -72,13 +72,13 @@ public class SwitchHandler : MonoBehaviour
 		}
 		else
 		{
-			UnityEngine.Localization.Settings.LocalizationSettings instance2 = UnityEngine.Localization.Settings.LocalizationSettings.Instance;
-			if (instance2 == null)
+			UnityEngine.Localization.Settings.LocalizationSettings instance = UnityEngine.Localization.Settings.LocalizationSettings.Instance;
+			if (instance == null)
 			{
 				return "YES";
 			}
-			UnityEngine.Localization.Tables.StringTable stringTable2 = instance2.GetStringDatabase().GetTable("ComputerUI", UnityEngine.Localization.Settings.LocalizationSettings.SelectedLocale);
-			return ((stringTable2 != null) ? stringTable2.GetEntry("switch_on") : null)?.Value ?? "YES";
+			UnityEngine.Localization.Tables.StringTable stringTable = instance.GetStringDatabase().GetTable("ComputerUI", UnityEngine.Localization.Settings.LocalizationSettings.SelectedLocale);
+			return ((stringTable != null) ? stringTable.GetEntry("switch_on") : null)?.Value ?? "YES";
 		}
 	}
 
