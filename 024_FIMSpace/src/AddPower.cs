@@ -18,30 +18,30 @@ public class AddPower : MonoBehaviour
     {
         foreach (var item in FindObjectsOfType<Chest>())
         {
-            LootSystem component = item.gameObject.GetComponent<LootSystem>();
+            LootSystem lootSystem = item.gameObject.GetComponent<LootSystem>();
             // Only chests with zero special weight change, so an existing special reward is kept.
-            if (component.chestLoot.specialWeight == 0)
+            if (lootSystem.chestLoot.specialWeight == 0)
             {
                 // The integer Range excludes its upper bound, so each of the three pickups is
                 // equally likely.
                 switch (UnityEngine.Random.Range(0, 3))
                 {
                     case 0:
-                        component.chestLoot.specialObject = Resources.Load("Pickups/PurpleHeart") as GameObject;
+                        lootSystem.chestLoot.specialObject = Resources.Load("Pickups/PurpleHeart") as GameObject;
                         break;
 
                     case 1:
-                        component.chestLoot.specialObject = Resources.Load("Pickups/MagicHat Item") as GameObject;
+                        lootSystem.chestLoot.specialObject = Resources.Load("Pickups/MagicHat Item") as GameObject;
                         break;
 
                     case 2:
-                        component.chestLoot.specialObject = Resources.Load("Pickups/PotOHoney Item") as GameObject;
+                        lootSystem.chestLoot.specialObject = Resources.Load("Pickups/PotOHoney Item") as GameObject;
                         break;
                 }
                 
                 // A huge weight makes the special reward very likely against the other loot
                 // weights.
-                component.chestLoot.specialWeight = 599999;
+                lootSystem.chestLoot.specialWeight = 599999;
 
             }
 
@@ -61,7 +61,7 @@ public class AddPower : MonoBehaviour
 
     private void Update()
     {
-        if (MapNav.currentSceneType == MapNav.SceneType.Lobby && (double)UnityEngine.Random.Range(0f, 1f) < 0.5)
+        if (MapNav.currentSceneType == MapNav.SceneType.Lobby && UnityEngine.Random.Range(0f, 1f) < 0.5)
         {
         LobbyPars com = FindObjectOfType<LobbyPars>();
             com.scene = MapNav.currentSceneType;
