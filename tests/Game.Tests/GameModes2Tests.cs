@@ -1,4 +1,4 @@
-// Jobs of the game-mode scenes (part two): the poker, Texas, spin and roulette tables start as host with their
+// Jobs of the poker, Texas, spin, roulette and velvet scenes: the poker, Texas, spin and roulette tables start as host with their
 // native classes; the Texas manager's frame messages reach the runtime; the velvet room's head-look and level.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Jobs of the game-mode scenes (part one): the tables start as host and find the local player; a player's UpdateCall
+// Jobs of the deck, matchmaking deck, dice and chaos scenes: the tables start as host and find the local player; a player's UpdateCall
 // reaches its class's own native method; the deck mode's and chaos mode's managed RPCs. The round code that calls those RPCs is native, so a test delivers each one by
 // name, as Mirror's generated invoker does on a host (the stand-in has no weaver).
 using System.Collections.Generic;
