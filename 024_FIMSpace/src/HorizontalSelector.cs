@@ -73,8 +73,8 @@ public partial class HorizontalSelector : MonoBehaviour
 	{
 		LocalizationSettings.SelectedLocaleChanged += OnLocaleChanged;
 
-		Locale i = LocalizationSetting.instance.locale;
-        _UpdateDataByLang(i);
+		Locale locale = LocalizationSetting.instance.locale;
+        _UpdateDataByLang(locale);
     }
 
 	public void UpdateDataByLang()
