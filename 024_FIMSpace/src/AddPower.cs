@@ -74,23 +74,23 @@ public class AddPower : MonoBehaviour
         if(SceneManager.GetActiveScene().name == "GameScene") {
             VariaPuril pur = FindObjectOfType<VariaPuril>();
             
-            foreach (var cur in pur.pupsInScene)
+            foreach (var pup in pur.pupsInScene)
             {
                 // A 1-in-1000 chance per creature per frame; already cursed creatures are never
                 // re-rolled.
-                if (UnityEngine.Random.Range(0, 1000) < 1 && cur.curseType == PurilCurse.CurseType.None)
+                if (UnityEngine.Random.Range(0, 1000) < 1 && pup.curseType == PurilCurse.CurseType.None)
                     {
-                        cur.curseType = (PurilCurse.CurseType)UnityEngine.Random.Range(0, 9);
+                        pup.curseType = (PurilCurse.CurseType)UnityEngine.Random.Range(0, 9);
                     }
             }
 
-            foreach (var cls in FindObjectsByType<DestructableUpgrade>(FindObjectsSortMode.None))
+            foreach (var station in FindObjectsByType<DestructableUpgrade>(FindObjectsSortMode.None))
             {
                 // Because this runs every frame, the check adds the component and sets health only
                 // once per station.
-                if(cls.gameObject.GetComponent<HealthDestructable>() == false)
+                if(station.gameObject.GetComponent<HealthDestructable>() == false)
                 {
-                    HealthDestructable hd = cls.gameObject.AddComponent<HealthDestructable>();
+                    HealthDestructable hd = station.gameObject.AddComponent<HealthDestructable>();
                     hd.health = 250;
                     hd.gameObject.tag = "NotEnemy";
                 }
