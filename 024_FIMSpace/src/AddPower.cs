@@ -18,30 +18,30 @@ public class AddPower : MonoBehaviour
     {
         foreach (var item in FindObjectsOfType<Chest>())
         {
-            LootSystem component = item.gameObject.GetComponent<LootSystem>();
+            LootSystem lootSystem = item.gameObject.GetComponent<LootSystem>();
             // Only chests with zero special weight change, so an existing special reward is kept.
-            if (component.chestLoot.specialWeight == 0)
+            if (lootSystem.chestLoot.specialWeight == 0)
             {
                 // The integer Range excludes its upper bound, so each of the three pickups is
                 // equally likely.
                 switch (UnityEngine.Random.Range(0, 3))
                 {
                     case 0:
-                        component.chestLoot.specialObject = Resources.Load("Pickups/PurpleHeart") as GameObject;
+                        lootSystem.chestLoot.specialObject = Resources.Load("Pickups/PurpleHeart") as GameObject;
                         break;
 
                     case 1:
-                        component.chestLoot.specialObject = Resources.Load("Pickups/MagicHat Item") as GameObject;
+                        lootSystem.chestLoot.specialObject = Resources.Load("Pickups/MagicHat Item") as GameObject;
                         break;
 
                     case 2:
-                        component.chestLoot.specialObject = Resources.Load("Pickups/PotOHoney Item") as GameObject;
+                        lootSystem.chestLoot.specialObject = Resources.Load("Pickups/PotOHoney Item") as GameObject;
                         break;
                 }
                 
                 // A huge weight makes the special reward very likely against the other loot
                 // weights.
-                component.chestLoot.specialWeight = 599999;
+                lootSystem.chestLoot.specialWeight = 599999;
 
             }
 
@@ -61,7 +61,7 @@ public class AddPower : MonoBehaviour
 
     private void Update()
     {
-        if (MapNav.currentSceneType == MapNav.SceneType.Lobby && (double)UnityEngine.Random.Range(0f, 1f) < 0.5)
+        if (MapNav.currentSceneType == MapNav.SceneType.Lobby && UnityEngine.Random.Range(0f, 1f) < 0.5)
         {
         LobbyPars com = FindObjectOfType<LobbyPars>();
             com.scene = MapNav.currentSceneType;
@@ -74,23 +74,23 @@ public class AddPower : MonoBehaviour
         if(SceneManager.GetActiveScene().name == "GameScene") {
             VariaPuril pur = FindObjectOfType<VariaPuril>();
             
-            foreach (var cur in pur.pupsInScene)
+            foreach (var pup in pur.pupsInScene)
             {
                 // A 1-in-1000 chance per creature per frame; already cursed creatures are never
                 // re-rolled.
-                if (UnityEngine.Random.Range(0, 1000) < 1 && cur.curseType == PurilCurse.CurseType.None)
+                if (UnityEngine.Random.Range(0, 1000) < 1 && pup.curseType == PurilCurse.CurseType.None)
                     {
-                        cur.curseType = (PurilCurse.CurseType)UnityEngine.Random.Range(0, 9);
+                        pup.curseType = (PurilCurse.CurseType)UnityEngine.Random.Range(0, 9);
                     }
             }
 
-            foreach (var cls in FindObjectsByType<DestructableUpgrade>(FindObjectsSortMode.None))
+            foreach (var station in FindObjectsByType<DestructableUpgrade>(FindObjectsSortMode.None))
             {
                 // Because this runs every frame, the check adds the component and sets health only
                 // once per station.
-                if(cls.gameObject.GetComponent<HealthDestructable>() == false)
+                if(station.gameObject.GetComponent<HealthDestructable>() == false)
                 {
-                    HealthDestructable hd = cls.gameObject.AddComponent<HealthDestructable>();
+                    HealthDestructable hd = station.gameObject.AddComponent<HealthDestructable>();
                     hd.health = 250;
                     hd.gameObject.tag = "NotEnemy";
                 }
