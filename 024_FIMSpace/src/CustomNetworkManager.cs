@@ -44,14 +44,12 @@ public partial class CustomNetworkManager : NetworkManager
     {
         // Fewer than two connections counts as empty, so a lone player does not keep the server
         // alive.
-        bool flag = this.currrentcount < 2;
-        if (flag)
+        if (this.currrentcount < 2)
         {
             this.emptyTime += Time.deltaTime;
             // 300 seconds of nearly-empty frames in a row trigger shutdown; any frame with two or
             // more connections resets the timer.
-            bool flag2 = this.emptyTime >= 300f;
-            if (flag2)
+            if (this.emptyTime >= 300f)
             {
                 // The timer resets before shutdown starts, so the next frame does not start a
                 // second shutdown routine.
@@ -83,8 +81,7 @@ public partial class CustomNetworkManager : NetworkManager
         // Quitting only when a "MenuObjects" object is in the scene means a client that loses its
         // session exits the application.
         GameObject gameObject = GameObject.Find("MenuObjects");
-        bool flag = gameObject != null;
-        if (flag)
+        if (gameObject != null)
         {
             Application.Quit();
         }
@@ -153,8 +150,7 @@ public partial class CustomNetworkManager : NetworkManager
     {
         base.OnServerAddPlayer(conn);
         this.currrentcount = NetworkServer.connections.Count;
-        bool hallOfFame = this.HallOfFame;
-        if (hallOfFame)
+        if (this.HallOfFame)
         {
             base.StartCoroutine(this.waitformigrated());
         }
@@ -173,51 +169,43 @@ public partial class CustomNetworkManager : NetworkManager
     public void HostLobbyServer()
     {
         // Hall of fame overrides the game mode and always allows 8 connections.
-        bool hallOfFame = this.HallOfFame;
-        if (hallOfFame)
+        if (this.HallOfFame)
         {
             base.maxConnections = 8;
             return;
         }
-        bool flag = this.Mode == global::CustomNetworkManager.GameMode.LiarsDeck;
-        if (flag)
+        if (this.Mode == global::CustomNetworkManager.GameMode.LiarsDeck)
         {
             base.maxConnections = 6;
             return;
         }
-        bool flag2 = this.Mode == global::CustomNetworkManager.GameMode.LiarsDice;
-        if (flag2)
+        if (this.Mode == global::CustomNetworkManager.GameMode.LiarsDice)
         {
             base.maxConnections = 6;
             return;
         }
-        bool flag3 = this.Mode == global::CustomNetworkManager.GameMode.LiarsChaos;
-        if (flag3)
+        if (this.Mode == global::CustomNetworkManager.GameMode.LiarsChaos)
         {
             base.maxConnections = 4;
             return;
         }
-        bool flag4 = this.Mode == global::CustomNetworkManager.GameMode.LiarsPoker;
-        if (flag4)
+        if (this.Mode == global::CustomNetworkManager.GameMode.LiarsPoker)
         {
             base.maxConnections = 6;
             return;
         }
-        bool flag5 = this.Mode == global::CustomNetworkManager.GameMode.VelvetRoom;
-        if (flag5)
+        if (this.Mode == global::CustomNetworkManager.GameMode.VelvetRoom)
         {
             base.maxConnections = 8;
             return;
         }
-        bool flag6 = this.Mode == global::CustomNetworkManager.GameMode.LiarsTexas;
-        if (flag6)
+        if (this.Mode == global::CustomNetworkManager.GameMode.LiarsTexas)
         {
             base.maxConnections = 8;
             return;
         }
-        bool flag7 = this.Mode == global::CustomNetworkManager.GameMode.LiarsSpin;
         // A mode with no match leaves maxConnections at its current value.
-        if (flag7)
+        if (this.Mode == global::CustomNetworkManager.GameMode.LiarsSpin)
         {
             base.maxConnections = 8;
         }
@@ -228,11 +216,9 @@ public partial class CustomNetworkManager : NetworkManager
         base.Start();
         // Player lists are set up only when a GameManager instance exists; hall of fame sets up
         // the velvet list and leaves GamePlayers unassigned.
-        bool flag = !(GameManager.Instance == null);
-        if (flag)
+        if (!(GameManager.Instance == null))
         {
-            bool hallOfFame = this.HallOfFame;
-            if (hallOfFame)
+            if (this.HallOfFame)
             {
                 base.gameObject.AddComponent<NicknameManager>();
                 base.gameObject.AddOrGetComponent<HandleStreamSequence>();
