@@ -1,5 +1,5 @@
 // Scene "effects": the blood, head and screen effects, sprite and image sequences, audio helpers and the
-// standard-assets controls of 024_FIMSpace, one object each, as a table scene holds them. They are
+// standard-assets controls of FIMSpace, one object each, as a table scene holds them. They are
 // wrappers: their Start/FixedUpdate/Update reach the runtime stand-in, where no native code runs. Beside them 024's
 // managed helpers (the CRT reel, the delayed enable, Panda with a button per clip, the wall light), whose
 // results a host line prints as they change.

@@ -1,4 +1,4 @@
-// Jobs of the effects, animation and physics helpers of 024_FIMSpace: the wrappers' frame messages and pointer
+// Jobs of the effects, animation and physics helpers of FIMSpace: the wrappers' frame messages and pointer
 // events reach the runtime; the managed helpers compute in the frame loop.
 using System;
 using System.Collections.Generic;
