@@ -72,7 +72,9 @@ namespace Game.Tests
                 Player.Click("GetVersions");
                 SpinWait.SpinUntil(() => { lock (answers) return answers.Count >= 1; }, 5000);
                 // The sample's continuation runs right after the answer, on the thread that got it.
-                Thread.Sleep(500);
+                var sample = UnityEngine.Object.FindObjectOfType<LeaderboardsSample>();
+                var versionId = typeof(LeaderboardsSample).GetProperty("VersionId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                SpinWait.SpinUntil(() => versionId.GetValue(sample) != null, 5000);
                 Player.Click("GetVersionScores");
                 SpinWait.SpinUntil(() => { lock (answers) return answers.Count >= 2; }, 5000);
             }
