@@ -70,8 +70,7 @@ namespace Game.Tests
             try
             {
                 Player.Click("GetVersions");
-                SpinWait.SpinUntil(() => { lock (answers) return answers.Count >= 1; }, 5000);
-                // The sample's continuation runs right after the answer, on the thread that got it.
+                // The sample keeps the version id in its continuation, on the thread that got the answer.
                 var sample = UnityEngine.Object.FindObjectOfType<LeaderboardsSample>();
                 var versionId = typeof(LeaderboardsSample).GetProperty("VersionId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 SpinWait.SpinUntil(() => versionId.GetValue(sample) != null, 5000);
