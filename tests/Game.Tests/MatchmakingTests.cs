@@ -114,9 +114,18 @@ namespace Game.Tests
         public void AsyncOpRetryRetriesAFailingOperationAndReportsCompletion()
         {
             int completed = -1;
-            var run = AsyncOpRetry<int>.FromCreateAsync(attempt => attempt).WithRetryCondition(attempt => attempt < 2).WhenComplete(r => completed = r).Run();
+            var run = AsyncOpRetry<int>.FromCreateAsync(attempt => attempt).WithRetryCondition(attempt => attempt < 2).UptoMaximumRetries(3).WhenComplete(r => completed = r).Run();
             while (run.MoveNext()) { }
             Assert.Equal(2, completed);
+        }
+
+        [Fact]
+        public void AsyncOpRetryStopsAfterMaxRetriesWithTheLastResult()
+        {
+            int completed = -1;
+            var run = AsyncOpRetry<int>.FromCreateAsync(attempt => attempt).WithRetryCondition(_ => true).UptoMaximumRetries(3).WhenComplete(r => completed = r).Run();
+            for (int steps = 0; steps < 100 && run.MoveNext(); steps++) { }
+            Assert.Equal(3, completed);
         }
 
         private class Payload { public string region = "eu"; public int players = 4; }

@@ -36,6 +36,15 @@ namespace Unity.Services.Multiplay.Helpers
             return this;
         }
 
+        /// <summary>
+        /// The first try runs even when this is 0.
+        /// </summary>
+        public AsyncOpRetry<T> UptoMaximumRetries(uint maximumTryCount)
+        {
+            MaxRetries = maximumTryCount;
+            return this;
+        }
+
         public IEnumerator Run()
         {
             var attempt = 0;
@@ -45,9 +54,9 @@ namespace Unity.Services.Multiplay.Helpers
                 // try it is.
                 var asyncOp = CreateOperation(attempt);
                 yield return asyncOp;
-                // With no retry condition set, the first result is final and goes straight to
-                // OnComplete.
-                if (RetryCondition == null || !RetryCondition(asyncOp))
+                // With no retry condition set, or once MaxRetries retries have run, this result is
+                // final and goes straight to OnComplete.
+                if (RetryCondition == null || !RetryCondition(asyncOp) || attempt >= MaxRetries)
                 {
                     OnComplete(asyncOp);
                     break;
