@@ -231,6 +231,13 @@ namespace Game.Tests
                 new Unity.Services.CloudSave.Internal.Data.SetPrivateCustomItemBatchRequest("p", "c").ConstructUrl("https://host"));
         }
 
+        [Fact]
+        public void ProtectedItemDeleteGoesToTheItemOfItsPlayerWithTheWriteLock()
+        {
+            Assert.Equal("https://base/v1/data/projects/p/players/u/protected/items/a%20b?writeLock=w%2F1",
+                new Unity.Services.CloudSave.Internal.Data.DeleteProtectedItemRequest("a b", "p", "u", "w/1").ConstructUrl("https://base"));
+        }
+
         private class Token : Unity.Services.Authentication.Internal.IAccessToken
         {
             public override string AccessToken => "tok";

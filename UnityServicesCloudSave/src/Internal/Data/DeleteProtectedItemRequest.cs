@@ -19,6 +19,8 @@ namespace Unity.Services.CloudSave.Internal.Data
             ProjectId = projectId;
             PlayerId = playerId;
             WriteLock = writeLock;
+            PathAndQueryParams = $"/v1/data/projects/{ProjectId}/players/{PlayerId}/protected/items/{System.Uri.EscapeDataString(Key)}" +
+                (WriteLock == null ? "" : $"?writeLock={System.Uri.EscapeDataString(WriteLock)}");
         }
 
         /// <summary>
