@@ -388,7 +388,7 @@ public partial class VelvetLobbyController : NetworkBehaviour
                     }
                     if (i == 7 && threeplayed >= 3 && twoplayed >= 3 && oneplayed >= 3 && rankedempty == false)
                     {
-                        mapimages[i].gameObject.transform.Find("MapOwned").gameObject.active = true;
+                        mapimages[i].gameObject.transform.Find("MapOwned").gameObject.active = false;
                     }
 
                     // Maps below index 7 never show the owned overlay, whatever the package check

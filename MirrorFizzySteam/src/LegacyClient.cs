@@ -61,11 +61,12 @@ namespace Mirror.FizzySteam
             }
 
             // The delay is raced against the connected task; whichever finishes first ends the
-            // await. Nothing cancels cancelToken in this class, so the delay runs the full 25
-            // seconds.
+            // await, and a host that has not answered by then is reported as a disconnect.
+            // Nothing cancels cancelToken in this class, so the delay runs the full 25 seconds.
             Task timeOutTask = Task.Delay(ConnectionTimeout, cancelToken.Token);
 
-            await Task.WhenAny(new Task[] { connectedCompleteTask, timeOutTask });
+            if (await Task.WhenAny(new Task[] { connectedCompleteTask, timeOutTask }) == timeOutTask)
+                OnDisconnected();
         }
 
         /// <summary>

@@ -61,6 +61,16 @@ public class NetworkTests : EngineTest
     }
 
     [Fact]
+    public async System.Threading.Tasks.Task LegacyClient_ReportsADisconnectWhenTheHostNeverAnswers()
+    {
+        SteamAPI.Init();
+        var events = new List<string>();
+        As(User, () => LegacyClient.CreateClient(Transport(events), Host.ToString()));
+        await System.Threading.Tasks.Task.Delay(TimeSpan.FromSeconds(26));
+        Assert.Equal(new[] { "disconnected" }, events);
+    }
+
+    [Fact]
     public unsafe void NextClient_ConnectsTalksAndHearsTheHostClose()
     {
         SteamAPI.Init();
