@@ -234,7 +234,7 @@ public class LobbyListManager : MonoBehaviour
 				publicData.LobbyID = lobbyId;
 				publicData.RemainingSlot = AvailableSpace;
 				string playerName = SteamFriends.GetFriendPersonaName(SteamMatchmaking.GetLobbyOwner(lobbyId));
-				publicData.ConnectionStatus.text = publicData.ConnectionStatus.text.Replace("Unknown", $"<color=#00FF00>{playerName}</color>");
+				publicData.ConnectionStatus.text = $"<color=#00FF00>{playerName}</color> " + publicData.ConnectionStatus.text;
 				bool relatedStatus = MimerixNetworkManager.Instance.connFilter.Contains(SteamMatchmaking.GetLobbyData(lobbyId, "ConnStatus"));
 				bool DiceFilterActive = DiceFilter.isOn;
 				bool DeckFilterActive = DeckFilter.isOn;

@@ -153,6 +153,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheBrowserShowsEachLobbysOwnerAndConnectionStatus()
+        {
+            StartLobby("Browse");
+            LobbyListManager browser = UnityEngine.Object.FindObjectOfType<LobbyListManager>();
+            var closed = new CSteamID(SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypePublic, 6).m_SteamAPICall);
+            SteamMatchmaking.SetLobbyData(closed, "name", "Closed deck");
+            SteamMatchmaking.SetLobbyData(closed, "LobbyType", LobbyType.Public.ToString());
+            SteamMatchmaking.SetLobbyData(closed, "ConnStatus", "Closed");
+            browser.DisplayLobbies(new System.Collections.Generic.List<CSteamID> { closed });
+            Assert.Equal(new[] { "<color=#00FF00>Owner of Friday cards</color> <color=#00FF00>Open</color>", "<color=#00FF00>Owner of Dice night</color> <color=#00FF00>Open</color>",
+                $"<color=#00FF00>{SteamFriends.GetPersonaName()}</color> <color=#FFFF00>Closed</color>" },
+                browser.listOfLobbies.Select(x => x.GetComponent<LobbyData>().ConnectionStatus.text));
+        }
+
+        [Fact]
         public void TheBrowserGoesPastAnUnnamedLobbyAndARefreshShowsEachLobbyOnce()
         {
             StartLobby("Browse");
