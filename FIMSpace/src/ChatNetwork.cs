@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using Mirror;
 using TMPro;
 using UnityEngine;
@@ -42,7 +43,7 @@ public class ChatNetwork : NetworkBehaviour
                 {
                 if (string.Equals(currentLine[i], blacklistedWord, StringComparison.OrdinalIgnoreCase))
                     {
-                        message = message.Replace(currentLine[i], "xx");
+                        message = Regex.Replace(message, $@"(?<!\S){Regex.Escape(currentLine[i])}(?!\S)", "xx");
                     }
                 }
         }

@@ -79,6 +79,9 @@ namespace Game.Tests
             ChatNetwork chat = GameObject.Find("LocalGamePlayer").GetComponent<ChatNetwork>();
             Assert.EndsWith("\nhello everyone, xx me", chat.chatText.text);
             Assert.Equal("", chat.inputField.text);
+            chat.inputField.text = "I am a camel";
+            chat.Send();
+            Assert.EndsWith("I xx a camel", chat.chatText.text);
         }
 
         [Fact]
