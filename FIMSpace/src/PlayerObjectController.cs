@@ -290,6 +290,7 @@ public class PlayerObjectController : NetworkBehaviour
             
             manager.LoadedYet();
             PlayerSkin = PlayerPrefs.GetInt("selectedSkin");
+            CmdSetSkinIndex(PlayerSkin);
             foreach (var Chara in manager.AllCharacters)
             {
                 if (Chara.GetComponent<CharDesign>().cid == PlayerSkin - 2000)
