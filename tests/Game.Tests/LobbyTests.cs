@@ -79,6 +79,9 @@ namespace Game.Tests
             ChatNetwork chat = GameObject.Find("LocalGamePlayer").GetComponent<ChatNetwork>();
             Assert.EndsWith("\nhello everyone, xx me", chat.chatText.text);
             Assert.Equal("", chat.inputField.text);
+            chat.inputField.text = "I am a camel";
+            chat.Send();
+            Assert.EndsWith("I xx a camel", chat.chatText.text);
         }
 
         [Fact]
@@ -150,6 +153,21 @@ namespace Game.Tests
             Assert.Equal(new[] { "Friday cards - Owner of Friday cards", "Dice night - Owner of Dice night" },
                 browser.listOfLobbies.Select(x => x.GetComponent<LobbyData>().LobbyName));
             Assert.Contains("#00FF00", browser.listOfLobbies[0].GetComponent<LobbyData>().GamemodeStatus.text);
+        }
+
+        [Fact]
+        public void TheBrowserShowsEachLobbysOwnerAndConnectionStatus()
+        {
+            StartLobby("Browse");
+            LobbyListManager browser = UnityEngine.Object.FindObjectOfType<LobbyListManager>();
+            var closed = new CSteamID(SteamMatchmaking.CreateLobby(ELobbyType.k_ELobbyTypePublic, 6).m_SteamAPICall);
+            SteamMatchmaking.SetLobbyData(closed, "name", "Closed deck");
+            SteamMatchmaking.SetLobbyData(closed, "LobbyType", LobbyType.Public.ToString());
+            SteamMatchmaking.SetLobbyData(closed, "ConnStatus", "Closed");
+            browser.DisplayLobbies(new System.Collections.Generic.List<CSteamID> { closed });
+            Assert.Equal(new[] { "<color=#00FF00>Owner of Friday cards</color> <color=#00FF00>Open</color>", "<color=#00FF00>Owner of Dice night</color> <color=#00FF00>Open</color>",
+                $"<color=#00FF00>{SteamFriends.GetPersonaName()}</color> <color=#FFFF00>Closed</color>" },
+                browser.listOfLobbies.Select(x => x.GetComponent<LobbyData>().ConnectionStatus.text));
         }
 
         [Fact]
